@@ -1,0 +1,11 @@
+namespace LogbookPro;
+
+/// <summary>
+/// Which records the home screen counters include.
+/// </summary>
+public enum HomeScreenCounters
+{
+    All,
+    Unsynced,
+    Synced
+}

@@ -1,0 +1,62 @@
+using System;
+
+namespace GaldaBex.Models.GaldaBex_AppData
+{
+    /// <summary>
+    /// Airport rows changed after a given version. This shape lacks GeoCoord, OlsonTimezone,
+    /// AirportId, zipcode and CreationDateUtc, which Airport has.
+    /// </summary>
+    public class Airports_Select_AfterVersionReturnModel
+    {
+        public int ID { get; set; }
+        public int UserID { get; set; }
+        public System.Guid RowGuid { get; set; }
+        public string icao { get; set; }
+        public string iata { get; set; }
+        public string faa { get; set; }
+        public string ca { get; set; }
+        public string name { get; set; }
+        public string locality { get; set; }
+        public string region { get; set; }
+        public string country { get; set; }
+        public string alt { get; set; }
+        public string lat { get; set; }
+        public string lon { get; set; }
+        public string type { get; set; }
+        public string useFor { get; set; }
+        public string datum { get; set; }
+        public string elevation { get; set; }
+        public string runways { get; set; }
+        public string longest { get; set; }
+        public string timeZone { get; set; }
+        public string ownership { get; set; }
+        public string geoRegion { get; set; }
+        public string dmsLat { get; set; }
+        public string dmsLon { get; set; }
+        public Nullable<int> DST { get; set; }
+        public System.DateTime LastUpdatedUtc { get; set; }
+        /// <summary>
+        /// Concurrency stamp as raw bytes, carried as received.
+        /// </summary>
+        public byte[] ts { get; set; }
+        public bool Pending { get; set; }
+        public bool Approved { get; set; }
+        public string ApprovedBy { get; set; }
+        public string SubmitterName { get; set; }
+        public string SubmitterEmail { get; set; }
+        public string SubmitterIP { get; set; }
+        public System.DateTime SubmitDate { get; set; }
+        public bool IsPersonal { get; set; }
+        /// <summary>
+        /// Compare this against the requested version when syncing changes.
+        /// </summary>
+        public int VersionUpdated { get; set; }
+        /// <summary>
+        /// Removed rows can appear here too, so clients learn about deletions.
+        /// </summary>
+        public bool Removed { get; set; }
+        public string Notes { get; set; }
+        public string MagVariation { get; set; }
+        public bool IsDefault { get; set; }
+    }
+}

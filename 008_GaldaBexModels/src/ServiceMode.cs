@@ -1,0 +1,19 @@
+namespace GaldaBex.Models
+{
+    /// <summary>
+    /// Specifies runtime modes
+    /// </summary>
+    public enum ServiceMode
+    {
+        /// <summary>
+        /// Live is 0, so an unset ServiceMode field means Live.
+        /// </summary>
+        Live = 0,
+
+        Debug = 1,
+
+        Support = 2,
+
+        Impersonate = 3
+    }
+}

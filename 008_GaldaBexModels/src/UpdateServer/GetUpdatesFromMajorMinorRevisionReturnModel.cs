@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+
+namespace GaldaBex.Models.UpdateServer 
+{
+    /// <summary>
+    /// Reduced view matching GetUpdatesFromMajorMinorRevision_ResultDTO field for field.
+    /// </summary>
+    public class GetUpdatesFromMajorMinorRevisionReturnModel
+    {
+        public string UpdateTitle { get; set; }
+        public string BriefDescription { get; set; }
+        public string DetailedDescription { get; set; }
+        public string DownloadURL { get; set; }
+        public string InfoURL { get; set; }
+        public int? DownloadSize { get; set; }
+        public bool IsCritical { get; set; }
+    }
+}
