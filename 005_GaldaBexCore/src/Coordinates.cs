@@ -6,8 +6,8 @@ namespace GaldaBex.Core
 {
     public class Coordinates
     {
-        public Coordinate GPS = new Coordinate(CoordinateType.GDMS);
-        public Coordinate DMS = new Coordinate(CoordinateType.SexDMS);
+        public Coordinate GPS = new Coordinate(CoordinateType.GPS);
+        public Coordinate DMS = new Coordinate(CoordinateType.DMS);
         public Coordinate DEC = new Coordinate(CoordinateType.DEC);
 
         public Coordinates()

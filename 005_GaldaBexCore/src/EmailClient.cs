@@ -49,7 +49,7 @@ namespace GaldaBex.Core
             // overwrites mailServer, so later calls on this instance also use the secondary relay.
             if (!mailMessage.From.Address.EndsWith("primary-mail.example"))
             {
-                mailServer = MailServer.SecondaryServer;
+                mailServer = MailServer.Relay;
             }
 
             using (SmtpClient smtpClient = new SmtpClient())
@@ -60,11 +60,11 @@ namespace GaldaBex.Core
 
                 switch (mailServer)
                 {
-                    case MailServer.SecondaryServer:
+                    case MailServer.Relay:
                         smtpClient.Host = "mail.secondary-mail.example";
                         smtpClient.Credentials = new NetworkCredential("relay@secondary-mail.example", "<SECONDARY_SMTP_PASSWORD>");
                         break;
-                    // Any MailServer value other than SecondaryServer goes through the primary
+                    // Any MailServer value other than Relay goes through the primary
                     // relay.
                     default:
                         smtpClient.Host = "mail.primary-mail.example";

@@ -28,7 +28,7 @@ namespace GaldaBex.Core
             _salt = _initVector;
         }
 
-        public byte[] DecryptArray(byte[] encArray, EncryptionMethod encMethod = EncryptionMethod.Triple)
+        public byte[] DecryptArray(byte[] encArray, EncryptionMethod encMethod = EncryptionMethod.tripleDES)
         {
             using (SymmetricAlgorithm encrypter = CreateAlgorithm(encMethod))
             {               
@@ -59,7 +59,7 @@ namespace GaldaBex.Core
             }
         }
 
-        public byte[] EncryptArray(byte[] plainArray, EncryptionMethod encMethod = EncryptionMethod.Triple)
+        public byte[] EncryptArray(byte[] plainArray, EncryptionMethod encMethod = EncryptionMethod.tripleDES)
         {
             using (SymmetricAlgorithm encrypter = CreateAlgorithm(encMethod))
             {   
@@ -533,7 +533,7 @@ namespace GaldaBex.Core
                     retval = new DESCryptoServiceProvider { KeySize = 64 };
                     break;
 
-                case EncryptionMethod.Triple:
+                case EncryptionMethod.tripleDES:
                     retval = new TripleDESCryptoServiceProvider { KeySize = 192 };
                     break;
 

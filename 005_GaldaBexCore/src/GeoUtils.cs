@@ -5,14 +5,6 @@ using GaldaBex.Models.Misc;
 
 namespace GaldaBex.Core
 {
-    [Flags]
-    public enum GeoDistanceUnit
-    {
-        NauticalMiles,
-        Kilometer,
-        StatuteMiles
-    }
-
     public class GeoUtils
     {
         #region Private Props

@@ -110,9 +110,9 @@ namespace GaldaBex.Core
                 if (!useEncryption && !useCompression)
                     return plainBytes;
                 if (!useEncryption)
-                    encBytes = plainBytes.CompressArray(CompressMethod.GZipStream);
+                    encBytes = plainBytes.CompressArray(CompressMethod.GZip);
                 else
-                    encBytes = plainBytes.EncryptAndCompressArray(CompressMethod.GZipStream);
+                    encBytes = plainBytes.EncryptAndCompressArray(CompressMethod.GZip);
 
                 return encBytes;
             }
@@ -161,7 +161,7 @@ namespace GaldaBex.Core
                 var formatter = new DataContractSerializer(typeof(TData));
                 formatter.WriteObject(ms, dataObj);
 
-                return ms.ToArray().CompressArray(CompressMethod.DeflateStream);
+                return ms.ToArray().CompressArray(CompressMethod.Deflate);
             }
         }
         #endregion
@@ -239,7 +239,7 @@ namespace GaldaBex.Core
             if (encrypt)
                 return uncompressedBytes.EncryptAndCompressArray();
 
-            return uncompressedBytes.CompressArray(CompressMethod.GZipStream);
+            return uncompressedBytes.CompressArray(CompressMethod.GZip);
         }
 
         /// <summary>
@@ -406,9 +406,9 @@ namespace GaldaBex.Core
             if (!isEncrypted && !isCompressed)
                 plainBytes = buffer;
             else if (isEncrypted)
-                plainBytes = buffer.DecryptAndDecompressArray(CompressMethod.GZipStream);
+                plainBytes = buffer.DecryptAndDecompressArray(CompressMethod.GZip);
             else
-                plainBytes = buffer.DecompressArray(CompressMethod.GZipStream);
+                plainBytes = buffer.DecompressArray(CompressMethod.GZip);
 
             using (StringReader stringReader = new StringReader(encoder.GetString(plainBytes)))
             {
@@ -458,7 +458,7 @@ namespace GaldaBex.Core
             if (buffer == null)
                 return default(TData);
 
-            MemoryStream ms = new MemoryStream(buffer.DecompressArray(CompressMethod.DeflateStream));
+            MemoryStream ms = new MemoryStream(buffer.DecompressArray(CompressMethod.Deflate));
 
             var formatter = new DataContractSerializer(typeof(TData));
             var obj = (TData)formatter.ReadObject(ms);
@@ -553,7 +553,7 @@ namespace GaldaBex.Core
             if (isEncrypted)
                 uncompressedBytes = buffer.DecryptAndDecompressArray();
             else
-                uncompressedBytes = buffer.DecompressArray(CompressMethod.GZipStream);
+                uncompressedBytes = buffer.DecompressArray(CompressMethod.GZip);
 
             MemoryStream ms = new MemoryStream(uncompressedBytes);
 
@@ -668,7 +668,7 @@ namespace GaldaBex.Core
         /// <param name="encBytes"></param>
         /// <param name="compressMethod"></param>
         /// <returns></returns>
-        public static byte[] DecryptAndDecompressArray(this byte[] encBytes, CompressMethod compressMethod = CompressMethod.GZipStream)
+        public static byte[] DecryptAndDecompressArray(this byte[] encBytes, CompressMethod compressMethod = CompressMethod.GZip)
         {
             if (encBytes == null)
                 return null;
@@ -676,13 +676,13 @@ namespace GaldaBex.Core
             Encryption encoder = new Encryption();
 
             // Decrypt the encrypted byte array
-            byte[] decBytes = encoder.DecryptArray(encBytes, EncryptionMethod.RijndaelManaged);
+            byte[] decBytes = encoder.DecryptArray(encBytes, EncryptionMethod.Rijndael);
 
             // Return a MemoryStream for the Units Array of bytes for further processing
             using (MemoryStream encStream = new MemoryStream(decBytes))
             using (MemoryStream output = new MemoryStream())
             { 
-                if (compressMethod == CompressMethod.GZipStream)
+                if (compressMethod == CompressMethod.GZip)
                 {
                     using (GZipStream zipStream = new GZipStream(encStream, CompressionMode.Decompress, true))
                     {
@@ -712,7 +712,7 @@ namespace GaldaBex.Core
         /// <param name="plainBytes"></param>
         /// <param name="compressMethod"></param>
         /// <returns></returns>
-        public static byte[] EncryptAndCompressArray(this byte[] plainBytes, CompressMethod compressMethod = CompressMethod.GZipStream)
+        public static byte[] EncryptAndCompressArray(this byte[] plainBytes, CompressMethod compressMethod = CompressMethod.GZip)
         {
             if (plainBytes == null)
                 return null;
@@ -723,7 +723,7 @@ namespace GaldaBex.Core
             using (MemoryStream ms1 = new MemoryStream())
             {
                 // Compress the data stream
-                if (compressMethod == CompressMethod.GZipStream)
+                if (compressMethod == CompressMethod.GZip)
                 {
                     using (GZipStream newStream = new GZipStream(ms1, CompressionMode.Compress, true))
                     {
@@ -746,7 +746,7 @@ namespace GaldaBex.Core
             // Encrypt method using RijndaelManaged encryption
             Encryption enc = new Encryption();
 
-            return enc.EncryptArray(compBytes, EncryptionMethod.RijndaelManaged);
+            return enc.EncryptArray(compBytes, EncryptionMethod.Rijndael);
         }
 
         /// <summary>
@@ -765,7 +765,7 @@ namespace GaldaBex.Core
            
             using (MemoryStream ms1 = new MemoryStream())
             {
-                if (compressMethod == CompressMethod.GZipStream)
+                if (compressMethod == CompressMethod.GZip)
                 {
                     using (GZipStream newStream = new GZipStream(ms1, CompressionMode.Compress, true))
                     {
@@ -835,7 +835,7 @@ namespace GaldaBex.Core
 
                 if (encrypt)
                     return plainBytes.EncryptAndCompressArray();
-                return plainBytes.CompressArray(CompressMethod.GZipStream);
+                return plainBytes.CompressArray(CompressMethod.GZip);
             }
         }
 
@@ -848,7 +848,7 @@ namespace GaldaBex.Core
             using (MemoryStream encStream = new MemoryStream(bytes))
             using (MemoryStream output = new MemoryStream())
             {
-                if (compressMethod == CompressMethod.GZipStream)
+                if (compressMethod == CompressMethod.GZip)
                 {
                     using (GZipStream zipStream = new GZipStream(encStream, CompressionMode.Decompress, true))
                     {
@@ -888,9 +888,9 @@ namespace GaldaBex.Core
 
             // Decrypt/Decompress
             if (isEncrypted)
-                uncompressedBytes = buffer.DecryptAndDecompressArray(CompressMethod.GZipStream);
+                uncompressedBytes = buffer.DecryptAndDecompressArray(CompressMethod.GZip);
             else
-                uncompressedBytes = buffer.DecompressArray(CompressMethod.GZipStream);
+                uncompressedBytes = buffer.DecompressArray(CompressMethod.GZip);
 
             // Conver to string data
             String uncompressedStr;

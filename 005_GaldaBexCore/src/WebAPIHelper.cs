@@ -12,11 +12,11 @@ namespace GaldaBex.Core
         /// separate local port per API. Local addresses are plain http and end in a slash, while
         /// remote ones have no trailing slash.
         /// </summary>
-        public static String GetWebAPIBaseAddress(WebAPIs api, ServiceMode serviceMode = ServiceMode.Production, bool forceLocal = false)
+        public static String GetWebAPIBaseAddress(WebAPIs api, ServiceMode serviceMode = ServiceMode.Live, bool forceLocal = false)
         {
             switch (api)
             {
-                case(WebAPIs.GaldaBexCore):
+                case(WebAPIs.GaldaBex):
                     if ((serviceMode == ServiceMode.Support) || (serviceMode == ServiceMode.Pilot))
                     {
                         return "https://apicore-support.company.example";
@@ -25,11 +25,11 @@ namespace GaldaBex.Core
                         return "https://apicore-debug.company.example";
                     } else
                     {
-                        if (forceLocal) return "http://localhost:9001/";
+                        if (forceLocal || serviceMode == ServiceMode.Local) return "http://localhost:9001/";
 
                         return "https://apicore.company.example";
                     }
-                case (WebAPIs.LogbookproApp):
+                case (WebAPIs.LogbookPro):
                     if ((serviceMode == ServiceMode.Support) || (serviceMode == ServiceMode.Pilot))
                     {
                         return "https://apicore-support.appone.example";
@@ -38,11 +38,11 @@ namespace GaldaBex.Core
                         return "https://apicore-debug.appone.example";
                     } else
                     {
-                        if (forceLocal) return "http://localhost:9002/";
+                        if (forceLocal || serviceMode == ServiceMode.Local) return "http://localhost:9002/";
 
                         return "https://apicore.appone.example";
                     }
-                case (WebAPIs.JALTANIAApp):
+                case (WebAPIs.JALTANIA):
                     if ((serviceMode == ServiceMode.Support) || (serviceMode == ServiceMode.Pilot))
                     {
                         return "https://apicore-support.apptwo.example";
@@ -51,11 +51,11 @@ namespace GaldaBex.Core
                         return "https://apicore-debug.apptwo.example";
                     } else
                     {
-						if (forceLocal) return "http://localhost:9003/";
+						if (forceLocal || serviceMode == ServiceMode.Local) return "http://localhost:9003/";
 
 						return "https://apicore.apptwo.example";
                     }
-				case (WebAPIs.ReportsApp):
+				case (WebAPIs.JALTANIAReports):
 					if ((serviceMode == ServiceMode.Support) || (serviceMode == ServiceMode.Pilot))
 					{
 						return "https://reports-support.apptwo.example";
@@ -66,7 +66,7 @@ namespace GaldaBex.Core
 					}
 					else
 					{
-						if (forceLocal) return "http://localhost:9004/";
+						if (forceLocal || serviceMode == ServiceMode.Local) return "http://localhost:9004/";
 
 						return "https://reports.apptwo.example";
 					}
@@ -83,7 +83,7 @@ namespace GaldaBex.Core
             }
             else
             {
-				if (forceLocal) return "http://localhost:9001/";
+				if (forceLocal || serviceMode == ServiceMode.Local) return "http://localhost:9001/";
 
                 return "https://apicore.company.example";
             }

@@ -18,7 +18,7 @@ namespace GaldaBex.Logger.SQLite
         /// <summary>
         /// Tells whether a log entry is an Event or an Exception.
         /// </summary>
-        public szlib.LogType EventType { get; set; } = szlib.LogType.Exception;
+        public szlib.LogType EventType { get; set; } = szlib.LogType.Error;
         /// <summary>
         /// A simplified way to determine the severity level of an event or exception.
         /// </summary>

@@ -131,7 +131,7 @@ namespace GaldaBex.Logger.SQLite
         /// <param name="category"></param>
         /// <param name="level"></param>
         /// <returns></returns>
-        public Task<int> LogInfoAsync(DateTime timestampUtc, string message, Version appVersion, szlib.LogCategory category = szlib.LogCategory.Generic, szlib.LogLevel level = szlib.LogLevel.Info)
+        public Task<int> LogInfoAsync(DateTime timestampUtc, string message, Version appVersion, szlib.LogCategory category = szlib.LogCategory.App, szlib.LogLevel level = szlib.LogLevel.Normal)
         {
             // Title, Area, Method and StackTrace stay null for plain events; a null appVersion
             // stores a null AppVersion instead of throwing.
@@ -139,7 +139,7 @@ namespace GaldaBex.Logger.SQLite
             {
                 EventDateUtc = timestampUtc,
                 Message = message,
-                EventType = szlib.LogType.Event,
+                EventType = szlib.LogType.Info,
                 Level = level,
                 Category = category,
                 AppVersion = appVersion?.ToString()
@@ -155,7 +155,7 @@ namespace GaldaBex.Logger.SQLite
         /// <param name="category"></param>
         /// <param name="level"></param>
         /// <returns></returns>
-        public Task<int> LogErrorAsync(DateTime timestampUtc, string message, Version appVersion, szlib.LogCategory category = szlib.LogCategory.Generic, szlib.LogLevel level = szlib.LogLevel.Info)
+        public Task<int> LogErrorAsync(DateTime timestampUtc, string message, Version appVersion, szlib.LogCategory category = szlib.LogCategory.App, szlib.LogLevel level = szlib.LogLevel.Normal)
         {
             // Same shape as an info event, but stored as an Exception type; the default level is
             // still Info unless the caller passes another.
@@ -163,7 +163,7 @@ namespace GaldaBex.Logger.SQLite
             {
                 EventDateUtc = timestampUtc,
                 Message = message,
-                EventType = szlib.LogType.Exception,
+                EventType = szlib.LogType.Error,
                 Level = level,
                 Category = category,
                 AppVersion = appVersion?.ToString()
@@ -182,7 +182,7 @@ namespace GaldaBex.Logger.SQLite
         /// <param name="category"></param>
         /// <param name="level"></param>
         public Task<int> LogExceptionAsync(DateTime timestampUtc, string title, string className, string methodName, Exception exception,
-            Version appVersion, szlib.LogCategory category = szlib.LogCategory.Generic, szlib.LogLevel level = szlib.LogLevel.Info)
+            Version appVersion, szlib.LogCategory category = szlib.LogCategory.App, szlib.LogLevel level = szlib.LogLevel.Normal)
         {
             // exception is dereferenced for Message and StackTrace, so a null exception throws
             // here before anything is inserted; StackTrace is null for an exception that was never
@@ -195,7 +195,7 @@ namespace GaldaBex.Logger.SQLite
                 Method = methodName,
                 Message = exception.Message,
                 StackTrace = exception.StackTrace,
-                EventType = szlib.LogType.Exception,
+                EventType = szlib.LogType.Error,
                 Level = level,
                 Category = category,
                 AppVersion = appVersion?.ToString()

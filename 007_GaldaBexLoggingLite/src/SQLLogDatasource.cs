@@ -44,7 +44,7 @@ namespace GaldaBex.Logging.Lite
             var context = await SQLLogger.GetContextAsync(LogHelper.EventLogFilename);
             return await context.LogInfoAsync(data);
         }
-        public static async Task<int> LogInfoAsync(DateTime timestampUtc, string message, Version appVersion, LogCategory category = LogCategory.Default, LogLevel level = LogLevel.Information)
+        public static async Task<int> LogInfoAsync(DateTime timestampUtc, string message, Version appVersion, LogCategory category = LogCategory.App, LogLevel level = LogLevel.Normal)
         {
             var context = await SQLLogger.GetContextAsync(LogHelper.EventLogFilename);
             return await context.LogInfoAsync(timestampUtc, message, appVersion, category, level);
@@ -53,12 +53,12 @@ namespace GaldaBex.Logging.Lite
         /// level defaults to Information even for errors, so callers wanting another level must
         /// pass it.
         /// </summary>
-        public static async Task<int> LogErrorAsync(DateTime timestampUtc, string message, Version appVersion, LogCategory category = LogCategory.Default, LogLevel level = LogLevel.Information)
+        public static async Task<int> LogErrorAsync(DateTime timestampUtc, string message, Version appVersion, LogCategory category = LogCategory.App, LogLevel level = LogLevel.Normal)
         {
             var context = await SQLLogger.GetContextAsync(LogHelper.EventLogFilename);
             return await context.LogErrorAsync(timestampUtc, message, appVersion, category, level);
         }
-        public static async Task<int> LogExceptionAsync(DateTime timestampUtc, string title, string className, string methodName, Exception exception, Version appVersion, LogCategory category = LogCategory.Default, LogLevel level = LogLevel.Information)
+        public static async Task<int> LogExceptionAsync(DateTime timestampUtc, string title, string className, string methodName, Exception exception, Version appVersion, LogCategory category = LogCategory.App, LogLevel level = LogLevel.Normal)
         {
             var context = await SQLLogger.GetContextAsync(LogHelper.EventLogFilename);
             return await context.LogExceptionAsync(timestampUtc, title, className, methodName, exception, appVersion, category, level);

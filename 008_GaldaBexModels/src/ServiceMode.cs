@@ -14,6 +14,18 @@ namespace GaldaBex.Models
 
         Support = 2,
 
-        Impersonate = 3
+        Impersonate = 3,
+
+        /// <summary>
+        /// Pilot shares the support hosts.
+        /// </summary>
+        Pilot = 4,
+
+        /// <summary>
+        /// Local uses the services on this machine (http://localhost).
+        /// </summary>
+        Local = 5,
+
+        YogaDebug = 6
     }
 }

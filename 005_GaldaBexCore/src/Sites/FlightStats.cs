@@ -81,7 +81,7 @@ namespace GaldaBex.Core.Sites
 
 		public static String TerminalGuides()
 		{
-			return ("http://www.flightstats.com/go/AirportTerminalMaps/airportTerminalGuide.do&ignoreMobileOverride=true");
+			return ("http://www.flightstats.com/go/AirportTerminalMaps/airportTerminalGuide.do?ignoreMobileOverride=true");
 		}
 		
 		/// <summary>
