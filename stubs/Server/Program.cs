@@ -28,10 +28,15 @@ namespace LogbookPro.ReplacementServer
             builder.WebHost.UseUrls(urls.ToArray());
             builder.Services.AddSingleton(new DataStore(dataFolder));
             // REST web APIs (009 and 003)
+            RestApis.Configure(builder);
             // SOAP services
+            Soap.SoapServices.AddServices(builder.Services);
             var app = builder.Build();
             // REST web APIs (009 and 003)
+            RestApis.Map(app);
+            SmtpRelay.Start(app, ports.Length > 0 ? ports : DefaultPorts);
             // SOAP services
+            Soap.SoapServices.Map(app);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }

@@ -1,7 +1,6 @@
 namespace GaldaBex.Services
 {
     using System;
-    using GaldaBex.Models;
     using GaldaBex.Utilities;
     using GaldaBex.Schemas;
     using System.Threading.Tasks;

@@ -7,8 +7,6 @@ namespace GaldaBex.Services {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AppService {
         
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
         public partial class AppServiceClient : System.ServiceModel.ClientBase<GaldaBex.Services.AppService.IAppService>, GaldaBex.Services.AppService.IAppService {
             
             private void OnGetNewsCompleted(object state) {

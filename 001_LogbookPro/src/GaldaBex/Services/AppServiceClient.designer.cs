@@ -8,6 +8,7 @@ namespace GaldaBex.Services
             public AppServiceClient() {
             }
             
+            #if NETFRAMEWORK // the config-file constructors: WCF on .NET has no configuration files
             public AppServiceClient(string endpointConfigurationName) : 
                     base(endpointConfigurationName) {
             }
@@ -20,6 +21,7 @@ namespace GaldaBex.Services
                     base(endpointConfigurationName, remoteAddress) {
             }
             
+            #endif
             public AppServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                     base(binding, remoteAddress) {
             }

@@ -112,6 +112,7 @@ namespace GaldaBex.Services {
             public BinaryTransferServiceClient() {
             }
             
+            #if NETFRAMEWORK // the config-file constructors: WCF on .NET has no configuration files
             public BinaryTransferServiceClient(string endpointConfigurationName) : 
                     base(endpointConfigurationName) {
             }
@@ -124,6 +125,7 @@ namespace GaldaBex.Services {
                     base(endpointConfigurationName, remoteAddress) {
             }
             
+            #endif
             public BinaryTransferServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                     base(binding, remoteAddress) {
             }

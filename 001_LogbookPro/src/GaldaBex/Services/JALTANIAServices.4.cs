@@ -1,7 +1,5 @@
 using System;
-using System.Web.Services;
 using System.ComponentModel;
-using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using JALTANIA.Data.DataContracts;
 

@@ -1,8 +1,6 @@
 namespace GaldaBex.Services
 {
     using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ServiceModel;
     

@@ -327,6 +327,7 @@ namespace GaldaBex.Services {
          public JALTANIAServiceClient() {
          }
 
+         #if NETFRAMEWORK // the config-file constructors: WCF on .NET has no configuration files
          public JALTANIAServiceClient(string endpointConfigurationName) : 
                  base(endpointConfigurationName) {
          }
@@ -339,6 +340,7 @@ namespace GaldaBex.Services {
                  base(endpointConfigurationName, remoteAddress) {
          }
 
+         #endif
          public JALTANIAServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                  base(binding, remoteAddress) {
          }

@@ -1,4 +1,3 @@
-using GaldaBex.Models.Logbook;
 
 namespace GaldaBex.Services {
     
@@ -238,6 +237,7 @@ namespace GaldaBex.Services {
             public LogbookProServiceClient() {
             }
             
+            #if NETFRAMEWORK // the config-file constructors: WCF on .NET has no configuration files
             public LogbookProServiceClient(string endpointConfigurationName) : 
                     base(endpointConfigurationName) {
             }
@@ -250,6 +250,7 @@ namespace GaldaBex.Services {
                     base(endpointConfigurationName, remoteAddress) {
             }
             
+            #endif
             public LogbookProServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                     base(binding, remoteAddress) {
             }

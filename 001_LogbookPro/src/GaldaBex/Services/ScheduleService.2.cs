@@ -5,8 +5,6 @@ namespace GaldaBex.Services {
     
     public partial class ScheduleService {
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class ScheduleServiceClient : global::System.ServiceModel.ClientBase<IScheduleService>, IScheduleService {
             
             /// <summary>

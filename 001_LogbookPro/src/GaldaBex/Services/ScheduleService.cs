@@ -248,6 +248,7 @@ namespace GaldaBex.Services
             {
             }
 
+            #if NETFRAMEWORK // the config-file constructors: WCF on .NET has no configuration files
             public ScheduleServiceClient(string endpointConfigurationName) : 
                     base(endpointConfigurationName)
             {
@@ -263,6 +264,7 @@ namespace GaldaBex.Services
             {
             }
             
+            #endif
             public ScheduleServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                     base(binding, remoteAddress)
             {

@@ -4,7 +4,7 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using GaldaBex.Models;
-using GaldaBex.Services.ScheduleService;
+using static GaldaBex.Services.ScheduleService;
 
 namespace GaldaBex.Services {
     /// <summary>
@@ -40,6 +40,9 @@ namespace GaldaBex.Services {
                         // UseSecondaryService would insert "2" after "webservices"; here it is
                         // always false.
                         return $"https://webservices{(UseSecondaryService ? "2" : "")}.nc-software.com/apps-debug/";
+                    case ServiceMode.Local:
+                        // This machine: the replacement server (stubs/Server) on plain http.
+                        return "http://localhost:9000/";
                     case ServiceMode.Support:
                     case ServiceMode.YogaDebug:
                         return $"https://webservices{(UseSecondaryService ? "2" : "")}.nc-software.com/apps-support/";
@@ -50,6 +53,9 @@ namespace GaldaBex.Services {
         }
 
         private bool UseSecondaryService => false;
+
+        // https addresses need Transport security; the local http address needs none.
+        private BasicHttpSecurityMode SecurityMode => _serviceMode == ServiceMode.Local ? BasicHttpSecurityMode.None : BasicHttpSecurityMode.Transport;
 
         private TimeSpan Timeout {
             get { return _timeout; }
@@ -81,7 +87,7 @@ namespace GaldaBex.Services {
                         MaxNameTableCharCount = int.MaxValue
                     },
                     Security = {
-                        Mode = BasicHttpSecurityMode.Transport,
+                        Mode = SecurityMode,
                         Transport = { ClientCredentialType = HttpClientCredentialType.None }
                     },
                     SendTimeout = Timeout,
@@ -109,7 +115,7 @@ namespace GaldaBex.Services {
                     Name = "basicHttpBinding",
                     MaxReceivedMessageSize = int.MaxValue,
                     TransferMode = TransferMode.Streamed,
-                    Security = { Transport = { ClientCredentialType = HttpClientCredentialType.None } },
+                    Security = { Mode = SecurityMode, Transport = { ClientCredentialType = HttpClientCredentialType.None } },
                     SendTimeout = BinaryTimeout,
                     ReceiveTimeout = BinaryTimeout,
                     OpenTimeout = BinaryTimeout,
