@@ -11,6 +11,13 @@ namespace GaldaBex.Core
     /// </summary>
     public class EmailClient : IDisposable
     {
+        /// <summary>
+        /// "host:port" of an SMTP relay on this machine that takes every message, without TLS or
+        /// login, in place of the mail hosts below; empty sends through those hosts. Read from the
+        /// GALDABEX_SMTP_RELAY environment variable, else the replacement server's relay.
+        /// </summary>
+        public static string LocalRelay = Environment.GetEnvironmentVariable("GALDABEX_SMTP_RELAY") ?? "localhost:2525";
+
         bool disposed;
         MailServer mailServer;
         MailMessage mailMessage;
@@ -70,6 +77,13 @@ namespace GaldaBex.Core
                         smtpClient.Host = "mail.primary-mail.example";
                         smtpClient.Credentials = new NetworkCredential("server@primary-mail.example", "<PRIMARY_SMTP_PASSWORD>");
                         break;
+                }
+
+                if (!string.IsNullOrEmpty(LocalRelay))
+                {
+                    smtpClient.Host = LocalRelay.Split(':')[0];
+                    smtpClient.Port = int.Parse(LocalRelay.Split(':')[1]);
+                    smtpClient.EnableSsl = false;
                 }
 
                 smtpClient.Send(mailMessage);

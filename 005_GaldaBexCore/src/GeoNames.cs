@@ -10,11 +10,17 @@ namespace GaldaBex.Core
     {
         internal GeoNames() { }
 
+        /// <summary>
+        /// Base address of the GeoNames web service; read from the GALDABEX_GEONAMES environment
+        /// variable, else the replacement server on this machine.
+        /// </summary>
+        public static string ServiceAddress = Environment.GetEnvironmentVariable("GALDABEX_GEONAMES") ?? "http://localhost:9001/";
+
         public static TimeZoneData GetTimeZoneData(Coordinate coord)
         {
             try
             {
-                var tzResult = (from info in XDocument.Load("http://ws.geonames.org/timezone?lat=" + coord.Latitude + "&lng=" + coord.Longitude)
+                var tzResult = (from info in XDocument.Load(ServiceAddress + "timezone?lat=" + coord.Latitude + "&lng=" + coord.Longitude)
                                     .Descendants("geonames")
                                     .Descendants("timezone")
                                 select new

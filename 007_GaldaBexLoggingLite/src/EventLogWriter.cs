@@ -25,6 +25,16 @@ namespace GaldaBex.Logging.Lite
         static readonly string _eventLogFile = System.IO.Path.Combine(LogHelper.CacheDirectory, "eventLogCache.xml");
         static readonly object _eventLogLock = new object();
         static List<EventLog> _eventLog;
+        // XmlSerializer cannot map EventLogFiles (an interface-typed collection), so the cache file leaves it out;
+        // queued records never hold files.
+        static readonly XmlSerializer _cacheSerializer = CacheSerializer();
+
+        static XmlSerializer CacheSerializer()
+        {
+            var overrides = new XmlAttributeOverrides();
+            overrides.Add(typeof(EventLog), "EventLogFiles", new XmlAttributes { XmlIgnore = true });
+            return new XmlSerializer(typeof(List<EventLog>), overrides);
+        }
 
         public static EventLogWriter Instance
         {
@@ -183,7 +193,7 @@ namespace GaldaBex.Logging.Lite
             try
             {
                 streamReader = new StreamReader(_eventLogFile);
-                XmlSerializer deserializer = new XmlSerializer(typeof(List<EventLog>));
+                XmlSerializer deserializer = _cacheSerializer;
                 return (List<EventLog>)deserializer.Deserialize(streamReader);
             }
             finally
@@ -201,7 +211,7 @@ namespace GaldaBex.Logging.Lite
                 // Overwrites the whole cache file each time; the file always mirrors the full
                 // in-memory queue.
                 streamWriter = new StreamWriter(_eventLogFile);
-                XmlSerializer serializer = new XmlSerializer(typeof(List<EventLog>));
+                XmlSerializer serializer = _cacheSerializer;
                 serializer.Serialize(streamWriter, events);
             }
             finally

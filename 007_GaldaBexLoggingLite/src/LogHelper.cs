@@ -10,7 +10,7 @@ namespace GaldaBex.Logging.Lite
 {
     public static class LogHelper
     {
-        static readonly string BaseDir = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        static readonly string BaseDir = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
         /// <summary>
         /// On iOS, Library is a sibling of the documents folder, so paths are built from its
         /// parent.
@@ -119,11 +119,12 @@ namespace GaldaBex.Logging.Lite
         {
             switch (appID)
             {
-                case AppIDs.LBP:
-                case AppIDs.LBP_Beta:
+                case AppIDs.LogbookProiPhone2:
+                case AppIDs.LogbookProiPad2:
+                case AppIDs.LogbookProAndroid:
                     return "Logbook Pro";
-                case AppIDs.JALTANIA:
-                case AppIDs.JALTANIA_Beta:
+                case AppIDs.APDLiPhone7:
+                case AppIDs.APDLiPad7:
                     return "JALTANIA";
             }
             // Any AppIDs value not listed, including the default, maps to this generic name.

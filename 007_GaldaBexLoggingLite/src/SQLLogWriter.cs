@@ -63,7 +63,7 @@ namespace GaldaBex.Logging.Lite
                 "\nMessage: " + message +
                 "\nException: " + ex?.Message + ":::" + ex?.StackTrace +
                 "\nMethod: " + methodName,
-                LogWriterType.Exception, LogWriterCategory.App
+                LogWriterType.Exception, logCategory
             );
         }
 

@@ -22,9 +22,14 @@ public abstract class WebAPIClientBase
     static bool _allowAnonymous;
 
     /// <summary>
-    /// Timeout in seconds
+    /// Timeout in seconds; a new value resets the clients, so the next ones are built with it
     /// </summary>  
-    protected static int Timeout { get; set; } = 100;
+    protected static int Timeout
+    {
+        get => _timeout;
+        set { if (_timeout != value) { _timeout = value; ResetClients(); } }
+    }
+    static int _timeout = 100;
 
     #region internal HttpClients
 
@@ -191,7 +196,7 @@ public abstract class WebAPIClientBase
         {
             BaseAddress = new Uri(WebAPIHelper.GetWebAPIBaseAddress(api, APIServiceMode, ForceLocal))
         };
-        ConfigureClient(client);
+        ConfigureClient(client, Timeout);
         return client;
     }
 

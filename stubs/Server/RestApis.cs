@@ -157,7 +157,7 @@ namespace LogbookPro.ReplacementServer
                 found.ErrorCode = (int)FlightInfoErrorCodes.Success;
                 return found;
             }
-            m.Error = m.IsDeadhead ? Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT_DEADHEAD : Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT;
+            m.Error = m.IsDeadhead ? GaldaBex.Core.Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT_DEADHEAD : GaldaBex.Core.Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT;
             m.ErrorCode = (int)(m.IsDeadhead ? FlightInfoErrorCodes.UnableToFindDeadheadFlight : FlightInfoErrorCodes.UnableToFindFlight);
             return m;
         }
@@ -167,7 +167,7 @@ namespace LogbookPro.ReplacementServer
             var track = flight.ErrorCode != 0 ? null : Load<FlightTrackModel>(store, "flighttracks.json").FirstOrDefault(t =>
                 Same(t.FlightId, flight.FlightId) || (t.FlightId == null && Same(t.FlightNumber, flight.FlightNumber)));
             if (track == null)
-                return new FlightTrackModel { FlightId = flight.FlightId, FlightNumber = flight.FlightNumber, UserId = flight.UserId, AppId = flight.AppId, Error = flight.Error ?? Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT, ErrorCode = flight.ErrorCode != 0 ? flight.ErrorCode : (int)FlightInfoErrorCodes.UnableToFindFlight };
+                return new FlightTrackModel { FlightId = flight.FlightId, FlightNumber = flight.FlightNumber, UserId = flight.UserId, AppId = flight.AppId, Error = flight.Error ?? GaldaBex.Core.Constants.FlightInfoErrorResponses.UNABLE_TO_FIND_FLIGHT, ErrorCode = flight.ErrorCode != 0 ? flight.ErrorCode : (int)FlightInfoErrorCodes.UnableToFindFlight };
             track.UserId = flight.UserId;
             track.AppId = flight.AppId;
             return track;

@@ -43,16 +43,21 @@ namespace GaldaBex.Web.API.Client
         }
 
         /// <summary>
-        /// Calls the same endpoint as PingAsync but with AllowAnonymous set for the call. If
-        /// GetAsync throws or is cancelled, the flag is not reset to false.
+        /// Calls the same endpoint as PingAsync but with AllowAnonymous set for the call; the flag
+        /// is reset to false even if GetAsync throws or is cancelled.
         /// </summary>
         public async Task<bool> TestAuthorization()
         {
             AllowAnonymous = true;
-            var rm = await GaldaBexWebAPIClient.GetAsync("utils/ping", TokenSource.Token).ConfigureAwait(false);
-            AllowAnonymous = false;
-
-            return rm.IsSuccessStatusCode;
+            try
+            {
+                var rm = await GaldaBexWebAPIClient.GetAsync("utils/ping", TokenSource.Token).ConfigureAwait(false);
+                return rm.IsSuccessStatusCode;
+            }
+            finally
+            {
+                AllowAnonymous = false;
+            }
         }
 
         /// <summary>
@@ -62,8 +67,15 @@ namespace GaldaBex.Web.API.Client
         public async Task<bool> IsAliveAsync()
         {
             AllowAnonymous = true;
-            var rm = await GaldaBexWebAPIClient.GetAsync("utils/isalive", TokenSource.Token).ConfigureAwait(false);
-            AllowAnonymous = false;
+            HttpResponseMessage rm;
+            try
+            {
+                rm = await GaldaBexWebAPIClient.GetAsync("utils/isalive", TokenSource.Token).ConfigureAwait(false);
+            }
+            finally
+            {
+                AllowAnonymous = false;
+            }
 
             if (!rm.IsSuccessStatusCode)
                 return false;
@@ -106,8 +118,8 @@ namespace GaldaBex.Web.API.Client
 
         public async Task<bool> LogIPAddressAsync()
         {
-            // The token is the only argument, so no caller data is sent.
-            var rm = await GaldaBexWebAPIClient.PostAsJsonAsync("utils/logipaddress", TokenSource.Token).ConfigureAwait(false);
+            // No body is sent; the service logs the caller's address.
+            var rm = await GaldaBexWebAPIClient.PostAsync("utils/logipaddress", null, TokenSource.Token).ConfigureAwait(false);
 
             if (rm.IsSuccessStatusCode)
                 return await rm.Content.ReadAsAsync<bool>().ConfigureAwait(false);

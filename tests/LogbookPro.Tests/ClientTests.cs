@@ -1,0 +1,302 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Mail;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using GaldaBex.Core;
+using GaldaBex.Models;
+using GaldaBex.Models.Apple;
+using GaldaBex.Models.CloudBackup;
+using GaldaBex.Models.GaldaBex_AppData;
+using GaldaBex.Models.GooglePlay;
+using GaldaBex.Models.Misc;
+using GaldaBex.Web.API.Client;
+using LogbookPro.Models.v1;
+using LogbookPro.ReplacementServer.Soap;
+using LogbookPro.Web.API.Client;
+using LogbookPro.Web.API.Client.Clients;
+using Microsoft.AspNetCore.Builder;
+using Xunit;
+
+namespace LogbookPro.Tests
+{
+    // The web API clients of 003 and 009, GaldaBex.Core's mail and time-zone lookup, against stubs/Server started
+    // here on 127.0.0.1:9001/9002 (the ServiceMode.Local addresses the clients use by default) and a temp folder.
+    public class WebApiServerFixture : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "lbp-webapi-" + Guid.NewGuid().ToString("N"));
+        public readonly WebApplication Server;
+
+        public WebApiServerFixture() { Server = LogbookPro.ReplacementServer.ReplacementServer.Start(Folder, 9001, 9002); }
+
+        public string PathOf(string name) => Path.Combine(Folder, name);
+
+        /// <summary>Waits up to 10 s for a condition a background write makes true.</summary>
+        public static async Task<bool> Eventually(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++) await Task.Delay(100);
+            return condition();
+        }
+
+        public void Dispose()
+        {
+            Server.StopAsync().GetAwaiter().GetResult();
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("WebApiServer")]
+    public class WebApiServerCollection : ICollectionFixture<WebApiServerFixture> { }
+
+    /// <summary>Reads the clients' shared static state, through the base class the clients are built on.</summary>
+    class ClientState : WebAPIClientBase
+    {
+        ClientState() { }
+        public static bool Anonymous => AllowAnonymous;
+        public static TimeSpan GaldaBexTimeout => GaldaBexWebAPIClient.Timeout;
+    }
+
+    [Collection("WebApiServer")]
+    public class ClientEndorsementTests
+    {
+        static EndorsementDTO Dto(int user, string text) => new EndorsementDTO
+        {
+            RowGuid = Guid.NewGuid().ToString(), UserId = user, Endorsement = text, EndorserName = "J. Instructor",
+            EndorserId = "CFI 1234567", EndorserExpiration = new DateTime(2030, 1, 31), EndorsementDate = new DateTime(2025, 5, 1),
+            Limitations = "Day VFR only", EndorserSignature = "JI"
+        };
+
+        [Fact]
+        public async Task CreateOrUpdate_UpsertsByRowGuid_PerUser()
+        {
+            var client = new EndorsementsClient(new CancellationTokenSource());
+            var dto = Dto(8101, "Solo flight");
+            Assert.True(await client.CreateOrUpdateEndorsementAsync(dto));
+            dto.Endorsement = "Solo cross-country";
+            Assert.True(await client.CreateOrUpdateEndorsementAsync(dto));
+
+            var list = await client.GetEndorsementsForUserAsync(8101);
+            Assert.Equal("Solo cross-country", Assert.Single(list).Endorsement);
+            Assert.Equal("Day VFR only", (await client.GetEndorsementAsync(dto.RowGuid)).Limitations);
+            Assert.Empty(await client.GetEndorsementsForUserAsync(8102));
+        }
+
+        [Fact]
+        public async Task Batch_StoresAll_AndRejectsMissingRowGuid()
+        {
+            var client = new EndorsementsClient(new CancellationTokenSource());
+            Assert.True(await client.CreateOrUpdateEndorsementsAsync(new List<EndorsementDTO> { Dto(8103, "A"), Dto(8103, "B") }));
+            Assert.Equal(new[] { "A", "B" }, (await client.GetEndorsementsForUserAsync(8103)).Select(e => e.Endorsement).OrderBy(e => e));
+
+            var bad = Dto(8103, "C");
+            bad.RowGuid = "";
+            var ex = await Assert.ThrowsAsync<Exception>(() => client.CreateOrUpdateEndorsementAsync(bad));
+            Assert.Contains("RowGuid", ex.Message);
+            Assert.Equal(2, (await client.GetEndorsementsForUserAsync(8103)).Count);
+        }
+
+        [Fact]
+        public async Task Delete_HidesIt_AndRestore_BringsItBack()
+        {
+            var client = new EndorsementsClient(new CancellationTokenSource());
+            var dto = Dto(8104, "Tailwheel");
+            await client.CreateOrUpdateEndorsementAsync(dto);
+
+            Assert.True(await client.DeleteEndorsement(dto.RowGuid));
+            Assert.Empty(await client.GetEndorsementsForUserAsync(8104));
+            await Assert.ThrowsAsync<Exception>(() => client.GetEndorsementAsync(dto.RowGuid));
+
+            Assert.True(await client.RestoreDeletedEndorsement(dto.RowGuid));
+            Assert.Equal("Tailwheel", (await client.GetEndorsementAsync(dto.RowGuid)).Endorsement);
+            Assert.False(await client.DeleteEndorsement(Guid.NewGuid().ToString()));
+        }
+
+        [Fact]
+        public async Task Report_RendersTheEndorsement()
+        {
+            var client = new EndorsementsClient(new CancellationTokenSource());
+            var dto = Dto(8105, "High performance airplane");
+            await client.CreateOrUpdateEndorsementAsync(dto);
+
+            var report = Encoding.UTF8.GetString(await client.GetEndorsementReportAsync(dto.RowGuid));
+            Assert.Contains("High performance airplane", report);
+            Assert.Contains("J. Instructor", report);
+            Assert.Contains("CFI 1234567", report);
+            Assert.Contains("2030-01-31", report);
+        }
+    }
+
+    [Collection("WebApiServer")]
+    public class ClientCloudBackupTests
+    {
+        [Fact]
+        public async Task Backup_IsRefusedUnpaid_AndStoredAndListedOncePaid()
+        {
+            var client = new CloudBackupClient(new CancellationTokenSource());
+            var backup = new ProcessBackupModel { UserId = 8201, FileName = "logbook.db", Data = new byte[] { 1, 2, 3, 4 } };
+
+            Assert.False(await client.IsSubscribedAsync(8201));
+            Assert.False((await client.GetBackupPlanAsync(8201)).IsSubscribed);
+            await Assert.ThrowsAsync<Exception>(() => client.ProcessBackupAsync(backup));
+            Assert.Empty(await client.GetBackupsAsync(8201));
+
+            SoapBilling.SetPaid(8201, GaldaBex.Utilities.SubscriptionPlan.CloudBackup, DateTime.UtcNow.AddDays(30));
+            Assert.True(await client.IsSubscribedAsync(8201));
+            Assert.True(await client.ProcessBackupAsync(backup));
+            var file = Assert.Single(await client.GetBackupsAsync(8201));
+            Assert.Equal("logbook.db", file.FileName);
+            Assert.Equal(4, file.SizeBytes);
+            Assert.Empty(await client.GetBackupsAsync(8202));
+        }
+
+        [Fact]
+        public async Task TestClient_Pings()
+        {
+            Assert.True(await new TestClient(new CancellationTokenSource()).PingAsync());
+        }
+    }
+
+    [Collection("WebApiServer")]
+    public class ClientGaldaBexApiTests
+    {
+        readonly WebApiServerFixture f;
+        public ClientGaldaBexApiTests(WebApiServerFixture f) { this.f = f; }
+
+        [Fact]
+        public async Task Utils_AnswerAndRecord()
+        {
+            var client = new UtilsClient(new CancellationTokenSource());
+            Assert.True(await client.PingAsync());
+            Assert.True(await client.TestAuthorization());
+            Assert.True(await client.IsAliveAsync());
+            Assert.Equal(1, await client.TestDBAsync());
+            Assert.True(await client.LogIPAddressAsync());
+            Assert.Contains("127.0.0.1", File.ReadAllText(f.PathOf("iplog.json")));
+            Assert.True(await client.LogEventsAsync(new List<EventLog> { new EventLog { Misc = "utils-test-event", UserId = 8301 } }));
+            Assert.Contains("utils-test-event", File.ReadAllText(f.PathOf("eventlog.json")));
+        }
+
+        [Fact]
+        public async Task AnonymousCalls_TurnAnonymousOff_EvenWhenTheRequestFails()
+        {
+            var cancelled = new CancellationTokenSource();
+            cancelled.Cancel();
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => new UtilsClient(cancelled).IsAliveAsync());
+            Assert.False(ClientState.Anonymous);
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => new UtilsClient(cancelled).TestAuthorization());
+            Assert.False(ClientState.Anonymous);
+        }
+
+        [Fact]
+        public async Task TimeoutArgument_IsApplied()
+        {
+            var client = new FlightInfoClient(new CancellationTokenSource(), 7);
+            Assert.Equal(TimeSpan.FromSeconds(7), ClientState.GaldaBexTimeout);
+            new FlightInfoClient(new CancellationTokenSource(), 100);
+            Assert.Equal(TimeSpan.FromSeconds(100), ClientState.GaldaBexTimeout);
+            Assert.True(await new UtilsClient(new CancellationTokenSource()).PingAsync());
+        }
+
+        [Fact]
+        public async Task Mail_GoesToTheOutbox_AndNeedsARecipient()
+        {
+            var client = new MailClient(new CancellationTokenSource());
+            var message = new EmailMessage(new List<string> { "pilot@example.com" }, "Mail API", "body",
+                null, new List<AttachmentModel> { new AttachmentModel { Filename = "a.txt", Buffer = new byte[] { 65 } } });
+            Assert.True(await client.SendMessageAsync(message));
+            var sent = Directory.GetFiles(Path.Combine(f.Folder, "outbox"), "*.json").Select(File.ReadAllText).Single(t => t.Contains("Mail API"));
+            Assert.Contains("a.txt", sent);
+            await Assert.ThrowsAsync<Exception>(() => client.SendMessageAsync(new EmailMessage(new List<string>(), "none")));
+        }
+
+        [Fact]
+        public async Task Notify_IsRecorded()
+        {
+            var request = new RemoteNotificationRequest { UserId = 8302, AppId = 601, Title = "Sync", Message = "notify-test" };
+            Assert.True(await new RemoteNotificationsClient(new CancellationTokenSource()).NotifyAsync(request));
+            Assert.Contains("notify-test", File.ReadAllText(f.PathOf("notifications.json")));
+        }
+
+        [Fact]
+        public async Task FlightInfo_AnswersFromTheDataFiles()
+        {
+            var flights = new List<FlightInfoModel>
+            {
+                new FlightInfoModel { FlightId = "FFT1375-1", AirlineCode = "FFT", FlightNumber = "1375", Departure = "KORD", Destination = "KDEN", ScheduledOUT = new DateTime(2025, 6, 1, 8, 0, 0), ScheduledIN = new DateTime(2025, 6, 1, 10, 30, 0), AircraftTail = "N123FR" },
+                new FlightInfoModel { FlightId = "FFT200-1", AirlineCode = "FFT", FlightNumber = "200", Departure = "KDEN", Destination = "KORD", ScheduledOUT = new DateTime(2025, 6, 1, 12, 0, 0), ScheduledIN = new DateTime(2025, 6, 1, 15, 0, 0) },
+            };
+            File.WriteAllText(f.PathOf("flights.json"), JsonSerializer.Serialize(flights));
+            File.WriteAllText(f.PathOf("flighttracks.json"), JsonSerializer.Serialize(new[] { new FlightTrackModel { FlightId = "FFT1375-1", Callsign = "FFT1375", Bearing = 250 } }));
+            var client = new FlightInfoClient(new CancellationTokenSource());
+            var query = new FlightInfoModel { AirlineCode = "fft", FlightNumber = "1375", ScheduledOUT = new DateTime(2025, 6, 1), UserId = 8303 };
+
+            var info = await client.FlightInfoAsync(query);
+            Assert.Equal(("N123FR", 0, 8303), (info.AircraftTail, info.ErrorCode, info.UserId));
+            var both = await client.FlightInfoTrackExAsync(query);
+            Assert.Equal("FFT1375", both.FlightTrack.Callsign);
+#pragma warning disable CS0618
+            var tuple = await client.FlightInfoTrackAsync(query);
+#pragma warning restore CS0618
+            Assert.Equal(("KDEN", 250.0), (tuple.FlightInfo.Destination, tuple.FlightTrack.Bearing));
+            Assert.Equal("FFT200-1", Assert.Single(await client.CommuteFromAsync(info)).FlightId);
+
+            var missing = await client.FlightInfoAsync(new FlightInfoModel { AirlineCode = "FFT", FlightNumber = "9" });
+            Assert.Equal((int)FlightInfoErrorCodes.UnableToFindFlight, missing.ErrorCode);
+            Assert.Equal((int)FlightInfoErrorCodes.UnableToFindFlight, (await client.FlightTrackAsync(missing)).ErrorCode);
+            Assert.Equal(new[] { 0, 401 }, (await client.FlightInfoMultiAsync(new List<FlightInfoModel> { query, missing })).Select(m => m.ErrorCode));
+        }
+
+        [Fact]
+        public async Task Subscriptions_AnswerUnpaid_UntilTheTestSetsPaid()
+        {
+            var client = new SubscriptionsClient(new CancellationTokenSource());
+            Assert.False(await client.CanUseCloudSyncAsync(8304));
+            Assert.False(await client.IsFreeTrialAsync(8304, SubscriptionPlan.CloudSync));
+            Assert.True(await client.GetExpirationAsync(8304, SubscriptionPlan.CloudSync) < DateTime.UtcNow);
+            Assert.Empty((await client.GetUserInfoAsync(8304)).Subscriptions);
+
+            Assert.True(await new AppleClient(new CancellationTokenSource()).RecordInAppPurchaseAsync(new IAPModel { UserId = 8304, ProductId = "cloudsync.1y", TransactionId = "apple-tx-8304" }));
+            Assert.True(await new GooglePlayClient(new CancellationTokenSource()).RecordInAppPurchaseAsync(new InAppBillingModel { UserId = 8304, ProductId = "cloudsync.1y", PurchaseToken = "gp-token-8304" }));
+            Assert.Contains("apple-tx-8304", File.ReadAllText(f.PathOf("purchases-apple.json")));
+            Assert.Contains("gp-token-8304", File.ReadAllText(f.PathOf("purchases-googleplay.json")));
+            Assert.False(await client.CanUseCloudSyncAsync(8304));
+
+            var expires = DateTime.UtcNow.AddDays(365);
+            SoapBilling.SetPaid(8304, GaldaBex.Utilities.SubscriptionPlan.CloudSync, expires);
+            Assert.True(await client.CanUseCloudSyncAsync(8304));
+            Assert.False(await client.CanUseScheduleImporterAsync(8304));
+            Assert.Equal(expires, (await client.GetExpirationAsync(8304, SubscriptionPlan.CloudSync)).ToUniversalTime(), TimeSpan.FromSeconds(1));
+            Assert.Equal(SubscriptionPlan.CloudSync, Assert.Single((await client.GetUserInfoAsync(8304)).Subscriptions).Plan);
+        }
+    }
+
+    [Collection("WebApiServer")]
+    public class ClientCoreServicesTests
+    {
+        readonly WebApiServerFixture f;
+        public ClientCoreServicesTests(WebApiServerFixture f) { this.f = f; }
+
+        [Fact]
+        public async Task EmailClient_SendsThroughTheLocalRelay_IntoTheOutbox()
+        {
+            var message = new MailMessage("pilot@elsewhere.example", "crew@example.com", "SMTP relay test", "Trip report attached.");
+            using (var client = new EmailClient(MailServer.Exchange, message))
+                client.SendMessage();
+            Assert.True(await WebApiServerFixture.Eventually(() =>
+                Directory.GetFiles(Path.Combine(f.Folder, "outbox"), "*.eml").Any(p => File.ReadAllText(p).Contains("SMTP relay test"))));
+        }
+
+        [Fact]
+        public void GeoNames_GivesTheZoneOffsetsOfThePoint()
+        {
+            var chicago = GeoNames.GetTimeZoneData(new Coordinate("41.9786", "-87.9048"));
+            Assert.Equal((TimeSpan.FromHours(-6), TimeSpan.FromHours(1)), (chicago.UTCOffset, chicago.DSTOffset));
+            var tokyo = GeoNames.GetTimeZoneData(new Coordinate("35.5494", "139.7798"));
+            Assert.Equal((TimeSpan.FromHours(9), TimeSpan.Zero), (tokyo.UTCOffset, tokyo.DSTOffset));
+        }
+    }
+}
