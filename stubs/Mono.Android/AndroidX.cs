@@ -1,0 +1,179 @@
+// Stand-in for the Android host (Mono.Android / AndroidX / Xamarin.Essentials) written for this project:
+// the AndroidX (AppCompat, Core, Preference) members the app calls.
+using System;
+using System.Net;
+using System.Text.RegularExpressions;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+using Android.Text;
+using Android.Util;
+using Android.Views;
+
+namespace AndroidX.AppCompat.Widget
+{
+    public class Toolbar : ViewGroup
+    {
+        string title;
+
+        public Toolbar(Context context) : base(context) { }
+        public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        protected Toolbar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public string Title { get => title; set => title = value; }
+        public Java.Lang.ICharSequence TitleFormatted
+        {
+            get => title == null ? null : new SpannedString(title);
+            set => title = value?.ToString();
+        }
+        public string Subtitle { get; set; }
+        internal View.IOnClickListener NavigationListener { get; private set; }
+
+        public void SetNavigationOnClickListener(View.IOnClickListener listener) => NavigationListener = listener;
+    }
+}
+
+namespace AndroidX.AppCompat.App
+{
+    public class ActionBar : Java.Lang.Object
+    {
+        readonly Activity activity;
+
+        internal ActionBar(Activity activity) { this.activity = activity; }
+
+        internal bool HomeAsUp { get; private set; }
+        public string Title { get => activity.Title; set => activity.Title = value; }
+        public string Subtitle { get; set; }
+        public bool IsShowing { get; private set; } = true;
+
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => HomeAsUp = showHomeAsUp;
+        public void SetHomeButtonEnabled(bool enabled) { }
+        public void SetDisplayShowTitleEnabled(bool showTitle) { }
+        public void SetLogo(int resId) { }
+        public void SetIcon(int resId) { }
+        public void Hide() => IsShowing = false;
+        public void Show() => IsShowing = true;
+    }
+
+    public class AppCompatActivity : Activity
+    {
+        ActionBar actionBar;
+
+        public AppCompatActivity() { }
+        protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public ActionBar SupportActionBar => actionBar ??= new ActionBar(this);
+
+        public void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar)
+        {
+            HostSupportToolbar = toolbar;
+            if (toolbar != null) toolbar.Title = Title;
+        }
+    }
+
+    public static class AppCompatDelegate
+    {
+        public const int ModeNightFollowSystem = -1;
+        public const int ModeNightNo = 1;
+        public const int ModeNightYes = 2;
+        public const int ModeNightAutoBattery = 3;
+
+        public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
+    }
+
+    public class AlertDialog : Android.App.Dialog
+    {
+        protected AlertDialog(Context context) : base(context) { }
+
+        public void SetMessage(string message) => HostMessage = message;
+
+        public class Builder : Java.Lang.Object
+        {
+            readonly Context context;
+            readonly AlertParams p = new AlertParams();
+
+            public Builder(Context context) { this.context = context; }
+
+            public Builder SetTitle(string title) { p.Title = title; return this; }
+            public Builder SetTitle(int titleId) { p.Title = context.GetString(titleId); return this; }
+            public Builder SetMessage(string message) { p.Message = message; return this; }
+            public Builder SetMessage(int messageId) { p.Message = context.GetString(messageId); return this; }
+            public Builder SetCancelable(bool cancelable) { p.Cancelable = cancelable; return this; }
+            public Builder SetIcon(int iconId) => this;
+            public Builder SetIconAttribute(int attrId) => this;
+            public Builder SetView(View view) { p.View = view; return this; }
+            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonPositive, text, handler); return this; }
+            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonNegative, text, handler); return this; }
+            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonNeutral, text, handler); return this; }
+
+            public AlertDialog Create()
+            {
+                var dialog = new AlertDialog(context);
+                p.ApplyTo(dialog);
+                return dialog;
+            }
+
+            public AlertDialog Show()
+            {
+                var dialog = Create();
+                dialog.Show();
+                return dialog;
+            }
+        }
+    }
+}
+
+namespace AndroidX.Core.App
+{
+    public class ActivityCompat : Java.Lang.Object
+    {
+        public interface IOnRequestPermissionsResultCallback
+        {
+            void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults);
+        }
+    }
+}
+
+namespace AndroidX.Core.Content
+{
+    public static class ContextCompat
+    {
+        public static int GetColor(Context context, int id) => AndroidHost.Res.GetColor(id);
+        public static Drawable GetDrawable(Context context, int id) => AndroidHost.Res.GetDrawable(id);
+    }
+}
+
+namespace AndroidX.Core.Content.Resources
+{
+    public static class ResourcesCompat
+    {
+        public static Drawable GetDrawable(Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme theme) =>
+            AndroidHost.Res.GetDrawable(id);
+    }
+}
+
+namespace AndroidX.Core.Text
+{
+    public static class HtmlCompat
+    {
+        public const int FromHtmlModeLegacy = 0;
+
+        /// <summary>The text of the HTML with its tags removed (br and p become line breaks).</summary>
+        public static ISpanned FromHtml(string source, int flags)
+        {
+            string text = Regex.Replace(source ?? "", @"<\s*br\s*/?\s*>|<\s*/p\s*>", "\n", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, "<[^>]*>", "");
+            return new SpannedString(WebUtility.HtmlDecode(text));
+        }
+    }
+}
+
+namespace AndroidX.Preference
+{
+    public static class PreferenceManager
+    {
+        public static ISharedPreferences GetDefaultSharedPreferences(Context context) => AndroidHost.DefaultPreferences;
+    }
+}
