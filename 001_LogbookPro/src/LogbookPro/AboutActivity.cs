@@ -73,7 +73,7 @@ namespace LogbookPro {
             } catch (Exception exception) {
                 // Any failure to start the chooser is logged and shown as a missing e-mail client;
                 // it is not rethrown.
-                Logger.LogException(exception.Message, exception, "ContactUs", false, LogWriterCategory.Information);
+                Logger.LogException(exception.Message, exception, "ContactUs", false, LogWriterCategory.App);
                 Toast.MakeText(this, "There are no e-mail clients installed.", ToastLength.Short).Show();
             }
         }
@@ -105,7 +105,7 @@ namespace LogbookPro {
             } catch (Exception exception) {
                 // A failure here is logged under the same "ContactUs" tag as an inquiry, at
                 // information level.
-                Logger.LogException(exception.Message, exception, "ContactUs", false, LogWriterCategory.Information);
+                Logger.LogException(exception.Message, exception, "ContactUs", false, LogWriterCategory.App);
                 Toast.MakeText(this, "There are no e-mail clients installed.", ToastLength.Short).Show();
             }
         }
@@ -127,7 +127,7 @@ namespace LogbookPro {
             try {
                 StartActivity(Intent.CreateChooser(intent, "Send E-mail Using..."));
             } catch (Exception exception) {
-                Logger.LogException(exception.Message, exception, "FeatureRequest", false, LogWriterCategory.Information);
+                Logger.LogException(exception.Message, exception, "FeatureRequest", false, LogWriterCategory.App);
                 Toast.MakeText(this, "There are no e-mail clients installed.", ToastLength.Short).Show();
             }
         }

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using GaldaBex.Extensions;
 using GaldaBex.Schemas;
-using GaldaBex.Services.AppService;
+using static GaldaBex.Services.AppService;
 using SQLite;
 
 namespace LogbookPro

@@ -714,7 +714,7 @@ namespace LogbookPro
 
         protected void ShowContactUs()
         {
-            StartActivity(typeof(ContactUsActivity));
+            StartActivity(typeof(AboutActivity));
         }
 
         protected void ShowSettings()
@@ -1283,15 +1283,18 @@ namespace LogbookPro
                     }
                     catch (Exception exc)
                     {
+                        HideProgress();
                         Logger.LogException(exc.Message, exc, "DoSync_RunOnUiThread");
                     }
             }
             catch (EndpointNotFoundException exc)
             {
+                HideProgress();
                 Logger.LogMessage(exc.Message);
             }
             catch (Exception exc)
             {
+                HideProgress();
                 Logger.LogException(exc.Message, exc, "DoSync()");
             }
         }

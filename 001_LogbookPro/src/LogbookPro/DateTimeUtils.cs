@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using LogbookPro.Helpers;
 
 namespace LogbookPro
 {
@@ -30,7 +31,7 @@ namespace LogbookPro
 		public static DateTime GetDateTimeNow(TimeZoneMode tzMode, TimeZoneInfo tzi)
         {
 			// display UTC time depending on the timezone mode selected by the user
-			if (tzMode == TimeZoneMode.Local)
+			if (tzMode == TimeZoneMode.DeviceLocal)
 			{
 				return DateTime.Now;
 			}

@@ -48,7 +48,7 @@ namespace LogbookPro
             {
                 // Time calculation rows are removed for the same flights before the flights
                 // themselves, since after the DELETE their LogIDs can no longer be found.
-                var logids = SQLDatabase.Main.Query<int>("SELECT LogID FROM FlightTable WHERE EndorserSignature IS NULL");
+                var logids = SQLDatabase.Main.QueryScalars<int>("SELECT LogID FROM FlightTable WHERE EndorserSignature IS NULL");
                 if (logids != null && logids.Count > 0)
                 {
                     foreach (int i in logids)
@@ -75,7 +75,7 @@ namespace LogbookPro
             {
                 // Only flights already synced and without an endorsement are removed, so nothing
                 // that still needs uploading is lost.
-                var logids = SQLDatabase.Main.Query<int>("SELECT LogID FROM FlightTable WHERE IsSynced=? AND EndorserSignature IS NULL", 1);
+                var logids = SQLDatabase.Main.QueryScalars<int>("SELECT LogID FROM FlightTable WHERE IsSynced=? AND EndorserSignature IS NULL", 1);
                 if (logids != null && logids.Count > 0)
                 {
                     foreach (int i in logids)
@@ -98,7 +98,7 @@ namespace LogbookPro
             {
                 // Pending flights are those with Flown false. These are removed whether or not
                 // they carry an endorsement.
-                var logids = SQLDatabase.Main.Query<int>("SELECT LogID FROM FlightTable WHERE Flown=?", 0);
+                var logids = SQLDatabase.Main.QueryScalars<int>("SELECT LogID FROM FlightTable WHERE Flown=?", 0);
                 if (logids != null && logids.Count > 0)
                 {
                     foreach (int i in logids)

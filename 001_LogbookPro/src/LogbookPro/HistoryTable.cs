@@ -253,7 +253,7 @@ namespace LogbookPro
                             count = SQLDatabase.Main.ExecuteScalar<int>("SELECT Count(*) FROM HistoryTable WHERE IsSynced=?;", 1);
                             break;
 
-                        case HomeScreenCounters.Total:
+                        case HomeScreenCounters.All:
                         default:
                             count = SQLDatabase.Main.ExecuteScalar<int>("SELECT Count(*) FROM HistoryTable;");
                             break;

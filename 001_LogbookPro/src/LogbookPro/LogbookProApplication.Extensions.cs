@@ -5,7 +5,8 @@ using AppServices.DataContracts;
 
 using GaldaBex;
 using GaldaBex.Logging.Lite;
-using GaldaBex.Services.AppService;
+using GaldaBex.Extensions;
+using static GaldaBex.Services.AppService;
 using GaldaBex.Utilities;
 
 using System;

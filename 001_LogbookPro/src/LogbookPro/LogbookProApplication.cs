@@ -13,7 +13,7 @@ using LogbookPro.Helpers;
 
 using GaldaBex;
 using GaldaBex.Logging.Lite;
-using GaldaBex.Services.AppService;
+using static GaldaBex.Services.AppService;
 using GaldaBex.Utilities;
 
 using Plugin.InAppBilling;

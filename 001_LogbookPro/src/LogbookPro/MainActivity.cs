@@ -68,7 +68,7 @@ namespace LogbookPro
             GaldaBex.Logging.Lite.AppCenterLogWriter.LogFile = GaldaBex.Logging.Lite.LogHelper.EventLogFilename;
             // Configured before the first LogMessage so that message carries the account and
             // device details.
-            Logger.Configure(App.Settings.AccountID, App.Settings.EnableDiagnostics, AppIds.LogbookPro_Android, App.AppVersionVersion, App.DeviceVersion, App.DeviceInfo);
+            Logger.Configure(App.Settings.AccountID, App.Settings.EnableDiagnostics, AppIds.LogbookProAndroid, App.AppVersionVersion, App.DeviceVersion, App.DeviceInfo);
 
             Logger.LogMessage(nameof(OnCreate));
             

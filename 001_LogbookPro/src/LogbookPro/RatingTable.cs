@@ -239,7 +239,7 @@ namespace LogbookPro
                             count = SQLDatabase.Main.ExecuteScalar<int>("SELECT Count(*) FROM RatingTable WHERE IsSynced=?;", 1);
                             break;
 
-                        case HomeScreenCounters.Total:
+                        case HomeScreenCounters.All:
                         default:
                             count = SQLDatabase.Main.ExecuteScalar<int>("SELECT Count(*) FROM RatingTable;");
                             break;

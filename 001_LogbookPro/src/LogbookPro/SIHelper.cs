@@ -2,7 +2,7 @@ using LogbookPro.Web.API.Client;
 using GaldaBex.Extensions;
 using GaldaBex.Models;
 using GaldaBex.Schemas;
-using GaldaBex.Services.ScheduleService;
+using static GaldaBex.Services.ScheduleService;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,8 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using GaldaBex.Logging.Lite;
-using GaldaBex.Services.AppService;
+using GaldaBex.Extensions;
+using static GaldaBex.Services.AppService;
 using Xamarin.Essentials;
 
 namespace LogbookPro
@@ -76,7 +77,7 @@ namespace LogbookPro
 				ShowFirstTimeMessage();
 			}
 			catch (Exception xx) {
-				Logger.LogException(xx.Message, xx);
+				Logger.LogException(xx.Message, xx, "OnCreate");
 			}
 		}
 
@@ -245,7 +246,7 @@ namespace LogbookPro
 					ButtonStatus();
 				}
 			}
-			catch (Exception xx) { Logger.LogException(xx.Message, xx); }
+			catch (Exception xx) { Logger.LogException(xx.Message, xx, "LoadPendingRoutes"); }
 		}
 
 		#endregion
@@ -384,10 +385,10 @@ namespace LogbookPro
 						nearbyAirport = faa;
 
 					// The user's preference overrides the default only when that code is
-					// non-empty; Both prefers IATA. For iata "RIC", icao "KRIC" and pref ICAO, the
+					// non-empty; IATA prefers IATA. For iata "RIC", icao "KRIC" and pref ICAO, the
 					// result is "KRIC". For pref FAA with an empty faa, it stays "RIC".
 					var pref = App.Settings.NearbyAirportPref;
-					if (pref == NearbyAirportPriority.Both && !string.IsNullOrWhiteSpace(iata))
+					if (pref == NearbyAirportPriority.IATA && !string.IsNullOrWhiteSpace(iata))
 						nearbyAirport = iata;
 					else if (pref == NearbyAirportPriority.ICAO && !string.IsNullOrWhiteSpace(icao))
 						nearbyAirport = icao;

@@ -1,0 +1,250 @@
+using System;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+namespace LogbookPro
+{
+    /// <summary>
+    /// Flight editor, built from the app's editor controls. Extra "pk" is the LogID, 0 for a new
+    /// flight. Save stores the flight marked unsynced (and in the calendar when calendar use is on)
+    /// and returns Ok, so the caller (request code 2) refreshes.
+    /// </summary>
+    [Activity(Label = "Flight")]
+    public class FlightActivity : BaseActivity
+    {
+        /// <summary>
+        /// Log id of the time-calculator rows of a flight not saved yet; saving moves them to the
+        /// new LogID.
+        /// </summary>
+        const int NewLogID = -999;
+
+        FlightTable _record;
+        SegmentedButtonControl _flown;
+        DateEdit _logDate;
+        EditText _aircraft, _ident, _remarks;
+        RouteControl _route;
+        DateTimeControl _out, _takeoff, _landing, _in;
+        ButtonEditControl _duration, _night, _instrument, _xc, _pic, _sic, _dual;
+        UpDownControl _landDay, _landNight;
+        CurrencyControl _cost, _perDiem;
+
+        int TimeCalcLogID => IsNewItemMode ? NewLogID : _record.LogID;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.flight);
+
+            _flown = FindViewById<SegmentedButtonControl>(Resource.Id.FlownButton);
+            var pending = FindViewById<SegmentedButtonControl>(Resource.Id.PendingButton);
+            _logDate = FindViewById<DateEdit>(Resource.Id.RecordDate);
+            _aircraft = FindViewById<EditText>(Resource.Id.Aircraft);
+            _ident = FindViewById<EditText>(Resource.Id.AircraftIdent);
+            _route = FindViewById<RouteControl>(Resource.Id.Route);
+            _out = FindViewById<DateTimeControl>(Resource.Id.TimeOut);
+            _takeoff = FindViewById<DateTimeControl>(Resource.Id.TimeTakeoff);
+            _landing = FindViewById<DateTimeControl>(Resource.Id.TimeLanding);
+            _in = FindViewById<DateTimeControl>(Resource.Id.TimeIn);
+            _duration = FindViewById<ButtonEditControl>(Resource.Id.Duration);
+            _landDay = FindViewById<UpDownControl>(Resource.Id.LandDay);
+            _landNight = FindViewById<UpDownControl>(Resource.Id.LandNight);
+            _night = FindViewById<ButtonEditControl>(Resource.Id.CondNight);
+            _instrument = FindViewById<ButtonEditControl>(Resource.Id.CondInstrument);
+            _xc = FindViewById<ButtonEditControl>(Resource.Id.CrossCountry);
+            _pic = FindViewById<ButtonEditControl>(Resource.Id.PIC);
+            _sic = FindViewById<ButtonEditControl>(Resource.Id.SIC);
+            _dual = FindViewById<ButtonEditControl>(Resource.Id.Dual);
+            _cost = FindViewById<CurrencyControl>(Resource.Id.Cost);
+            _perDiem = FindViewById<CurrencyControl>(Resource.Id.PerDiem);
+            _remarks = FindViewById<EditText>(Resource.Id.Remarks);
+
+            _record = FlightTable.Find(Intent.GetIntExtra("pk", 0));
+            IsNewItemMode = _record == null;
+            if (IsNewItemMode)
+            {
+                // Leftover segments of a flight that was never saved.
+                TimeCalcTable.PurgeNewLogIDs();
+                var settings = App.Settings;
+                _record = new FlightTable
+                {
+                    Flown = true,
+                    LogDate = DateTime.Today,
+                    Aircraft = settings.RememberLastAircraft && !string.IsNullOrEmpty(settings.LastAircraft) ? settings.LastAircraft : settings.DefaultAircraftType,
+                    AircraftIdent = settings.RememberLastIdent && !string.IsNullOrEmpty(settings.LastIdent) ? settings.LastIdent : settings.DefaultAircraftIdent,
+                };
+            }
+
+            _flown.Checked = _record.Flown;
+            pending.Checked = !_record.Flown;
+            _logDate.EditValue = _record.LogDate;
+            _aircraft.Text = _record.Aircraft;
+            _ident.Text = _record.AircraftIdent;
+            _route.Editor.Text = _record.RouteFrom;
+            _route.HideRouteButton();
+            _out.EditValue = _record.TimeOUT.FromUtc(App.Settings);
+            _takeoff.EditValue = _record.TOTime.FromUtc(App.Settings);
+            _landing.EditValue = _record.LANDTime.FromUtc(App.Settings);
+            _in.EditValue = _record.TimeIN.FromUtc(App.Settings);
+            _duration.EditValue = _record.Duration;
+            _landDay.EditValue = _record.LandDay;
+            _landNight.EditValue = _record.LandNight;
+            _night.EditValue = _record.CondNight;
+            _instrument.EditValue = _record.CondInstrument;
+            _xc.EditValue = _record.CrossCountry;
+            _pic.EditValue = _record.PIC;
+            _sic.EditValue = _record.SIC;
+            _dual.EditValue = _record.DUAL;
+            _cost.EditValue = _record.Cost;
+            _perDiem.EditValue = _record.PerDiem;
+            _remarks.Text = _record.Remarks;
+
+            _logDate.ButtonClicked += (sender, e) =>
+            {
+                DateTime value = _logDate.EditValue;
+                new DatePickerDialog(this, (s, a) => _logDate.EditValue = a.Date, value.Year, value.Month - 1, value.Day).Show();
+            };
+            foreach (var control in new[] { _out, _takeoff, _landing, _in })
+            {
+                // Tap to set starts at the current time, in the zone the settings show times in,
+                // on the log date.
+                control.TapToSetClicked += c =>
+                {
+                    DateTime now = DateTime.UtcNow.FromUtc(App.Settings);
+                    c.EditValue = _logDate.EditValue.Date.AddHours(now.Hour).AddMinutes(now.Minute);
+                };
+            }
+            // The duration's button opens the time calculator for this flight; the others copy
+            // the duration.
+            _duration.ButtonClicked += c =>
+            {
+                Intent intent = new Intent(this, typeof(TimeCalculatorActivity));
+                intent.PutExtra("logID", TimeCalcLogID);
+                intent.PutExtra("pushing", false);
+                StartActivityForResult(intent, 4);
+            };
+            foreach (var control in new[] { _night, _instrument, _xc, _pic, _sic, _dual })
+            {
+                control.ButtonClicked += c => c.EditValue = _duration.EditValue;
+            }
+
+            FindViewById<Button>(Resource.Id.SaveButton).Click += async (sender, e) => await Save();
+            Button delete = FindViewById<Button>(Resource.Id.DeleteButton);
+            delete.Visibility = IsNewItemMode ? ViewStates.Gone : ViewStates.Visible;
+            delete.Click += async (sender, e) =>
+            {
+                if (!string.IsNullOrEmpty(_record.AptID) && App.Settings.EnableCalendar && await CanUseCalendar())
+                {
+                    App.Calendar.DeleteAppointment(_record.AptID);
+                }
+                FlightTable.Delete(_record.LogID);
+                SetResult(Result.Ok);
+                Finish();
+            };
+        }
+
+        protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+
+            if (requestCode == 4)
+            {
+                _duration.EditValue = TimeCalcTable.GetTimeCalcDuration(TimeCalcLogID);
+            }
+        }
+
+        /// <summary>
+        /// Duration from the times, by the duration setting (takeoff to landing or out to in).
+        /// </summary>
+        decimal CalculatedDuration()
+        {
+            DateTime start, end;
+            switch (App.Settings.DurCalcMethod)
+            {
+                case DurationCalcMethod.TakeoffToLanding:
+                    start = _takeoff.EditValue;
+                    end = _landing.EditValue;
+                    break;
+                case DurationCalcMethod.OutToIn:
+                    start = _out.EditValue;
+                    end = _in.EditValue;
+                    break;
+                default:
+                    return 0;
+            }
+            if (start == DateTime.MinValue || end <= start)
+            {
+                return 0;
+            }
+            return Utils.GetDuration((int)(end - start).TotalMinutes);
+        }
+
+        async Task Save()
+        {
+            _record.Flown = _flown.Checked;
+            _record.LogDate = _logDate.EditValue.Date;
+            _record.Aircraft = _aircraft.Text;
+            _record.AircraftIdent = _ident.Text;
+            _record.RouteFrom = _route.Editor.Text;
+            _record.TimeOUT = _out.EditValue.ToUtc(App.Settings);
+            _record.TOTime = _takeoff.EditValue.ToUtc(App.Settings);
+            _record.LANDTime = _landing.EditValue.ToUtc(App.Settings);
+            _record.TimeIN = _in.EditValue.ToUtc(App.Settings);
+            // A duration left empty is taken from the times.
+            _record.Duration = _duration.EditValue > 0 ? _duration.EditValue : CalculatedDuration();
+            _record.LandDay = _landDay.EditValue;
+            _record.LandNight = _landNight.EditValue;
+            _record.CondNight = _night.EditValue;
+            _record.CondInstrument = _instrument.EditValue;
+            _record.CrossCountry = _xc.EditValue;
+            _record.PIC = _pic.EditValue;
+            _record.SIC = _sic.EditValue;
+            _record.DUAL = _dual.EditValue;
+            _record.Cost = _cost.EditValue;
+            _record.PerDiem = _perDiem.EditValue;
+            _record.Remarks = _remarks.Text;
+            _record.IsSynced = false;
+            _record.LastUpdatedUtc = DateTime.UtcNow;
+            _record.RowGuid ??= Guid.NewGuid().ToString();
+
+            lock (SQLDatabase.Main)
+            {
+                if (IsNewItemMode)
+                {
+                    _record.EntryTime = DateTime.UtcNow;
+                    SQLDatabase.Main.Insert(_record);
+                }
+                else
+                {
+                    SQLDatabase.Main.Update(_record);
+                }
+            }
+            if (IsNewItemMode)
+            {
+                TimeCalcTable.UpdateLogID(NewLogID, _record.LogID);
+            }
+            App.Settings.LastAircraft = _record.Aircraft;
+            App.Settings.LastIdent = _record.AircraftIdent;
+
+            if (App.Settings.EnableCalendar && !_record.BypassCalendar && await CanUseCalendar())
+            {
+                if (!string.IsNullOrEmpty(_record.AptID))
+                {
+                    App.Calendar.DeleteAppointment(_record.AptID);
+                }
+                _record.AptID = App.AddFlightToCalendar(_record);
+                lock (SQLDatabase.Main)
+                {
+                    SQLDatabase.Main.Update(_record);
+                }
+            }
+
+            SetResult(Result.Ok);
+            Finish();
+        }
+    }
+}

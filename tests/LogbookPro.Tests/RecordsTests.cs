@@ -1,0 +1,252 @@
+using System;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Views;
+using Android.Widget;
+using Xunit;
+
+namespace LogbookPro.Tests
+{
+    // The record screens (lists, editors, time calculator) as a user reaches them from the home screen, on the
+    // stand-in host through AppDevice (AppTests.cs).
+    [Collection("WcfServer")]
+    public class RecordsTests
+    {
+        static void Start(string pcData = null)
+        {
+            AppDevice.Fresh(accountId: 7001);
+            File.WriteAllText(Utils.PCDataFilename, pcData ?? "<NewDataSet><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
+                "<PDAEventExpiration><event>Flight Review</event><period>24</period><eom>true</eom></PDAEventExpiration>" +
+                "<PDAEventExpiration><event>Medical</event><period>12</period><eom>false</eom></PDAEventExpiration></NewDataSet>");
+            AppDevice.Launch();
+        }
+
+        static string[] Items(string id = "RecordList")
+        {
+            var list = AndroidHost.FindView<ListView>(id);
+            var adapter = (ArrayAdapter<string>)list.Adapter;
+            return Enumerable.Range(0, adapter.Count).Select(adapter.GetItem).ToArray();
+        }
+
+        /// <summary>A view inside one of the flight editor's controls (their inner ids repeat from control to control).</summary>
+        static T Inner<T>(string control, string id) where T : View =>
+            ((ViewGroup)AndroidHost.FindView(control)).FindViewById<T>(AndroidHost.Id(id));
+
+        [Fact]
+        public void NewCertificate_FromTheMenu_IsCountedAndListed()
+        {
+            Start();
+
+            AndroidHost.Menu("menu_show_certificates");
+            AndroidHost.Type("Grade", "Commercial");
+            AndroidHost.Type("Number", "12345");
+            AndroidHost.Click("dateEdit");
+            AndroidHost.Answer("2020-02-03");
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal("1", AppDevice.Text("CertificateCounter"));
+            AndroidHost.Click("CertificatesRow");
+            Assert.Equal(new[] { "Commercial 12345 02/03/2020" }, Items());
+            Assert.False(SQLDatabase.Main.Table<CertificateTable>().Single().IsSynced);
+        }
+
+        [Fact]
+        public void NewRating_FromTheList_IsListedAndCounted()
+        {
+            Start();
+            AndroidHost.Click("RatingsRow");
+
+            AndroidHost.Click("AddButton");
+            AndroidHost.Type("Category", "Instrument Airplane");
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal($"Instrument Airplane {DateTime.Today:MM/dd/yyyy}", Assert.Single(Items()));
+            AndroidHost.Back();
+            Assert.Equal("1", AppDevice.Text("RatingCounter"));
+        }
+
+        [Fact]
+        public void NewHistory_TakesItsDueDateFromTheEventsPeriod()
+        {
+            Start();
+            AndroidHost.Click("HistoriesRow");
+            AndroidHost.Click("AddButton");
+
+            AndroidHost.Click("dateEdit");
+            AndroidHost.Answer("2025-03-10");
+            Assert.Equal(new DateTime(2027, 3, 31).ToString("ddd MMM dd, yyyy"), Inner<Button>("DateDue", "dateEdit").Text); // Flight Review: 24 months, end of month
+            AndroidHost.Type("Category", "Medical");
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal(new[] { "Medical 03/10/2025 due 03/10/2026" }, Items());
+            AndroidHost.Back();
+            Assert.Equal("1", AppDevice.Text("HistoryCounter"));
+        }
+
+        [Fact]
+        public void NewFlight_FromTheList_IsListedAndCounted()
+        {
+            Start();
+            AndroidHost.Click("LogRow");
+
+            AndroidHost.Click("AddButton");
+            AndroidHost.Type("Aircraft", "C172");
+            AndroidHost.Type("WaypointId", "KRIC KDCA");
+            AndroidHost.Run(() => Inner<EditText>("Duration", "editText").Text = "15"); // fills from the right: 1.5
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal($"{DateTime.Today:MM/dd/yyyy} C172  KRIC KDCA {1.5m:N1}", Assert.Single(Items()));
+            AndroidHost.Back();
+            Assert.Equal("1", AppDevice.Text("FlightCounter"));
+            var flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.True(flight.Flown);
+            Assert.False(flight.IsSynced);
+            Assert.Equal(1.5m, flight.Duration);
+        }
+
+        [Fact]
+        public void TimeCalculator_RowsAreKeptUnderTheHomeLogId_AndShownInTheCaption()
+        {
+            Start();
+            AndroidHost.Click("TimeCalcRow");
+
+            foreach (var (start, end) in new[] { ("0800", "0930"), ("2330", "0015") })
+            {
+                AndroidHost.Type("StartTime", start);
+                AndroidHost.Type("EndTime", end);
+                AndroidHost.Click("AddButton");
+            }
+            Assert.Equal(2, Items().Length);
+            AndroidHost.Back();
+
+            Assert.Equal(2.25m, TimeCalcTable.GetTimeCalcDuration(-2));
+            Assert.Equal((2.25m).ToString("N1"), AppDevice.Text("TimeCalcValue"));
+        }
+
+        [Fact]
+        public void TimeCalculator_IgnoresIncompleteTimes_AndTappingARowRemovesIt()
+        {
+            Start();
+            AndroidHost.Click("TimeCalcRow");
+            AndroidHost.Type("StartTime", "08");
+            AndroidHost.Type("EndTime", "0930");
+            AndroidHost.Click("AddButton");
+            Assert.Empty(Items());
+            AndroidHost.Type("StartTime", "2500"); // an invalid hour is cut back as it is typed
+            Assert.Equal("2", AppDevice.Text("StartTime"));
+
+            AndroidHost.Type("StartTime", "0800");
+            AndroidHost.Click("AddButton");
+            AndroidHost.ClickItem("RecordList", 0);
+
+            Assert.Empty(Items());
+            Assert.Equal(0, TimeCalcTable.Count);
+        }
+
+        [Fact]
+        public void EditingASyncedRecord_MarksItUnsynced()
+        {
+            Start();
+            AppDevice.AddCertificate(true);
+            AndroidHost.Preferences().Edit().PutString("home_screen_counter", "1").Commit();
+            AndroidHost.Click("CertificatesRow");
+
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Type("Remarks", "renewed");
+            AndroidHost.Click("SaveButton");
+            AndroidHost.Back();
+
+            Assert.Equal("1", AppDevice.Text("CertificateCounter"));
+            Assert.Equal("renewed", SQLDatabase.Main.Table<CertificateTable>().Single(c => !c.IsSynced).Remarks);
+        }
+
+        [Theory]
+        [InlineData(false, "C172,B737")]
+        [InlineData(true, "B737,C172")]
+        public void FlightList_FollowsTheSortSetting(bool descending, string expected)
+        {
+            Start();
+            SQLDatabase.Main.Insert(new FlightTable { Aircraft = "B737", LogDate = new DateTime(2026, 5, 2), RowGuid = "b" });
+            SQLDatabase.Main.Insert(new FlightTable { Aircraft = "C172", LogDate = new DateTime(2026, 5, 1), RowGuid = "a" });
+            AndroidHost.Preferences().Edit().PutBoolean("sort_flights", descending).Commit();
+
+            AndroidHost.Click("LogRow");
+
+            Assert.Equal(expected, string.Join(",", Items().Select(i => i.Split(' ')[1])));
+        }
+
+        [Fact]
+        public void FlightDuration_LeftEmpty_IsTakenFromOutToIn()
+        {
+            Start();
+            AndroidHost.Menu("menu_new_flight");
+            foreach (var (control, time) in new[] { ("TimeOut", "0800"), ("TimeIn", "1015") })
+            {
+                AndroidHost.Run(() =>
+                {
+                    Inner<Button>(control, "setTimeButton").PerformClick();
+                    Inner<EditText>(control, "editTextTime").Text = time;
+                });
+            }
+
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal(2.25m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
+        }
+
+        [Fact]
+        public void FlightDurationButton_UsesTheTimeCalculator_WhoseRowsFollowTheSavedFlight()
+        {
+            Start();
+            AndroidHost.Menu("menu_new_flight");
+            AndroidHost.Run(() => Inner<ImageButton>("Duration", "button").PerformClick());
+            Assert.IsType<TimeCalculatorActivity>(AndroidHost.CurrentActivity);
+            AndroidHost.Type("StartTime", "1000");
+            AndroidHost.Type("EndTime", "1130");
+            AndroidHost.Click("AddButton");
+            AndroidHost.Back();
+
+            Assert.Equal((1.5m).ToString("N1"), Inner<EditText>("Duration", "editText").Text);
+            AndroidHost.Click("SaveButton");
+
+            var flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.Equal(1.5m, flight.Duration);
+            Assert.Equal(1.5m, TimeCalcTable.GetTimeCalcDuration(flight.LogID));
+            Assert.Equal(0m, TimeCalcTable.GetTimeCalcDuration(-999));
+        }
+
+        [Fact]
+        public void SavedFlight_GoesToTheChosenCalendar_WhenCalendarUseIsOn()
+        {
+            Start();
+            AndroidHost.AddCalendar("Logbook");
+            AndroidHost.Device.Grant(Android.Manifest.Permission.ReadCalendar, Android.Manifest.Permission.WriteCalendar);
+            AndroidHost.Preferences().Edit().PutBoolean("calendar_enable", true).PutString("cal_list", "Logbook").Commit();
+            AndroidHost.Menu("menu_new_flight");
+            AndroidHost.Type("Aircraft", "C172");
+
+            AndroidHost.Click("SaveButton");
+
+            var evt = Assert.Single(AndroidHost.ContentRows(Android.Provider.CalendarContract.Events.ContentUri));
+            Assert.Equal("Flight: C172", evt["title"]);
+            Assert.Equal(evt["_id"].ToString(), SQLDatabase.Main.Table<FlightTable>().Single().AptID);
+        }
+
+        [Fact]
+        public void DeletingAFlight_RemovesItAndItsTimeCalcRows()
+        {
+            Start();
+            var flight = new FlightTable { Aircraft = "C172", RowGuid = "f" };
+            SQLDatabase.Main.Insert(flight);
+            TimeCalcTable.Add(new TimeCalcTable { LogID = flight.LogID, StartTime = "0800", EndTime = "0900" });
+            AndroidHost.Click("LogRow");
+
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Click("DeleteButton");
+
+            Assert.Empty(Items());
+            Assert.Equal(0, TimeCalcTable.Count);
+        }
+    }
+}
