@@ -36,7 +36,7 @@ for i, k in enumerate(kinds):
     used = {v for (kk, _), v in old.items() if kk == k}
     nxt = max(used | {base - 1}) + 1
     lines += ['        public static partial class ' + k, '        {']
-    for n in sorted(names[k], key=str.lower):
+    for n in sorted(names[k], key=lambda n: (n.lower(), n)):
         if (k, n) not in old: old[(k, n)] = nxt; nxt += 1
         lines.append('            public const int %s = 0x%08x;' % (n, old[(k, n)]))
     lines += ['        }', '']

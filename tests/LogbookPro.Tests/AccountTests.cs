@@ -137,6 +137,19 @@ namespace LogbookPro.Tests
             Assert.Equal(3305, AccountDevice.Settings.AccountID);
             Assert.Equal("Sync Settings Changed", AppDevice.DialogTitle);
         }
+
+        [Fact]
+        public void AnAccountIdThatIsNoNumber_IsClearedRatherThanKept()
+        {
+            AppDevice.Fresh(accountId: 3306);
+            AppDevice.Launch();
+            AndroidHost.Click("SettingsRow");
+
+            AndroidHost.Type("account_id", "pilot");
+
+            Assert.Equal("Account ID", AppDevice.DialogTitle);
+            Assert.Equal(0, AccountDevice.Settings.AccountID);
+        }
     }
 
     [Collection("WcfServer")]
@@ -196,12 +209,12 @@ namespace LogbookPro.Tests
         [Fact]
         public void MyAccount_ShowsTheAccountAndItsSubscriptions()
         {
-            AppDevice.Fresh(accountId: 3306);
+            AppDevice.Fresh(accountId: 3307);
             AppDevice.Launch();
 
             AndroidHost.Click("MyAccountRow");
 
-            Assert.Contains("Account ID: 3306", AppDevice.Text("textAccount"));
+            Assert.Contains("Account ID: 3307", AppDevice.Text("textAccount"));
             Assert.Contains("Logbook Pro Mobile Expires: Sync Required", AppDevice.Text("textSubscriptions"));
         }
     }

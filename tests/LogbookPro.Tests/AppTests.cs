@@ -197,6 +197,8 @@ namespace LogbookPro.Tests
             SoapBilling.SetPaid(3202, Plan.CloudSync, DateTime.UtcNow.AddDays(30));
             AppDevice.Fresh(accountId: 3202, counterMode: "1");
             AppDevice.AddCertificate(false);
+            SQLDatabase.Main.Insert(new FlightTable { AircraftIdent = "N737LB", RowGuid = Guid.NewGuid().ToString(), Flown = true, LogDate = DateTime.Today,
+                TimeOUT = DateTime.Today.AddHours(8), TimeIN = DateTime.Today.AddHours(10), Duration = 2m, Field10 = true });
             AppDevice.Launch();
             Assert.Equal("1", AppDevice.Text("CertificateCounter"));
 
@@ -208,6 +210,7 @@ namespace LogbookPro.Tests
             Assert.Equal("12/01/2026", ((LogbookProApplication)AndroidHost.Application).PCDataSyncDate);
             var account = File.ReadAllText(Path.Combine(server.Folder, "sync", "3202.xml"));
             Assert.Contains("<Grade>Private</Grade>", account);
+            Assert.Contains("<AircraftIdent>N737LB</AircraftIdent>", account); // every column LoadUnsynced writes is in schema.xml
             AndroidHost.Click("CertificatesRow");
             Assert.IsType<CertificatesActivity>(AndroidHost.CurrentActivity);
         }

@@ -28,7 +28,7 @@ namespace LogbookPro
 
             var line = new TableRow(this);
             line.AddView(GetIcon(GetExpirationImage(expires)));
-            line.AddView(new TextView(this) { Text = $"{column.ColumnName}: {expires:d}" });
+            line.AddView(new TextView(this) { Text = $"{column.ColumnName}: {row[column]}" });
             ReportTable.AddView(line);
         }
     }
