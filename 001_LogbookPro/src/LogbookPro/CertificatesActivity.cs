@@ -1,55 +1,22 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.App;
-using Android.Content;
-using Android.OS;
-using Android.Widget;
 
 namespace LogbookPro
 {
     /// <summary>
-    /// Lists the certificates by issue date, in the order the sort_certificates setting gives; a
-    /// row opens its editor and Add opens a new one, both with request code 2.
+    /// Lists the certificates by issue date, in the order the sort_certificates setting gives.
     /// </summary>
     [Activity(Label = "Certificates", ParentActivity = typeof(MainActivity))]
-    public class CertificatesActivity : BaseActivity
+    public class CertificatesActivity : RecordListActivity<CertificateTable>
     {
-        ListView _list;
-        List<CertificateTable> _records;
+        protected override Type EditorType => typeof(CertificateActivity);
+        protected override bool SortDescending => App.Settings.SortCertificatesDesc;
+        protected override int ListPosition { get => App.LastCertListPosition; set => App.LastCertListPosition = value; }
+        protected override int KeyOf(CertificateTable r) => r.CertificateID;
+        protected override string TextOf(CertificateTable r) => $"{r.Grade} {r.Number} {r.DateIssue:MM/dd/yyyy}";
 
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            SetContentView(Resource.Layout.recordlist);
-
-            _list = FindViewById<ListView>(Resource.Id.RecordList);
-            _list.ItemClick += (sender, e) =>
-            {
-                App.LastCertListPosition = e.Position;
-                OpenEditor(_records[e.Position].CertificateID);
-            };
-            FindViewById<Button>(Resource.Id.AddButton).Click += (sender, e) => OpenEditor(0);
-
-            // BaseActivity raises Updated when an editor (request code 2) returns.
-            Updated += (sender, e) => LoadList();
-            LoadList();
-        }
-
-        void OpenEditor(int pk)
-        {
-            Intent intent = new Intent(this, typeof(CertificateActivity));
-            intent.PutExtra("pk", pk);
-            StartActivityForResult(intent, 2);
-        }
-
-        void LoadList()
-        {
-            string order = App.Settings.SortCertificatesDesc ? "DESC" : "ASC";
-            _records = SQLDatabase.Main.Query<CertificateTable>($"SELECT * FROM CertificateTable ORDER BY DateIssue {order}, CertificateID {order}");
-            _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1,
-                _records.Select(r => $"{r.Grade} {r.Number} {r.DateIssue:MM/dd/yyyy}").ToList());
-            _list.SetSelection(Math.Min(App.LastCertListPosition, Math.Max(_records.Count - 1, 0)));
-        }
+        protected override List<CertificateTable> LoadRecords(string order) =>
+            SQLDatabase.Main.Query<CertificateTable>($"SELECT * FROM CertificateTable ORDER BY DateIssue {order}, CertificateID {order}");
     }
 }

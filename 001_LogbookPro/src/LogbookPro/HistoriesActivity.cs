@@ -1,55 +1,22 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.App;
-using Android.Content;
-using Android.OS;
-using Android.Widget;
 
 namespace LogbookPro
 {
     /// <summary>
-    /// Lists the history events by date, in the order the sort_history setting gives; a
-    /// row opens its editor and Add opens a new one, both with request code 2.
+    /// Lists the history events by date, in the order the sort_history setting gives.
     /// </summary>
     [Activity(Label = "History", ParentActivity = typeof(MainActivity))]
-    public class HistoriesActivity : BaseActivity
+    public class HistoriesActivity : RecordListActivity<HistoryTable>
     {
-        ListView _list;
-        List<HistoryTable> _records;
+        protected override Type EditorType => typeof(HistoryActivity);
+        protected override bool SortDescending => App.Settings.SortHistoryDesc;
+        protected override int ListPosition { get => App.LastHistListPosition; set => App.LastHistListPosition = value; }
+        protected override int KeyOf(HistoryTable r) => r.HistoryID;
+        protected override string TextOf(HistoryTable r) => $"{r.Category} {r.Date:MM/dd/yyyy} due {r.DateDue:MM/dd/yyyy}";
 
-        protected override void OnCreate(Bundle bundle)
-        {
-            base.OnCreate(bundle);
-            SetContentView(Resource.Layout.recordlist);
-
-            _list = FindViewById<ListView>(Resource.Id.RecordList);
-            _list.ItemClick += (sender, e) =>
-            {
-                App.LastHistListPosition = e.Position;
-                OpenEditor(_records[e.Position].HistoryID);
-            };
-            FindViewById<Button>(Resource.Id.AddButton).Click += (sender, e) => OpenEditor(0);
-
-            // BaseActivity raises Updated when an editor (request code 2) returns.
-            Updated += (sender, e) => LoadList();
-            LoadList();
-        }
-
-        void OpenEditor(int pk)
-        {
-            Intent intent = new Intent(this, typeof(HistoryActivity));
-            intent.PutExtra("pk", pk);
-            StartActivityForResult(intent, 2);
-        }
-
-        void LoadList()
-        {
-            string order = App.Settings.SortHistoryDesc ? "DESC" : "ASC";
-            _records = SQLDatabase.Main.Query<HistoryTable>($"SELECT * FROM HistoryTable ORDER BY Date {order}, HistoryID {order}");
-            _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1,
-                _records.Select(r => $"{r.Category} {r.Date:MM/dd/yyyy} due {r.DateDue:MM/dd/yyyy}").ToList());
-            _list.SetSelection(Math.Min(App.LastHistListPosition, Math.Max(_records.Count - 1, 0)));
-        }
+        protected override List<HistoryTable> LoadRecords(string order) =>
+            SQLDatabase.Main.Query<HistoryTable>($"SELECT * FROM HistoryTable ORDER BY Date {order}, HistoryID {order}");
     }
 }

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+
+namespace LogbookPro
+{
+    /// <summary>
+    /// A list of the records of one table, in the order its sort setting gives; a row opens its
+    /// editor with its key in "pk" and Add opens a new one (pk 0), both with request code 2.
+    /// </summary>
+    public abstract class RecordListActivity<T> : BaseActivity where T : new()
+    {
+        ListView _list;
+        List<T> _records;
+
+        protected abstract Type EditorType { get; }
+        protected abstract bool SortDescending { get; }
+        protected abstract int ListPosition { get; set; }
+        protected abstract List<T> LoadRecords(string order);
+        protected abstract int KeyOf(T record);
+        protected abstract string TextOf(T record);
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.recordlist);
+
+            _list = FindViewById<ListView>(Resource.Id.RecordList);
+            _list.ItemClick += (sender, e) =>
+            {
+                ListPosition = e.Position;
+                OpenEditor(KeyOf(_records[e.Position]));
+            };
+            FindViewById<Button>(Resource.Id.AddButton).Click += (sender, e) => OpenEditor(0);
+
+            // BaseActivity raises Updated when an editor (request code 2) returns.
+            Updated += (sender, e) => LoadList();
+            LoadList();
+        }
+
+        void OpenEditor(int pk)
+        {
+            Intent intent = new Intent(this, EditorType);
+            intent.PutExtra("pk", pk);
+            StartActivityForResult(intent, 2);
+        }
+
+        void LoadList()
+        {
+            _records = LoadRecords(SortDescending ? "DESC" : "ASC");
+            _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, _records.Select(TextOf).ToList());
+            _list.SetSelection(Math.Min(ListPosition, Math.Max(_records.Count - 1, 0)));
+        }
+    }
+}
