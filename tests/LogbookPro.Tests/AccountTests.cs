@@ -11,7 +11,7 @@ using Xunit;
 
 namespace LogbookPro.Tests
 {
-    // The account, settings and PC-data screens (issue 8), each reached from the home screen as a user does.
+    // The account, settings and PC-data screens, each reached from the home screen as a user does.
     static class AccountDevice
     {
         public static LogbookProApplication App => (LogbookProApplication)AndroidHost.Application;

@@ -348,7 +348,8 @@ namespace Android.App
         static void ResumeTop()
         {
             var top = CurrentActivity;
-            if (top == null || top.HostState == Activity.State.Resumed) return;
+            // As on Android, an activity that finished (e.g. in OnActivityResult) is not resumed again.
+            if (top == null || top.HostState == Activity.State.Resumed || top.IsFinishing) return;
             if (top.HostState == Activity.State.Stopped)
             {
                 Step(top.HostRestart);
