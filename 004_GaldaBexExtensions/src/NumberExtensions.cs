@@ -43,11 +43,12 @@ namespace GaldaBex.Extensions
         }
 
         /// <summary>
-        /// The last tick of the same calendar day (23:59:59.9999999).
+        /// The last tick of the same calendar day (23:59:59.9999999). MinValue, the "never set"
+        /// date, stays MinValue.
         /// </summary>
         public static DateTime ToMidnight(this DateTime value)
         {
-            return value.Date.AddDays(1).AddTicks(-1);
+            return value == DateTime.MinValue ? value : value.Date.AddDays(1).AddTicks(-1);
         }
 
         /// <summary>

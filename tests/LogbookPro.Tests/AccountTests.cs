@@ -211,6 +211,8 @@ namespace LogbookPro.Tests
         {
             AppDevice.Fresh(accountId: 3307);
             AppDevice.Launch();
+            AndroidHost.Menu("menu_sync"); // unpaid: the sync resets the stored expiry to "none"
+            AndroidHost.Answer("OK");
 
             AndroidHost.Click("MyAccountRow");
 

@@ -397,6 +397,8 @@ namespace LogbookPro.Tests
             var flightDate = today.Date;
             Assert.True(flightDate > today.AddDays(-1).ToMidnight() && flightDate <= today.ToMidnight());
             Assert.Equal(new DateTime(2024, 12, 21, 18, 0, 0), today.ToMidnight().AddHours(-6).AddTicks(1));
+            // The settings' "never set" expiry stays unset, so it still reads as MinValue.
+            Assert.Equal(DateTime.MinValue, DateTime.MinValue.ToMidnight());
         }
 
         [Fact]
