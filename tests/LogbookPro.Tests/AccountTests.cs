@@ -119,6 +119,8 @@ namespace LogbookPro.Tests
             {
                 AndroidHost.Click(key);
                 Assert.IsType(type, AccountDevice.Screen);
+                if (type == typeof(PreferencesFlightLog)) // every summary is set on open, the nearby-airport code's too
+                    Assert.Equal("IATA", AndroidHost.FindPreference("nearbyairportidpriority").Summary);
                 AndroidHost.Back();
             }
             Assert.IsType<SettingsActivity>(AccountDevice.Screen);

@@ -145,6 +145,7 @@ namespace LogbookPro
       SetState();
       SetACType();
       SetACIdent();
+      SetNearbyAirportCodePreferenceSummary();
 
       this.PreferenceScreen.SharedPreferences.RegisterOnSharedPreferenceChangeListener(this);
     }
