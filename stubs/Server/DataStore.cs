@@ -1,3 +1,4 @@
+// Replacement server: its stored data, one folder with one file per kind of record.
 using System.IO;
 
 namespace LogbookPro.ReplacementServer
