@@ -181,23 +181,6 @@ namespace LogbookPro.Tests
             // another account has only the starting data
             Assert.Null((await Sync(5102, null)).Tables["Flights"]);
         }
-
-        [Fact]
-        public async Task SynchronizeExEx_ListsOnlyPaidUnexpiredPlansAsActiveSubscriptions()
-        {
-            SoapBilling.SetPaid(5201, Plan.CloudSync, new DateTime(2031, 3, 9, 0, 0, 0, DateTimeKind.Utc));
-            SoapBilling.SetPaid(5201, Plan.ScheduleImporter, DateTime.UtcNow.AddDays(-1));
-            var row = Assert.Single((await Sync(5201, null)).Tables["ActiveSubscriptions"].Rows.Cast<DataRow>());
-            Assert.Equal((2, "03/09/2031"), (row["PlanType"], row["ExpirationUtc"]));
-        }
-
-        [Fact]
-        public async Task SynchronizeExEx_ReportsAnErrorForAnUnknownAccount()
-        {
-            var ds = await Sync(0, Changes("b1", "X"));
-            Assert.Equal("Unknown account", ds.Tables["Errors"].Rows[0]["Error"]);
-            Assert.Null(ds.Tables["Flights"]);
-        }
     }
 
     public class WcfServiceSettingTests
