@@ -13,7 +13,7 @@ namespace LogbookPro.Tests
     [Collection("WcfServer")]
     public class RecordsTests
     {
-        static void Start(string pcData = null)
+        internal static void Start(string pcData = null)
         {
             AppDevice.Fresh(accountId: 7001);
             File.WriteAllText(Utils.PCDataFilename, pcData ?? "<NewDataSet><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
@@ -30,7 +30,7 @@ namespace LogbookPro.Tests
         }
 
         /// <summary>A view inside one of the flight editor's controls (their inner ids repeat from control to control).</summary>
-        static T Inner<T>(string control, string id) where T : View =>
+        internal static T Inner<T>(string control, string id) where T : View =>
             ((ViewGroup)AndroidHost.FindView(control)).FindViewById<T>(AndroidHost.Id(id));
 
         [Fact]
@@ -247,6 +247,154 @@ namespace LogbookPro.Tests
 
             Assert.Empty(Items());
             Assert.Equal(0, TimeCalcTable.Count);
+        }
+    }
+
+    // The flight log settings in the editors: auto night, intervals, recalled route, hidden columns, the back prompt.
+    [Collection("WcfServer")]
+    public class RecordsFlightSettingsTests
+    {
+        static T Inner<T>(string control, string id) where T : View => RecordsTests.Inner<T>(control, id);
+
+        static void NewFlight(params (string Key, object Value)[] prefs)
+        {
+            RecordsTests.Start();
+            var edit = AndroidHost.Preferences().Edit().PutString("timezone_mode", "1");
+            foreach (var (key, value) in prefs)
+                _ = value is bool b ? edit.PutBoolean(key, b) : edit.PutString(key, (string)value);
+            edit.Commit();
+            AndroidHost.Menu("menu_new_flight");
+        }
+
+        /// <summary>Taps a time control's tap-to-set, then types the time when one is given.</summary>
+        static void SetTime(string control, string time = null, int nextDays = 0) => AndroidHost.Run(() =>
+        {
+            Inner<Button>(control, "setTimeButton").PerformClick();
+            if (time != null) Inner<EditText>(control, "editTextTime").Text = time;
+            for (int i = 0; i < nextDays; i++) Inner<Button>(control, "nextDayButton").PerformClick();
+        });
+
+        static string Time(string control) => Inner<EditText>(control, "editTextTime").Text;
+
+        [Fact]
+        public void AutoNight_FillsNightTimeAndLanding_FromTheRoutesAirports()
+        {
+            NewFlight(("useintervals", false));
+            AndroidHost.Click("dateEdit");
+            AndroidHost.Answer("2024-12-21");
+            AndroidHost.Type("WaypointId", "ORD KLAX");
+            SetTime("TimeOut", "2300");
+            SetTime("TimeTakeoff", "2315");
+            SetTime("TimeLanding", "0320", 1);
+            SetTime("TimeIn", "0335", 1);
+
+            AndroidHost.Click("SaveButton");
+
+            // ORD civil dusk 22:55Z, LAX dawn 14:27Z: the whole 275-minute block is night (as in LibNightAndSunTests).
+            var flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.Equal(4.58m, flight.CondNight);
+            Assert.Equal(1, flight.LandNight);
+        }
+
+        [Fact]
+        public void AutoNight_KeepsEnteredValues_AndAnUnknownAirportGivesNothing()
+        {
+            NewFlight(("useintervals", false));
+            AndroidHost.Click("dateEdit");
+            AndroidHost.Answer("2024-12-21");
+            AndroidHost.Type("WaypointId", "KORD ZZZZ");
+            SetTime("TimeOut", "2300");
+            SetTime("TimeIn", "0335", 1);
+            AndroidHost.Click("SaveButton");
+            Assert.Equal(0m, SQLDatabase.Main.Table<FlightTable>().Single().CondNight);
+
+            AndroidHost.Click("LogRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Type("WaypointId", "KORD KLAX");
+            AndroidHost.Run(() => Inner<EditText>("CondNight", "editText").Text = "10");
+            AndroidHost.Run(() => Inner<Button>("LandDay", "PlusButton").PerformClick());
+            AndroidHost.Click("SaveButton");
+
+            var flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.Equal(1m, flight.CondNight);
+            Assert.Equal((1, 0), (flight.LandDay, flight.LandNight));
+        }
+
+        [Fact]
+        public void Intervals_SetTappedTimes_AndTheNextFlightFollowsTheLastIn()
+        {
+            NewFlight();
+            SetTime("TimeOut", "0800");
+            SetTime("TimeIn");
+            Assert.Equal("1000", Time("TimeIn")); // OUT to IN, 120 by default
+            SetTime("TimeTakeoff");
+            SetTime("TimeLanding");
+            Assert.Equal("0815,0915", Time("TimeTakeoff") + "," + Time("TimeLanding"));
+            AndroidHost.Click("SaveButton");
+
+            AndroidHost.Menu("menu_new_flight");
+            SetTime("TimeOut");
+
+            Assert.Equal("1100", Time("TimeOut")); // the last IN plus the next-flight gap of 60
+        }
+
+        [Theory]
+        [InlineData(true, "KIAD")]
+        [InlineData(false, "KRIC KIAD")]
+        public void NewFlight_RecallsTheLastDateAndRoute_OrTheRoutesLastFix(bool startWithLastFix, string expected)
+        {
+            NewFlight(("startwithlastfix", startWithLastFix));
+            AndroidHost.Click("dateEdit");
+            AndroidHost.Answer("2025-01-02");
+            AndroidHost.Type("WaypointId", "KRIC KIAD");
+            AndroidHost.Click("SaveButton");
+
+            AndroidHost.Menu("menu_new_flight");
+
+            Assert.Equal(expected, AppDevice.Text("WaypointId"));
+            Assert.Equal(new DateTime(2025, 1, 2).ToString("ddd MMM dd, yyyy"), AppDevice.Text("dateEdit"));
+        }
+
+        [Fact]
+        public void HiddenColumn_HidesItsFieldAndLabel()
+        {
+            NewFlight(("layout_pic", false));
+
+            Assert.Equal(ViewStates.Gone, AndroidHost.FindView("PIC").Visibility);
+            Assert.Equal(ViewStates.Gone, AndroidHost.FindView("PICLabel").Visibility);
+            Assert.Equal(ViewStates.Visible, AndroidHost.FindView("SIC").Visibility);
+        }
+
+        [Fact]
+        public void Back_WithChanges_AsksBeforeDiscarding()
+        {
+            RecordsTests.Start();
+            AndroidHost.Menu("menu_show_certificates");
+            AndroidHost.Type("Grade", "Commercial");
+
+            AndroidHost.Back();
+            Assert.Equal("Discard Changes?", AppDevice.DialogTitle);
+            AndroidHost.Answer("No");
+            Assert.IsType<CertificateActivity>(AndroidHost.CurrentActivity);
+            AndroidHost.Back();
+            AndroidHost.Answer("Yes");
+
+            Assert.IsType<MainActivity>(AndroidHost.CurrentActivity);
+            Assert.Equal(0, SQLDatabase.Main.Table<CertificateTable>().Count());
+        }
+
+        [Theory]
+        [InlineData(false, null)]
+        [InlineData(true, "C172")]
+        public void Back_UnchangedOrWithPromptsOff_LeavesAtOnce(bool promptsOff, string aircraft)
+        {
+            NewFlight(("disable_back_prompts", promptsOff));
+            if (aircraft != null) AndroidHost.Type("Aircraft", aircraft);
+
+            AndroidHost.Back();
+
+            Assert.Null(AppDevice.DialogTitle);
+            Assert.IsType<MainActivity>(AndroidHost.CurrentActivity);
         }
     }
 }

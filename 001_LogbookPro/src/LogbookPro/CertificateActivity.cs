@@ -1,5 +1,6 @@
 using System;
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -16,6 +17,7 @@ namespace LogbookPro
         CertificateTable _record;
         EditText _grade, _number, _remarks;
         DateEdit _date;
+        string _shownState;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -49,6 +51,27 @@ namespace LogbookPro
                 SetResult(Result.Ok);
                 Finish();
             };
+            _shownState = State();
+        }
+
+        /// <summary>
+        /// The fields as shown, to tell on back whether anything changed.
+        /// </summary>
+        string State() => string.Join("|", _grade.Text, _number.Text, _date.EditValue, _remarks.Text);
+
+        /// <summary>
+        /// Back asks before dropping changes, unless the settings turn the prompt off.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (App.Settings.DisableBackPrompts || State() == _shownState)
+            {
+                base.OnBackPressed();
+                return;
+            }
+            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This certificate has unsaved changes. Discard them?")
+                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
+                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
         }
 
         void PickDate(DateEdit control)

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -6,6 +7,8 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
+using GaldaBex.Core;
+using GaldaBex.Models.Misc;
 
 namespace LogbookPro
 {
@@ -32,6 +35,8 @@ namespace LogbookPro
         ButtonEditControl _duration, _night, _instrument, _xc, _pic, _sic, _dual;
         UpDownControl _landDay, _landNight;
         CurrencyControl _cost, _perDiem;
+        DateTimeControl[] _times;
+        string _shownState;
 
         int TimeCalcLogID => IsNewItemMode ? NewLogID : _record.LogID;
 
@@ -73,7 +78,8 @@ namespace LogbookPro
                 _record = new FlightTable
                 {
                     Flown = true,
-                    LogDate = DateTime.Today,
+                    LogDate = settings.RememberLastFlightDate && settings.LastFlightDate != DateTime.MinValue ? settings.LastFlightDate : DateTime.Today,
+                    RouteFrom = settings.RememberLastRoute ? LastRoute(settings) : null,
                     Aircraft = settings.RememberLastAircraft && !string.IsNullOrEmpty(settings.LastAircraft) ? settings.LastAircraft : settings.DefaultAircraftType,
                     AircraftIdent = settings.RememberLastIdent && !string.IsNullOrEmpty(settings.LastIdent) ? settings.LastIdent : settings.DefaultAircraftIdent,
                 };
@@ -108,20 +114,27 @@ namespace LogbookPro
                 DateTime value = _logDate.EditValue;
                 new DatePickerDialog(this, (s, a) => _logDate.EditValue = a.Date, value.Year, value.Month - 1, value.Day).Show();
             };
-            foreach (var control in new[] { _out, _takeoff, _landing, _in })
+            _times = new[] { _out, _takeoff, _landing, _in };
+            for (int i = 0; i < _times.Length; i++)
             {
-                // Tap to set starts at the current time, in the zone the settings show times in,
-                // on the log date.
-                control.TapToSetClicked += c =>
+                // Tap to set starts at the interval time, else at the current time, in the zone
+                // the settings show times in, on the log date.
+                int index = i;
+                _times[i].TapToSetClicked += c =>
                 {
                     DateTime now = DateTime.UtcNow.FromUtc(App.Settings);
-                    c.EditValue = _logDate.EditValue.Date.AddHours(now.Hour).AddMinutes(now.Minute);
+                    DateTime interval = IntervalTime(index);
+                    c.EditValue = interval != DateTime.MinValue ? interval : _logDate.EditValue.Date.AddHours(now.Hour).AddMinutes(now.Minute);
                 };
             }
             // The duration's button opens the time calculator for this flight; the others copy
             // the duration.
             _duration.ButtonClicked += c =>
             {
+                if (!App.Settings.ShowColumn(HideableColumns.TimeCalc))
+                {
+                    return;
+                }
                 Intent intent = new Intent(this, typeof(TimeCalculatorActivity));
                 intent.PutExtra("logID", TimeCalcLogID);
                 intent.PutExtra("pushing", false);
@@ -145,6 +158,127 @@ namespace LogbookPro
                 SetResult(Result.Ok);
                 Finish();
             };
+
+            // The flight log layout settings hide the fields of their columns, with their labels.
+            Hide(HideableColumns.OutIn, Resource.Id.OutLabel, Resource.Id.TimeOut, Resource.Id.InLabel, Resource.Id.TimeIn);
+            Hide(HideableColumns.TOLand, Resource.Id.TakeoffLabel, Resource.Id.TimeTakeoff, Resource.Id.LandingLabel, Resource.Id.TimeLanding);
+            Hide(HideableColumns.LandingDay, Resource.Id.LandDayLabel, Resource.Id.LandDay);
+            Hide(HideableColumns.LandingNight, Resource.Id.LandNightLabel, Resource.Id.LandNight);
+            Hide(HideableColumns.Night, Resource.Id.NightLabel, Resource.Id.CondNight);
+            Hide(HideableColumns.Instrument, Resource.Id.InstrumentLabel, Resource.Id.CondInstrument);
+            Hide(HideableColumns.XC, Resource.Id.CrossCountryLabel, Resource.Id.CrossCountry);
+            Hide(HideableColumns.PIC, Resource.Id.PICLabel, Resource.Id.PIC);
+            Hide(HideableColumns.SIC, Resource.Id.SICLabel, Resource.Id.SIC);
+            Hide(HideableColumns.Dual, Resource.Id.DualLabel, Resource.Id.Dual);
+            Hide(HideableColumns.CostAndPerDiem, Resource.Id.CostLabel, Resource.Id.Cost, Resource.Id.PerDiemLabel, Resource.Id.PerDiem);
+            Hide(HideableColumns.Remarks, Resource.Id.Remarks);
+
+            _shownState = State();
+        }
+
+        void Hide(HideableColumns column, params int[] ids)
+        {
+            if (!App.Settings.ShowColumn(column))
+            {
+                foreach (int id in ids)
+                {
+                    FindViewById(id).Visibility = ViewStates.Gone;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The fields as shown, to tell on back whether anything changed.
+        /// </summary>
+        string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.Text, _ident.Text, _route.Editor.Text,
+            _out.EditValue, _takeoff.EditValue, _landing.EditValue, _in.EditValue, _duration.EditValue, _landDay.EditValue, _landNight.EditValue,
+            _night.EditValue, _instrument.EditValue, _xc.EditValue, _pic.EditValue, _sic.EditValue, _dual.EditValue, _cost.EditValue, _perDiem.EditValue, _remarks.Text);
+
+        /// <summary>
+        /// Back asks before dropping changes, unless the settings turn the prompt off.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (App.Settings.DisableBackPrompts || State() == _shownState)
+            {
+                base.OnBackPressed();
+                return;
+            }
+            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This flight has unsaved changes. Discard them?")
+                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
+                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
+        }
+
+        /// <summary>
+        /// The route recalled for a new flight: the last one, or only its last fix when the next
+        /// route starts there. Fixes are the alphanumeric runs of the route.
+        /// </summary>
+        static string LastRoute(SettingsFactory settings)
+        {
+            MatchCollection fixes = Regex.Matches(settings.LastRoute ?? "", "[a-zA-Z0-9]+");
+            return settings.RouteUseLastFix && fixes.Count > 0 ? fixes[fixes.Count - 1].Value : settings.LastRoute;
+        }
+
+        /// <summary>
+        /// With intervals on, a time follows the nearest earlier time of the flight by the gaps
+        /// between them (OUT to IN by its own gap). The first time of a flight, OUT (or TO without
+        /// an OUT), follows the last flight's IN (or landing) by the next-flight gap when that falls
+        /// on the log date. MinValue when there is nothing to follow.
+        /// </summary>
+        DateTime IntervalTime(int index)
+        {
+            SettingsFactory settings = App.Settings;
+            if (!settings.UseIntervals)
+            {
+                return DateTime.MinValue;
+            }
+            int[] gaps = { 0, settings.TimeOutTO, settings.TimeTOLand, settings.TimeLandIN };
+            int minutes = 0;
+            for (int i = index; i > 0; i--)
+            {
+                minutes += gaps[i];
+                DateTime earlier = _times[i - 1].EditValue;
+                if (earlier != DateTime.MinValue)
+                {
+                    return earlier.AddMinutes(i == 1 && index == 3 ? settings.TimeOutIN : minutes);
+                }
+            }
+            DateTime last = index == 0 ? settings.LastInTime : index == 1 ? settings.LastLandTime : DateTime.MinValue;
+            last = last.FromUtc(settings);
+            if (last == DateTime.MinValue || last.AddMinutes(settings.TimeNextFlight).Date != _logDate.EditValue.Date)
+            {
+                return DateTime.MinValue;
+            }
+            return last.AddMinutes(settings.TimeNextFlight);
+        }
+
+        /// <summary>
+        /// Night time and a night landing left empty are computed from the times (UTC) and the
+        /// coordinates of the route's first and last airports in the airport database.
+        /// </summary>
+        void SetAutoNight()
+        {
+            MatchCollection fixes = Regex.Matches(_record.RouteFrom ?? "", "[a-zA-Z0-9]+");
+            if (fixes.Count == 0)
+            {
+                return;
+            }
+            AirportsTable dep = AirportsTable.FindByIATA_ICAO_FAA(fixes[0].Value.ToUpperInvariant());
+            AirportsTable des = AirportsTable.FindByIATA_ICAO_FAA(fixes[fixes.Count - 1].Value.ToUpperInvariant());
+            if (dep == null || des == null)
+            {
+                return;
+            }
+            var night = NightCalculator.GetNightData(new Coordinate(dep.Latitude, dep.Longitude), new Coordinate(des.Latitude, des.Longitude),
+                _record.TimeOUT, _record.TOTime, _record.LANDTime, _record.TimeIN);
+            if (_record.CondNight == 0)
+            {
+                _record.CondNight = Utils.GetDuration(night.NightTime);
+            }
+            if (App.Settings.DoAutoNightLanding && night.IsNightLanding && _record.LandDay == 0 && _record.LandNight == 0)
+            {
+                _record.LandNight = 1;
+            }
         }
 
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
@@ -207,6 +341,10 @@ namespace LogbookPro
             _record.Cost = _cost.EditValue;
             _record.PerDiem = _perDiem.EditValue;
             _record.Remarks = _remarks.Text;
+            if (App.Settings.DoAutoNight)
+            {
+                SetAutoNight();
+            }
             _record.IsSynced = false;
             _record.LastUpdatedUtc = DateTime.UtcNow;
             _record.RowGuid ??= Guid.NewGuid().ToString();
@@ -229,6 +367,16 @@ namespace LogbookPro
             }
             App.Settings.LastAircraft = _record.Aircraft;
             App.Settings.LastIdent = _record.AircraftIdent;
+            App.Settings.LastFlightDate = _record.LogDate;
+            App.Settings.LastRoute = _record.RouteFrom;
+            if (_record.TimeIN != DateTime.MinValue)
+            {
+                App.Settings.LastInTime = _record.TimeIN;
+            }
+            if (_record.LANDTime != DateTime.MinValue)
+            {
+                App.Settings.LastLandTime = _record.LANDTime;
+            }
 
             if (App.Settings.EnableCalendar && !_record.BypassCalendar && await CanUseCalendar())
             {

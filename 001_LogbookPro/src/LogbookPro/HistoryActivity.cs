@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -20,6 +21,7 @@ namespace LogbookPro
         Spinner _category;
         EditText _remarks;
         DateEdit _date, _dateDue;
+        string _shownState;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -75,6 +77,27 @@ namespace LogbookPro
                 SetResult(Result.Ok);
                 Finish();
             };
+            _shownState = State();
+        }
+
+        /// <summary>
+        /// The fields as shown, to tell on back whether anything changed.
+        /// </summary>
+        string State() => string.Join("|", SelectedEvent, _date.EditValue, _dateDue.EditValue, _remarks.Text);
+
+        /// <summary>
+        /// Back asks before dropping changes, unless the settings turn the prompt off.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (App.Settings.DisableBackPrompts || State() == _shownState)
+            {
+                base.OnBackPressed();
+                return;
+            }
+            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This history record has unsaved changes. Discard them?")
+                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
+                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
         }
 
         string SelectedEvent => _category.SelectedItemPosition >= 0 && _category.SelectedItemPosition < _events.Count ? _events[_category.SelectedItemPosition] : null;
