@@ -205,6 +205,7 @@ namespace LogbookPro
 
             // Refreshing on resume picks up records added or removed in other screens.
             SetCounters();
+            FindViewById<TableRow>(Resource.Id.MyEndorsementsRow).Visibility = App.Settings.HideEndorsements ? ViewStates.Gone : ViewStates.Visible;
         }
         
         public override bool OnCreateOptionsMenu(IMenu menu)

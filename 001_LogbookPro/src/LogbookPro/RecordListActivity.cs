@@ -8,8 +8,9 @@ using Android.Widget;
 namespace LogbookPro
 {
     /// <summary>
-    /// A list of the records of one table, in the order its sort setting gives; a row opens its
-    /// editor with its key in "pk" and Add opens a new one (pk 0), both with request code 2.
+    /// A list of the records of one table, in the order its sort setting gives and filtered by its
+    /// filter setting (FilterMode, picked in the spinner above the list); a row opens its editor with
+    /// its key in "pk" and Add opens a new one (pk 0), both with request code 2.
     /// </summary>
     public abstract class RecordListActivity<T> : BaseActivity where T : new()
     {
@@ -18,8 +19,12 @@ namespace LogbookPro
 
         protected abstract Type EditorType { get; }
         protected abstract bool SortDescending { get; }
+        protected abstract FilterMode FilterOption { get; set; }
+        /// <summary>Only flights can be pending (not yet flown); the other lists offer the sync states.</summary>
+        protected virtual bool HasPending => false;
         protected abstract int ListPosition { get; set; }
-        protected abstract List<T> LoadRecords(string order);
+        /// <summary>The records matching the WHERE clause (empty for all) with its values, in the order given.</summary>
+        protected abstract List<T> LoadRecords(string where, object[] args, string order);
         protected abstract int KeyOf(T record);
         protected abstract string TextOf(T record);
 
@@ -36,6 +41,16 @@ namespace LogbookPro
             };
             FindViewById<Button>(Resource.Id.AddButton).Click += (sender, e) => OpenEditor(0);
 
+            Spinner filter = FindViewById<Spinner>(Resource.Id.FilterSpinner);
+            filter.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem,
+                new List<string> { "All", "Not Synced", "Synced", "Pending" }.Take(HasPending ? 4 : 3).ToList());
+            filter.SetSelection((int)FilterOption);
+            filter.ItemSelected += (sender, e) =>
+            {
+                FilterOption = (FilterMode)e.Position;
+                LoadList();
+            };
+
             // BaseActivity raises Updated when an editor (request code 2) returns.
             Updated += (sender, e) => LoadList();
             LoadList();
@@ -50,7 +65,14 @@ namespace LogbookPro
 
         void LoadList()
         {
-            _records = LoadRecords(SortDescending ? "DESC" : "ASC");
+            var (where, args) = FilterOption switch
+            {
+                FilterMode.NotSynced => ("WHERE IsSynced=?", new object[] { 0 }),
+                FilterMode.Synced => ("WHERE IsSynced=?", new object[] { 1 }),
+                FilterMode.Pending => ("WHERE Flown=?", new object[] { 0 }),
+                _ => ("", new object[0]),
+            };
+            _records = LoadRecords(where, args, SortDescending ? "DESC" : "ASC");
             _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, _records.Select(TextOf).ToList());
             _list.SetSelection(Math.Min(ListPosition, Math.Max(_records.Count - 1, 0)));
         }

@@ -5,7 +5,9 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
 using Android.Widget;
+using GaldaBex.Core;
 using GaldaBex.Schemas;
+using Coordinate = GaldaBex.Models.Misc.Coordinate;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 
 namespace LogbookPro
@@ -151,6 +153,24 @@ namespace LogbookPro
                 DutyTime = day.Duty,
                 LastUpdatedUtc = DateTime.UtcNow,
             };
+
+            // Auto night: the night time of each flown leg, from the coordinates of its airports in the
+            // airport database; a leg with an unknown airport adds none.
+            if (s.SIEnableAutoNight && !s.SISkipDuration)
+            {
+                int night = 0;
+                foreach (LegDTO leg in legs.Where(l => !l.IsDeadhead))
+                {
+                    AirportsTable dep = AirportsTable.FindByIATA_ICAO_FAA(leg.Dep);
+                    AirportsTable des = AirportsTable.FindByIATA_ICAO_FAA(leg.Des);
+                    if (dep != null && des != null)
+                    {
+                        night += NightCalculator.GetNightTime(new Coordinate(dep.Latitude, dep.Longitude), new Coordinate(des.Latitude, des.Longitude),
+                            leg.OutDateTimeUtc.Value, DateTime.MinValue, DateTime.MinValue, leg.InDateTimeUtc.Value);
+                    }
+                }
+                flight.CondNight = Utils.GetDuration(night);
+            }
 
             // Each item goes where its mapping says: 0 nowhere, -1 the remarks (in the order of
             // the remarks pattern), 1 to 10 that custom text field (txtText1..10).
