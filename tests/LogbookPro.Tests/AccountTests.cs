@@ -19,7 +19,7 @@ namespace LogbookPro.Tests
         public static Activity Screen => AndroidHost.CurrentActivity;
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountLoginTests
     {
         [Fact]
@@ -59,7 +59,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountPasswordTests
     {
         static void StartWithPassword()
@@ -98,7 +98,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountSettingsTests
     {
         [Fact]
@@ -154,7 +154,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountTimeZoneTests
     {
         [Fact]
@@ -191,7 +191,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountInfoTests
     {
         [Fact]
@@ -223,7 +223,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountPCDataTests
     {
         const string PCData = "<NewDataSet>" +
@@ -301,7 +301,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountSkyViewTests
     {
         [Fact]
@@ -320,11 +320,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AccountScheduleImporterTests
     {
-        readonly WcfServerFixture server;
-        public AccountScheduleImporterTests(WcfServerFixture server) { this.server = server; }
+        readonly ServerFixture server;
+        public AccountScheduleImporterTests(ServerFixture server) { this.server = server; }
 
         void Start(int account, string collation)
         {

@@ -74,7 +74,7 @@ namespace LogbookPro.Tests
         public static void WritePCData() => File.WriteAllText(Utils.PCDataFilename, "<NewDataSet><tblLookback><SyncDate>12/01/2026</SyncDate></tblLookback><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft></NewDataSet>");
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AppStartTests
     {
         [Fact]
@@ -104,7 +104,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AppHomeTests
     {
         [Theory]
@@ -171,11 +171,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AppSyncTests
     {
-        readonly WcfServerFixture server;
-        public AppSyncTests(WcfServerFixture server) { this.server = server; }
+        readonly ServerFixture server;
+        public AppSyncTests(ServerFixture server) { this.server = server; }
 
         [Fact]
         public void Sync_Unpaid_ShowsSubscriptionExpired_AndSavesNothing()
@@ -192,15 +192,18 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void Sync_Paid_UploadsTheChanges_SavesThePCData_AndRefreshesTheCounters()
+        public void Sync_Paid_UploadsTheChangesAndEndorsements_SavesThePCData_AndRefreshesTheCounters()
         {
             SoapBilling.SetPaid(3202, Plan.CloudSync, DateTime.UtcNow.AddDays(30));
             AppDevice.Fresh(accountId: 3202, counterMode: "1");
             AppDevice.AddCertificate(false);
             SQLDatabase.Main.Insert(new FlightTable { AircraftIdent = "N737LB", RowGuid = Guid.NewGuid().ToString(), Flown = true, LogDate = DateTime.Today,
                 TimeOUT = DateTime.Today.AddHours(8), TimeIN = DateTime.Today.AddHours(10), Duration = 2m, Field10 = true });
+            var endorsed = new CertificateTable { Grade = "CFI", RowGuid = Guid.NewGuid().ToString(), HasEndorsement = true,
+                Endorsement = "Solo cross-country", EndorserName = "J. Instructor", EndorsementDate = DateTime.Today };
+            SQLDatabase.Main.Insert(endorsed);
             AppDevice.Launch();
-            Assert.Equal("1", AppDevice.Text("CertificateCounter"));
+            Assert.Equal("2", AppDevice.Text("CertificateCounter"));
 
             AndroidHost.Menu("menu_sync");
 
@@ -211,6 +214,9 @@ namespace LogbookPro.Tests
             var account = File.ReadAllText(Path.Combine(server.Folder, "sync", "3202.xml"));
             Assert.Contains("<Grade>Private</Grade>", account);
             Assert.Contains("<AircraftIdent>N737LB</AircraftIdent>", account); // every column LoadUnsynced writes is in schema.xml
+            // the endorsement went to the LogbookPro web API and is marked synced
+            Assert.Contains("Solo cross-country", File.ReadAllText(Path.Combine(server.Folder, "endorsements.json")));
+            Assert.Empty(CertificateTable.GetUnsyncedEndorsements());
             AndroidHost.Click("CertificatesRow");
             Assert.IsType<CertificatesActivity>(AndroidHost.CurrentActivity);
         }
@@ -233,7 +239,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class AppWeatherTests
     {
         [Fact]

@@ -24,34 +24,8 @@ using Xunit;
 
 namespace LogbookPro.Tests
 {
-    // The web API clients of 003 and 009, GaldaBex.Core's mail and time-zone lookup, against stubs/Server started
-    // here on 127.0.0.1:9001/9002 (the ServiceMode.Local addresses the clients use by default) and a temp folder.
-    public class WebApiServerFixture : IDisposable
-    {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "lbp-webapi-" + Guid.NewGuid().ToString("N"));
-        public readonly WebApplication Server;
-
-        public WebApiServerFixture() { Server = LogbookPro.ReplacementServer.ReplacementServer.Start(Folder, 9001, 9002); }
-
-        public string PathOf(string name) => Path.Combine(Folder, name);
-
-        /// <summary>Waits up to 10 s for a condition a background write makes true.</summary>
-        public static async Task<bool> Eventually(Func<bool> condition)
-        {
-            for (int i = 0; i < 100 && !condition(); i++) await Task.Delay(100);
-            return condition();
-        }
-
-        public void Dispose()
-        {
-            Server.StopAsync().GetAwaiter().GetResult();
-            try { Directory.Delete(Folder, true); } catch (IOException) { }
-        }
-    }
-
-    [CollectionDefinition("WebApiServer")]
-    public class WebApiServerCollection : ICollectionFixture<WebApiServerFixture> { }
-
+    // The web API clients of 003 and 009, GaldaBex.Core's mail and time-zone lookup, against stubs/Server on
+    // 127.0.0.1:9001/9002 (the ServiceMode.Local addresses the clients use by default; see ServerFixture).
     /// <summary>Reads the clients' shared static state, through the base class the clients are built on.</summary>
     class ClientState : WebAPIClientBase
     {
@@ -60,7 +34,7 @@ namespace LogbookPro.Tests
         public static TimeSpan GaldaBexTimeout => GaldaBexWebAPIClient.Timeout;
     }
 
-    [Collection("WebApiServer")]
+    [Collection("Server")]
     public class ClientEndorsementTests
     {
         static EndorsementDTO Dto(int user, string text) => new EndorsementDTO
@@ -130,7 +104,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WebApiServer")]
+    [Collection("Server")]
     public class ClientCloudBackupTests
     {
         [Fact]
@@ -160,11 +134,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WebApiServer")]
+    [Collection("Server")]
     public class ClientGaldaBexApiTests
     {
-        readonly WebApiServerFixture f;
-        public ClientGaldaBexApiTests(WebApiServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public ClientGaldaBexApiTests(ServerFixture f) { this.f = f; }
 
         [Fact]
         public async Task Utils_AnswerAndRecord()
@@ -274,11 +248,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WebApiServer")]
+    [Collection("Server")]
     public class ClientCoreServicesTests
     {
-        readonly WebApiServerFixture f;
-        public ClientCoreServicesTests(WebApiServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public ClientCoreServicesTests(ServerFixture f) { this.f = f; }
 
         [Fact]
         public async Task EmailClient_SendsThroughTheLocalRelay_IntoTheOutbox()
@@ -286,7 +260,7 @@ namespace LogbookPro.Tests
             var message = new MailMessage("pilot@elsewhere.example", "crew@example.com", "SMTP relay test", "Trip report attached.");
             using (var client = new EmailClient(MailServer.Exchange, message))
                 client.SendMessage();
-            Assert.True(await WebApiServerFixture.Eventually(() =>
+            Assert.True(await ServerFixture.Eventually(() =>
                 Directory.GetFiles(Path.Combine(f.Folder, "outbox"), "*.eml").Any(p => File.ReadAllText(p).Contains("SMTP relay test"))));
         }
 

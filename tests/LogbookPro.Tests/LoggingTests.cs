@@ -13,14 +13,14 @@ namespace LogbookPro.Tests
 {
     // 007's Logger facade and its writers: console, the SQLite event log (in the log folder LogHelper makes), the
     // event-log upload to stubs/Server's utils/logevents, and App Center (stubs/AppCenter keeps what it is sent).
-    [Collection("WebApiServer")]
+    [Collection("Server")]
     public class LoggingTests
     {
-        readonly WebApiServerFixture f;
-        public LoggingTests(WebApiServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public LoggingTests(ServerFixture f) { this.f = f; }
 
         static async Task<bool> Logged(LogCategory category, string text) =>
-            await WebApiServerFixture.Eventually(() => SQLLogDatasource.GetLogAsync(category, 1).GetAwaiter().GetResult().Any(l => l.Message?.Contains(text) == true));
+            await ServerFixture.Eventually(() => SQLLogDatasource.GetLogAsync(category, 1).GetAwaiter().GetResult().Any(l => l.Message?.Contains(text) == true));
 
         [Fact]
         public async Task Logger_WritesToConsoleAndTheSQLiteLog()
@@ -58,9 +58,9 @@ namespace LogbookPro.Tests
             EventLogWriter.Instance.LogMessageToWeb(text, accountId: 8401, username: "pilot", methodName: "Sync", exceptionMessage: "lost connection");
 
             var log = f.PathOf("eventlog.json");
-            Assert.True(await WebApiServerFixture.Eventually(() => File.Exists(log) && File.ReadAllText(log).Contains(text)));
+            Assert.True(await ServerFixture.Eventually(() => File.Exists(log) && File.ReadAllText(log).Contains(text)));
             Assert.Contains("lost connection", File.ReadAllText(log));
-            Assert.True(await WebApiServerFixture.Eventually(() => !File.ReadAllText(Path.Combine(LogHelper.CacheDirectory, "eventLogCache.xml")).Contains(text)));
+            Assert.True(await ServerFixture.Eventually(() => !File.ReadAllText(Path.Combine(LogHelper.CacheDirectory, "eventLogCache.xml")).Contains(text)));
         }
 
         [Fact]

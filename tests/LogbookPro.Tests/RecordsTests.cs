@@ -10,7 +10,7 @@ namespace LogbookPro.Tests
 {
     // The record screens (lists, editors, time calculator) as a user reaches them from the home screen, on the
     // stand-in host through AppDevice (AppTests.cs).
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class RecordsTests
     {
         internal static void Start(string pcData = null)
@@ -251,7 +251,7 @@ namespace LogbookPro.Tests
     }
 
     // The flight log settings in the editors: auto night, intervals, recalled route, hidden columns, the back prompt.
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class RecordsFlightSettingsTests
     {
         static T Inner<T>(string control, string id) where T : View => RecordsTests.Inner<T>(control, id);

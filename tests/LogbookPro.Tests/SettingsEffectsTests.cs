@@ -11,7 +11,7 @@ using Xunit;
 namespace LogbookPro.Tests
 {
     // Settings read by the record lists, the schedule importer and the home screen, seen through those screens.
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class SettingsListFilterTests
     {
         static string[] Items()
@@ -52,11 +52,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class SettingsImporterTests
     {
-        readonly WcfServerFixture server;
-        public SettingsImporterTests(WcfServerFixture server) { this.server = server; }
+        readonly ServerFixture server;
+        public SettingsImporterTests(ServerFixture server) { this.server = server; }
 
         [Theory]
         [InlineData(3701, true, 1.5)]
@@ -82,7 +82,7 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class SettingsHomeTests
     {
         [Fact]

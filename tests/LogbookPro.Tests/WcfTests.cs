@@ -17,20 +17,30 @@ using Plan = GaldaBex.Models.SubscriptionPlan;
 
 namespace LogbookPro.Tests
 {
-    // The service proxies of 001 (through WCFService, set to ServiceMode.Local as the app's setting would be)
-    // against the SOAP services of stubs/Server, started here on port 9000 over a temp data folder.
-    public sealed class WcfServerFixture : IDisposable
+    // stubs/Server, started once for every test that needs it, on its ports 9000 (SOAP), 9001 and 9002 (web APIs) over
+    // a temp data folder. Here: the service proxies of 001 (through WCFService, set to ServiceMode.Local as the app's
+    // setting would be) against its SOAP services.
+    public sealed class ServerFixture : IDisposable
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "lbp-wcf-" + Guid.NewGuid().ToString("N"));
         public readonly WebApplication Server;
         public readonly WCFService Services = new WCFService(ServiceMode.Local);
 
-        public WcfServerFixture() { Server = ReplacementServer.ReplacementServer.Start(Folder, 9000); }
+        public ServerFixture() { Server = ReplacementServer.ReplacementServer.Start(Folder, 9000, 9001, 9002); }
+
+        public string PathOf(string name) => Path.Combine(Folder, name);
+
+        /// <summary>Waits up to 10 s for a condition a background write makes true.</summary>
+        public static async Task<bool> Eventually(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++) await Task.Delay(100);
+            return condition();
+        }
 
         public void Dispose()
         {
             Server.StopAsync().GetAwaiter().GetResult();
-            Directory.Delete(Folder, true);
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
 
         public static DataSet Read(byte[] xml)
@@ -41,14 +51,14 @@ namespace LogbookPro.Tests
         }
     }
 
-    [CollectionDefinition("WcfServer")]
-    public class WcfServerCollection : ICollectionFixture<WcfServerFixture> { }
+    [CollectionDefinition("Server")]
+    public class ServerCollection : ICollectionFixture<ServerFixture> { }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class WcfAppServiceTests
     {
-        readonly WcfServerFixture f;
-        public WcfAppServiceTests(WcfServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public WcfAppServiceTests(ServerFixture f) { this.f = f; }
 
         [Fact]
         public async Task GetUpdatedAirports_ReturnsTheAirportsNewerThanTheVersion()
@@ -70,7 +80,7 @@ namespace LogbookPro.Tests
         public async Task GetNearestAirport_GivesTheClosestAirportAsDataSet(double lat, double lon, string icao)
         {
             using var svc = f.Services.GetAppService(30);
-            var ds = WcfServerFixture.Read(await svc.GetNearestAirportAsyncT(lat, lon));
+            var ds = ServerFixture.Read(await svc.GetNearestAirportAsyncT(lat, lon));
             var row = Assert.Single(ds.Tables["airport"].Rows.Cast<DataRow>());
             Assert.Equal(icao, row["icao"]);
         }
@@ -116,11 +126,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class WcfScheduleServiceTests
     {
-        readonly WcfServerFixture f;
-        public WcfScheduleServiceTests(WcfServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public WcfScheduleServiceTests(ServerFixture f) { this.f = f; }
 
         [Fact]
         public async Task GetAllTripsDTO_ReturnsTheTripsStoredForTheUser()
@@ -136,11 +146,11 @@ namespace LogbookPro.Tests
         }
     }
 
-    [Collection("WcfServer")]
+    [Collection("Server")]
     public class WcfSyncTests
     {
-        readonly WcfServerFixture f;
-        public WcfSyncTests(WcfServerFixture f) { this.f = f; }
+        readonly ServerFixture f;
+        public WcfSyncTests(ServerFixture f) { this.f = f; }
 
         static byte[] Changes(string guid, string route)
         {
@@ -161,7 +171,7 @@ namespace LogbookPro.Tests
         async Task<DataSet> Sync(int account, byte[] log)
         {
             using var svc = f.Services.GetLogbookProService(30);
-            return WcfServerFixture.Read(await svc.SynchronizeExExAsyncT(account, "pilot", log, "", 601, 70, "model", null, null, "device"));
+            return ServerFixture.Read(await svc.SynchronizeExExAsyncT(account, "pilot", log, "", 601, 70, "model", null, null, "device"));
         }
 
         [Fact]
