@@ -4,6 +4,7 @@ using System.Linq;
 using Android.App;
 using Android.Widget;
 using LogbookPro.ReplacementServer.Soap;
+using Plugin.StoreReview;
 using Xunit;
 using Plan = GaldaBex.Models.SubscriptionPlan;
 
@@ -271,6 +272,39 @@ namespace LogbookPro.Tests
             AndroidHost.Click("buttonNearestAirport");
 
             Assert.Equal(expected, AppDevice.Text("textICAO"));
+        }
+    }
+
+    [Collection("Server")]
+    public class AppReviewAndUpdateTests
+    {
+        readonly ServerFixture server;
+        public AppReviewAndUpdateTests(ServerFixture server) { this.server = server; }
+
+        [Fact]
+        public void AResume_AsksForAReview_AndOnceAskedTheNextChecksForAnUpdate()
+        {
+            File.WriteAllText(server.PathOf("updates.csv"), "appId,version,title,url\n601,99.0.0,Logbook Pro Mobile 99,http://localhost/lbp.apk\n");
+            try
+            {
+                CrossStoreReview.ClearCalls();
+                AppDevice.Fresh();
+                // last asked for a review, and last checked for an update, long ago
+                AndroidHost.Preferences().Edit().PutString("ReviewDate", "01/01/2020").PutString("LastUpdateCheck", "01/01/2020").Commit();
+                AppDevice.Launch();
+                Assert.Equal(new[] { "RequestReview(testMode: False)" }, CrossStoreReview.Calls);
+
+                AndroidHost.Click("SettingsRow");
+                AndroidHost.Back();
+
+                Assert.Equal("Logbook Pro Mobile 99", AppDevice.DialogTitle);
+                AndroidHost.Answer("Yes");
+                Assert.Equal("OpenStoreListing(com.logbookpro.android)", CrossStoreReview.Calls.Last());
+            }
+            finally
+            {
+                File.Delete(server.PathOf("updates.csv"));
+            }
         }
     }
 }
