@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Android.App;
+using Android.Content;
 using Android.Widget;
 using LogbookPro.ReplacementServer.Soap;
 using Plugin.StoreReview;
@@ -153,6 +154,20 @@ namespace LogbookPro.Tests
             AndroidHost.Click("CertificatesRow");
 
             Assert.IsType<CertificatesActivity>(AndroidHost.CurrentActivity);
+        }
+
+        [Fact]
+        public void Shortcut_AddFlight_OpensANewFlight_AndAGatedOneAsksToSync()
+        {
+            AppDevice.Fresh(accountId: 3102);
+            AndroidHost.Start(new LogbookProApplication());
+            AndroidHost.Launch<MainActivity>(new Intent(Intent.ActionView, Android.Net.Uri.Parse("logbookpro://shortcut/addflight")));
+            Assert.IsType<FlightActivity>(AndroidHost.CurrentActivity);
+
+            AndroidHost.Back();
+            AndroidHost.Start(new LogbookProApplication());
+            AndroidHost.Launch<MainActivity>(new Intent(Intent.ActionView, Android.Net.Uri.Parse("logbookpro://shortcut/lookbackreport")));
+            Assert.Equal("Sync Required", AppDevice.DialogTitle);
         }
 
         [Fact]
