@@ -1,6 +1,5 @@
 using System;
 using Android.App;
-using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -12,12 +11,11 @@ namespace LogbookPro
     /// record marked unsynced and returns Ok, so the caller (request code 2) refreshes.
     /// </summary>
     [Activity(Label = "Certificate")]
-    public class CertificateActivity : BaseActivity
+    public class CertificateActivity : RecordEditorActivity
     {
         CertificateTable _record;
         EditText _grade, _number, _remarks;
         DateEdit _date;
-        string _shownState;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -43,42 +41,13 @@ namespace LogbookPro
             _remarks.Text = _record.Remarks;
 
             FindViewById<Button>(Resource.Id.SaveButton).Click += (sender, e) => Save();
-            Button delete = FindViewById<Button>(Resource.Id.DeleteButton);
-            delete.Visibility = IsNewItemMode ? ViewStates.Gone : ViewStates.Visible;
-            delete.Click += (sender, e) =>
-            {
-                CertificateTable.Delete(_record.CertificateID);
-                SetResult(Result.Ok);
-                Finish();
-            };
-            _shownState = State();
+            SetUpDeleteButton(() => CertificateTable.Delete(_record.CertificateID));
+            RememberShownState();
         }
 
-        /// <summary>
-        /// The fields as shown, to tell on back whether anything changed.
-        /// </summary>
-        string State() => string.Join("|", _grade.Text, _number.Text, _date.EditValue, _remarks.Text);
+        protected override string RecordName => "certificate";
 
-        /// <summary>
-        /// Back asks before dropping changes, unless the settings turn the prompt off.
-        /// </summary>
-        public override void OnBackPressed()
-        {
-            if (App.Settings.DisableBackPrompts || State() == _shownState)
-            {
-                base.OnBackPressed();
-                return;
-            }
-            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This certificate has unsaved changes. Discard them?")
-                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
-                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
-        }
-
-        void PickDate(DateEdit control)
-        {
-            DateTime value = control.EditValue;
-            new DatePickerDialog(this, (sender, e) => control.EditValue = e.Date, value.Year, value.Month - 1, value.Day).Show();
-        }
+        protected override string State() => string.Join("|", _grade.Text, _number.Text, _date.EditValue, _remarks.Text);
 
         void Save()
         {
@@ -90,20 +59,7 @@ namespace LogbookPro
             _record.LastUpdatedUtc = DateTime.UtcNow;
             _record.RowGuid ??= Guid.NewGuid().ToString();
 
-            lock (SQLDatabase.Main)
-            {
-                if (IsNewItemMode)
-                {
-                    SQLDatabase.Main.Insert(_record);
-                }
-                else
-                {
-                    SQLDatabase.Main.Update(_record);
-                }
-            }
-
-            SetResult(Result.Ok);
-            Finish();
+            StoreAndClose(_record);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace LogbookPro
     /// and returns Ok, so the caller (request code 2) refreshes.
     /// </summary>
     [Activity(Label = "Flight")]
-    public class FlightActivity : BaseActivity
+    public class FlightActivity : RecordEditorActivity
     {
         /// <summary>
         /// Log id of the time-calculator rows of a flight not saved yet; saving moves them to the
@@ -36,7 +36,6 @@ namespace LogbookPro
         UpDownControl _landDay, _landNight;
         CurrencyControl _cost, _perDiem;
         DateTimeControl[] _times;
-        string _shownState;
 
         int TimeCalcLogID => IsNewItemMode ? NewLogID : _record.LogID;
 
@@ -173,7 +172,7 @@ namespace LogbookPro
             Hide(HideableColumns.CostAndPerDiem, Resource.Id.CostLabel, Resource.Id.Cost, Resource.Id.PerDiemLabel, Resource.Id.PerDiem);
             Hide(HideableColumns.Remarks, Resource.Id.Remarks);
 
-            _shownState = State();
+            RememberShownState();
         }
 
         void Hide(HideableColumns column, params int[] ids)
@@ -187,27 +186,11 @@ namespace LogbookPro
             }
         }
 
-        /// <summary>
-        /// The fields as shown, to tell on back whether anything changed.
-        /// </summary>
-        string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.Text, _ident.Text, _route.Editor.Text,
+        protected override string RecordName => "flight";
+
+        protected override string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.Text, _ident.Text, _route.Editor.Text,
             _out.EditValue, _takeoff.EditValue, _landing.EditValue, _in.EditValue, _duration.EditValue, _landDay.EditValue, _landNight.EditValue,
             _night.EditValue, _instrument.EditValue, _xc.EditValue, _pic.EditValue, _sic.EditValue, _dual.EditValue, _cost.EditValue, _perDiem.EditValue, _remarks.Text);
-
-        /// <summary>
-        /// Back asks before dropping changes, unless the settings turn the prompt off.
-        /// </summary>
-        public override void OnBackPressed()
-        {
-            if (App.Settings.DisableBackPrompts || State() == _shownState)
-            {
-                base.OnBackPressed();
-                return;
-            }
-            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This flight has unsaved changes. Discard them?")
-                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
-                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
-        }
 
         /// <summary>
         /// The route recalled for a new flight: the last one, or only its last fix when the next

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
-using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -14,14 +13,13 @@ namespace LogbookPro
     /// set the due date from the date done. Save stores the record marked unsynced and returns Ok.
     /// </summary>
     [Activity(Label = "History")]
-    public class HistoryActivity : BaseActivity
+    public class HistoryActivity : RecordEditorActivity
     {
         HistoryTable _record;
         List<string> _events;
         Spinner _category;
         EditText _remarks;
         DateEdit _date, _dateDue;
-        string _shownState;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -64,56 +62,20 @@ namespace LogbookPro
                     SetDueDate();
                 }
             };
-            _date.ButtonClicked += (sender, e) => PickDate(_date, true);
+            _date.ButtonClicked += (sender, e) => PickDate(_date, SetDueDate);
             _date.NowClicked += (sender, e) => SetDueDate();
-            _dateDue.ButtonClicked += (sender, e) => PickDate(_dateDue, false);
+            _dateDue.ButtonClicked += (sender, e) => PickDate(_dateDue);
 
             FindViewById<Button>(Resource.Id.SaveButton).Click += (sender, e) => Save();
-            Button delete = FindViewById<Button>(Resource.Id.DeleteButton);
-            delete.Visibility = IsNewItemMode ? ViewStates.Gone : ViewStates.Visible;
-            delete.Click += (sender, e) =>
-            {
-                HistoryTable.Delete(_record.HistoryID);
-                SetResult(Result.Ok);
-                Finish();
-            };
-            _shownState = State();
+            SetUpDeleteButton(() => HistoryTable.Delete(_record.HistoryID));
+            RememberShownState();
         }
 
-        /// <summary>
-        /// The fields as shown, to tell on back whether anything changed.
-        /// </summary>
-        string State() => string.Join("|", SelectedEvent, _date.EditValue, _dateDue.EditValue, _remarks.Text);
+        protected override string RecordName => "history record";
 
-        /// <summary>
-        /// Back asks before dropping changes, unless the settings turn the prompt off.
-        /// </summary>
-        public override void OnBackPressed()
-        {
-            if (App.Settings.DisableBackPrompts || State() == _shownState)
-            {
-                base.OnBackPressed();
-                return;
-            }
-            new AlertDialog.Builder(this).SetTitle("Discard Changes?").SetMessage("This history record has unsaved changes. Discard them?")
-                .SetNegativeButton("No", delegate (object a, DialogClickEventArgs e) { })
-                .SetPositiveButton("Yes", delegate (object a, DialogClickEventArgs e) { Finish(); }).Show();
-        }
+        protected override string State() => string.Join("|", SelectedEvent, _date.EditValue, _dateDue.EditValue, _remarks.Text);
 
         string SelectedEvent => _category.SelectedItemPosition >= 0 && _category.SelectedItemPosition < _events.Count ? _events[_category.SelectedItemPosition] : null;
-
-        void PickDate(DateEdit control, bool setsDue)
-        {
-            DateTime value = control.EditValue == DateTime.MinValue ? DateTime.Today : control.EditValue;
-            new DatePickerDialog(this, (sender, e) =>
-            {
-                control.EditValue = e.Date;
-                if (setsDue)
-                {
-                    SetDueDate();
-                }
-            }, value.Year, value.Month - 1, value.Day).Show();
-        }
 
         /// <summary>
         /// Due = date done plus the event's period in months, moved to the month's last day when
@@ -150,20 +112,7 @@ namespace LogbookPro
             _record.LastUpdatedUtc = DateTime.UtcNow;
             _record.RowGuid ??= Guid.NewGuid().ToString();
 
-            lock (SQLDatabase.Main)
-            {
-                if (IsNewItemMode)
-                {
-                    SQLDatabase.Main.Insert(_record);
-                }
-                else
-                {
-                    SQLDatabase.Main.Update(_record);
-                }
-            }
-
-            SetResult(Result.Ok);
-            Finish();
+            StoreAndClose(_record);
         }
     }
 }
