@@ -230,6 +230,7 @@ namespace LogbookPro.Tests
             var account = File.ReadAllText(Path.Combine(server.Folder, "sync", "3202.xml"));
             Assert.Contains("<Grade>Private</Grade>", account);
             Assert.Contains("<AircraftIdent>N737LB</AircraftIdent>", account); // every column LoadUnsynced writes is in schema.xml
+            Assert.Contains("<loc>", File.ReadAllText(Utils.SiteMapFilename)); // the site map came with the sync
             // the endorsement went to the LogbookPro web API and is marked synced
             Assert.Contains("Solo cross-country", File.ReadAllText(Path.Combine(server.Folder, "endorsements.json")));
             Assert.Empty(CertificateTable.GetUnsyncedEndorsements());
