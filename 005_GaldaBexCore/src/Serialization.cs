@@ -335,7 +335,7 @@ namespace GaldaBex.Core
         /// <returns></returns>
         public static TDataSet DeserializeDataSetBinary<TDataSet>(byte[] buffer) where TDataSet : DataSet, new()
         {
-            TDataSet dataSet = new TDataSet() { RemotingFormat = SerializationFormat.Binary };
+            TDataSet dataSet = new TDataSet();
 
             if (buffer == null)
                 return dataSet;
@@ -364,7 +364,7 @@ namespace GaldaBex.Core
         /// <returns></returns>
         public static TDataTable DeserializeDataTableBinary<TDataTable>(byte[] buffer) where TDataTable : DataTable, new()
         {
-            TDataTable dataTable = new TDataTable() { RemotingFormat = SerializationFormat.Binary };
+            TDataTable dataTable = new TDataTable();
 
             if (buffer == null)
                 return dataTable;

@@ -216,6 +216,16 @@ namespace LogbookPro.Tests
 
             var ms = Serialization.DeserializeStream(Serialization.SerializeStream(new MemoryStream(Plain)));
             Assert.Equal(Plain, ms.ToArray());
+
+            var ds = new System.Data.DataSet();
+            ds.Tables.Add("tblLog").Columns.Add("Route");
+            ds.Tables[0].Rows.Add("KORD-KLAX");
+            ds.Tables.Add("tblTotals").Columns.Add("Hours", typeof(decimal));
+            ds.Tables[1].Rows.Add(4.6m);
+            var dsb = Serialization.DeserializeDataSetBinary<System.Data.DataSet>(Serialization.SerializeDataSetBinary(ds));
+            Assert.Equal(("KORD-KLAX", 4.6m), ((string)dsb.Tables["tblLog"].Rows[0][0], (decimal)dsb.Tables["tblTotals"].Rows[0][0]));
+            var dt = Serialization.DeserializeDataTableBinary<System.Data.DataTable>(Serialization.SerializeDataTableBinary(ds.Tables[1].Copy()));
+            Assert.Equal(("tblTotals", 4.6m), (dt.TableName, (decimal)dt.Rows[0][0]));
         }
 
         [Fact]
