@@ -22,14 +22,9 @@ public abstract class WebAPIClientBase
     static bool _allowAnonymous;
 
     /// <summary>
-    /// Timeout in seconds; a new value resets the clients, so the next ones are built with it
+    /// Timeout in seconds
     /// </summary>  
-    protected static int Timeout
-    {
-        get => _timeout;
-        set { if (_timeout != value) { _timeout = value; ResetClients(); } }
-    }
-    static int _timeout = 100;
+    protected static int Timeout { get; set; } = 100;
 
     #region internal HttpClients
 

@@ -30,7 +30,6 @@ namespace LogbookPro.Tests
     class ClientState : WebAPIClientBase
     {
         ClientState() { }
-        public static bool Anonymous => AllowAnonymous;
         public static TimeSpan GaldaBexTimeout => GaldaBexWebAPIClient.Timeout;
     }
 
@@ -152,17 +151,6 @@ namespace LogbookPro.Tests
             Assert.Contains("127.0.0.1", File.ReadAllText(f.PathOf("iplog.json")));
             Assert.True(await client.LogEventsAsync(new List<EventLog> { new EventLog { Misc = "utils-test-event", UserId = 8301 } }));
             Assert.Contains("utils-test-event", File.ReadAllText(f.PathOf("eventlog.json")));
-        }
-
-        [Fact]
-        public async Task AnonymousCalls_TurnAnonymousOff_EvenWhenTheRequestFails()
-        {
-            var cancelled = new CancellationTokenSource();
-            cancelled.Cancel();
-            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => new UtilsClient(cancelled).IsAliveAsync());
-            Assert.False(ClientState.Anonymous);
-            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => new UtilsClient(cancelled).TestAuthorization());
-            Assert.False(ClientState.Anonymous);
         }
 
         [Fact]

@@ -43,21 +43,16 @@ namespace GaldaBex.Web.API.Client
         }
 
         /// <summary>
-        /// Calls the same endpoint as PingAsync but with AllowAnonymous set for the call; the flag
-        /// is reset to false even if GetAsync throws or is cancelled.
+        /// Calls the same endpoint as PingAsync but with AllowAnonymous set for the call. If
+        /// GetAsync throws or is cancelled, the flag is not reset to false.
         /// </summary>
         public async Task<bool> TestAuthorization()
         {
             AllowAnonymous = true;
-            try
-            {
-                var rm = await GaldaBexWebAPIClient.GetAsync("utils/ping", TokenSource.Token).ConfigureAwait(false);
-                return rm.IsSuccessStatusCode;
-            }
-            finally
-            {
-                AllowAnonymous = false;
-            }
+            var rm = await GaldaBexWebAPIClient.GetAsync("utils/ping", TokenSource.Token).ConfigureAwait(false);
+            AllowAnonymous = false;
+
+            return rm.IsSuccessStatusCode;
         }
 
         /// <summary>
@@ -67,15 +62,8 @@ namespace GaldaBex.Web.API.Client
         public async Task<bool> IsAliveAsync()
         {
             AllowAnonymous = true;
-            HttpResponseMessage rm;
-            try
-            {
-                rm = await GaldaBexWebAPIClient.GetAsync("utils/isalive", TokenSource.Token).ConfigureAwait(false);
-            }
-            finally
-            {
-                AllowAnonymous = false;
-            }
+            var rm = await GaldaBexWebAPIClient.GetAsync("utils/isalive", TokenSource.Token).ConfigureAwait(false);
+            AllowAnonymous = false;
 
             if (!rm.IsSuccessStatusCode)
                 return false;
