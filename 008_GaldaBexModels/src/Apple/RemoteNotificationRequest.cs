@@ -1,10 +1,8 @@
-using System.Collections.Generic;
-
 namespace GaldaBex.Models.Apple
 {
     /// <summary>
     /// A push notification to send to the devices a user registered for an app
-    /// (PushNotificationRegistry), through the given channel.
+    /// (PushNotificationRegistry).
     /// </summary>
     public class RemoteNotificationRequest
     {
@@ -12,9 +10,5 @@ namespace GaldaBex.Models.Apple
         public int AppId { get; set; }
         public string Title { get; set; }
         public string Message { get; set; }
-        public int? Badge { get; set; }
-        public string Sound { get; set; }
-        public PushNotificationChannel Channel { get; set; }
-        public Dictionary<string, string> CustomData { get; set; }
     }
 }
