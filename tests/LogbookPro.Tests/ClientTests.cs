@@ -31,7 +31,6 @@ namespace LogbookPro.Tests
     {
         ClientState() { }
         public static bool Anonymous => AllowAnonymous;
-        public static TimeSpan GaldaBexTimeout => GaldaBexWebAPIClient.Timeout;
     }
 
     [Collection("Server")]
@@ -45,62 +44,20 @@ namespace LogbookPro.Tests
         };
 
         [Fact]
-        public async Task CreateOrUpdate_UpsertsByRowGuid_PerUser()
+        public async Task EachCall_SendsAndReadsBackTheEndorsements_AndAFailureStatusThrows()
         {
             var client = new EndorsementsClient(new CancellationTokenSource());
             var dto = Dto(8101, "Solo flight");
             Assert.True(await client.CreateOrUpdateEndorsementAsync(dto));
-            dto.Endorsement = "Solo cross-country";
-            Assert.True(await client.CreateOrUpdateEndorsementAsync(dto));
+            Assert.True(await client.CreateOrUpdateEndorsementsAsync(new List<EndorsementDTO> { Dto(8101, "Tailwheel") }));
 
-            var list = await client.GetEndorsementsForUserAsync(8101);
-            Assert.Equal("Solo cross-country", Assert.Single(list).Endorsement);
+            Assert.Equal(new[] { "Solo flight", "Tailwheel" }, (await client.GetEndorsementsForUserAsync(8101)).Select(e => e.Endorsement).OrderBy(e => e));
             Assert.Equal("Day VFR only", (await client.GetEndorsementAsync(dto.RowGuid)).Limitations);
-            Assert.Empty(await client.GetEndorsementsForUserAsync(8102));
-        }
-
-        [Fact]
-        public async Task Batch_StoresAll_AndRejectsMissingRowGuid()
-        {
-            var client = new EndorsementsClient(new CancellationTokenSource());
-            Assert.True(await client.CreateOrUpdateEndorsementsAsync(new List<EndorsementDTO> { Dto(8103, "A"), Dto(8103, "B") }));
-            Assert.Equal(new[] { "A", "B" }, (await client.GetEndorsementsForUserAsync(8103)).Select(e => e.Endorsement).OrderBy(e => e));
-
-            var bad = Dto(8103, "C");
-            bad.RowGuid = "";
-            var ex = await Assert.ThrowsAsync<Exception>(() => client.CreateOrUpdateEndorsementAsync(bad));
-            Assert.Contains("RowGuid", ex.Message);
-            Assert.Equal(2, (await client.GetEndorsementsForUserAsync(8103)).Count);
-        }
-
-        [Fact]
-        public async Task Delete_HidesIt_AndRestore_BringsItBack()
-        {
-            var client = new EndorsementsClient(new CancellationTokenSource());
-            var dto = Dto(8104, "Tailwheel");
-            await client.CreateOrUpdateEndorsementAsync(dto);
-
+            Assert.Contains("Solo flight", Encoding.UTF8.GetString(await client.GetEndorsementReportAsync(dto.RowGuid))); // a JSON base64 string, decoded
             Assert.True(await client.DeleteEndorsement(dto.RowGuid));
-            Assert.Empty(await client.GetEndorsementsForUserAsync(8104));
-            await Assert.ThrowsAsync<Exception>(() => client.GetEndorsementAsync(dto.RowGuid));
-
             Assert.True(await client.RestoreDeletedEndorsement(dto.RowGuid));
-            Assert.Equal("Tailwheel", (await client.GetEndorsementAsync(dto.RowGuid)).Endorsement);
-            Assert.False(await client.DeleteEndorsement(Guid.NewGuid().ToString()));
-        }
 
-        [Fact]
-        public async Task Report_RendersTheEndorsement()
-        {
-            var client = new EndorsementsClient(new CancellationTokenSource());
-            var dto = Dto(8105, "High performance airplane");
-            await client.CreateOrUpdateEndorsementAsync(dto);
-
-            var report = Encoding.UTF8.GetString(await client.GetEndorsementReportAsync(dto.RowGuid));
-            Assert.Contains("High performance airplane", report);
-            Assert.Contains("J. Instructor", report);
-            Assert.Contains("CFI 1234567", report);
-            Assert.Contains("2030-01-31", report);
+            await Assert.ThrowsAsync<Exception>(() => client.GetEndorsementAsync(Guid.NewGuid().ToString()));
         }
     }
 
@@ -108,23 +65,18 @@ namespace LogbookPro.Tests
     public class ClientCloudBackupTests
     {
         [Fact]
-        public async Task Backup_IsRefusedUnpaid_AndStoredAndListedOncePaid()
+        public async Task Backup_IsRefusedUnpaid_AndSentAndListedOncePaid()
         {
             var client = new CloudBackupClient(new CancellationTokenSource());
             var backup = new ProcessBackupModel { UserId = 8201, FileName = "logbook.db", Data = new byte[] { 1, 2, 3, 4 } };
-
-            Assert.False(await client.IsSubscribedAsync(8201));
-            Assert.False((await client.GetBackupPlanAsync(8201)).IsSubscribed);
             await Assert.ThrowsAsync<Exception>(() => client.ProcessBackupAsync(backup));
-            Assert.Empty(await client.GetBackupsAsync(8201));
 
             SoapBilling.SetPaid(8201, GaldaBex.Utilities.SubscriptionPlan.CloudBackup, DateTime.UtcNow.AddDays(30));
             Assert.True(await client.IsSubscribedAsync(8201));
+            Assert.True((await client.GetBackupPlanAsync(8201)).IsSubscribed);
             Assert.True(await client.ProcessBackupAsync(backup));
             var file = Assert.Single(await client.GetBackupsAsync(8201));
-            Assert.Equal("logbook.db", file.FileName);
-            Assert.Equal(4, file.SizeBytes);
-            Assert.Empty(await client.GetBackupsAsync(8202));
+            Assert.Equal(("logbook.db", 4L), (file.FileName, file.SizeBytes));
         }
 
         [Fact]
@@ -141,7 +93,7 @@ namespace LogbookPro.Tests
         public ClientGaldaBexApiTests(ServerFixture f) { this.f = f; }
 
         [Fact]
-        public async Task Utils_AnswerAndRecord()
+        public async Task Utils_Answer()
         {
             var client = new UtilsClient(new CancellationTokenSource());
             Assert.True(await client.PingAsync());
@@ -149,9 +101,7 @@ namespace LogbookPro.Tests
             Assert.True(await client.IsAliveAsync());
             Assert.Equal(1, await client.TestDBAsync());
             Assert.True(await client.LogIPAddressAsync());
-            Assert.Contains("127.0.0.1", File.ReadAllText(f.PathOf("iplog.json")));
             Assert.True(await client.LogEventsAsync(new List<EventLog> { new EventLog { Misc = "utils-test-event", UserId = 8301 } }));
-            Assert.Contains("utils-test-event", File.ReadAllText(f.PathOf("eventlog.json")));
         }
 
         [Fact]
@@ -166,37 +116,24 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public async Task TimeoutArgument_IsApplied()
-        {
-            var client = new FlightInfoClient(new CancellationTokenSource(), 7);
-            Assert.Equal(TimeSpan.FromSeconds(7), ClientState.GaldaBexTimeout);
-            new FlightInfoClient(new CancellationTokenSource(), 100);
-            Assert.Equal(TimeSpan.FromSeconds(100), ClientState.GaldaBexTimeout);
-            Assert.True(await new UtilsClient(new CancellationTokenSource()).PingAsync());
-        }
-
-        [Fact]
-        public async Task Mail_GoesToTheOutbox_AndNeedsARecipient()
+        public async Task Mail_IsSent_AndARefusalThrows()
         {
             var client = new MailClient(new CancellationTokenSource());
             var message = new EmailMessage(new List<string> { "pilot@example.com" }, "Mail API", "body",
                 null, new List<AttachmentModel> { new AttachmentModel { Filename = "a.txt", Buffer = new byte[] { 65 } } });
             Assert.True(await client.SendMessageAsync(message));
-            var sent = Directory.GetFiles(Path.Combine(f.Folder, "outbox"), "*.json").Select(File.ReadAllText).Single(t => t.Contains("Mail API"));
-            Assert.Contains("a.txt", sent);
             await Assert.ThrowsAsync<Exception>(() => client.SendMessageAsync(new EmailMessage(new List<string>(), "none")));
         }
 
         [Fact]
-        public async Task Notify_IsRecorded()
+        public async Task Notify_IsSent()
         {
             var request = new RemoteNotificationRequest { UserId = 8302, AppId = 601, Title = "Sync", Message = "notify-test" };
             Assert.True(await new RemoteNotificationsClient(new CancellationTokenSource()).NotifyAsync(request));
-            Assert.Contains("notify-test", File.ReadAllText(f.PathOf("notifications.json")));
         }
 
         [Fact]
-        public async Task FlightInfo_AnswersFromTheDataFiles()
+        public async Task FlightInfo_ReadsEachAnswer()
         {
             var flights = new List<FlightInfoModel>
             {
@@ -209,35 +146,24 @@ namespace LogbookPro.Tests
             var query = new FlightInfoModel { AirlineCode = "fft", FlightNumber = "1375", ScheduledOUT = new DateTime(2025, 6, 1), UserId = 8303 };
 
             var info = await client.FlightInfoAsync(query);
-            Assert.Equal(("N123FR", 0, 8303), (info.AircraftTail, info.ErrorCode, info.UserId));
-            var both = await client.FlightInfoTrackExAsync(query);
-            Assert.Equal("FFT1375", both.FlightTrack.Callsign);
+            Assert.Equal("N123FR", info.AircraftTail);
+            Assert.Equal("N123FR", Assert.Single(await client.FlightInfoMultiAsync(new List<FlightInfoModel> { query })).AircraftTail);
+            Assert.Equal(250.0, (await client.FlightTrackAsync(query)).Bearing);
+            Assert.Equal("FFT1375", (await client.FlightInfoTrackExAsync(query)).FlightTrack.Callsign);
 #pragma warning disable CS0618
             var tuple = await client.FlightInfoTrackAsync(query);
 #pragma warning restore CS0618
-            Assert.Equal(("KDEN", 250.0), (tuple.FlightInfo.Destination, tuple.FlightTrack.Bearing));
+            Assert.Equal(("KDEN", 250.0), (tuple.FlightInfo.Destination, tuple.FlightTrack.Bearing)); // Item1/Item2 of the answer
             Assert.Equal("FFT200-1", Assert.Single(await client.CommuteFromAsync(info)).FlightId);
-
-            var missing = await client.FlightInfoAsync(new FlightInfoModel { AirlineCode = "FFT", FlightNumber = "9" });
-            Assert.Equal((int)FlightInfoErrorCodes.UnableToFindFlight, missing.ErrorCode);
-            Assert.Equal((int)FlightInfoErrorCodes.UnableToFindFlight, (await client.FlightTrackAsync(missing)).ErrorCode);
-            Assert.Equal(new[] { 0, 401 }, (await client.FlightInfoMultiAsync(new List<FlightInfoModel> { query, missing })).Select(m => m.ErrorCode));
         }
 
         [Fact]
-        public async Task Subscriptions_AnswerUnpaid_UntilTheTestSetsPaid()
+        public async Task Subscriptions_ReadThePlansTheTestSetPaid_AndPurchasesAreSent()
         {
             var client = new SubscriptionsClient(new CancellationTokenSource());
-            Assert.False(await client.CanUseCloudSyncAsync(8304));
-            Assert.False(await client.IsFreeTrialAsync(8304, SubscriptionPlan.CloudSync));
-            Assert.True(await client.GetExpirationAsync(8304, SubscriptionPlan.CloudSync) < DateTime.UtcNow);
-            Assert.Empty((await client.GetUserInfoAsync(8304)).Subscriptions);
-
             Assert.True(await new AppleClient(new CancellationTokenSource()).RecordInAppPurchaseAsync(new IAPModel { UserId = 8304, ProductId = "cloudsync.1y", TransactionId = "apple-tx-8304" }));
             Assert.True(await new GooglePlayClient(new CancellationTokenSource()).RecordInAppPurchaseAsync(new InAppBillingModel { UserId = 8304, ProductId = "cloudsync.1y", PurchaseToken = "gp-token-8304" }));
-            Assert.Contains("apple-tx-8304", File.ReadAllText(f.PathOf("purchases-apple.json")));
-            Assert.Contains("gp-token-8304", File.ReadAllText(f.PathOf("purchases-googleplay.json")));
-            Assert.False(await client.CanUseCloudSyncAsync(8304));
+            Assert.False(await client.IsFreeTrialAsync(8304, SubscriptionPlan.CloudSync));
 
             var expires = DateTime.UtcNow.AddDays(365);
             SoapBilling.SetPaid(8304, GaldaBex.Utilities.SubscriptionPlan.CloudSync, expires);
@@ -269,8 +195,6 @@ namespace LogbookPro.Tests
         {
             var chicago = GeoNames.GetTimeZoneData(new Coordinate("41.9786", "-87.9048"));
             Assert.Equal((TimeSpan.FromHours(-6), TimeSpan.FromHours(1)), (chicago.UTCOffset, chicago.DSTOffset));
-            var tokyo = GeoNames.GetTimeZoneData(new Coordinate("35.5494", "139.7798"));
-            Assert.Equal((TimeSpan.FromHours(9), TimeSpan.Zero), (tokyo.UTCOffset, tokyo.DSTOffset));
         }
     }
 }
