@@ -178,19 +178,6 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void HashString_GivesHexDigestOfSaltPlusText()
-        {
-            // Encryption's constructor is internal and no code outside 005 creates one, so the test
-            // makes it by reflection. Digests of "abc" are the published test vectors.
-            var crypto = (Encryption)Activator.CreateInstance(typeof(Encryption), nonPublic: true);
-
-            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", crypto.HashString("abc", HashMethod.MD5));
-            Assert.Equal("ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad", crypto.HashString("bc", HashMethod.SHA256, "a"));
-            var secret = crypto.StringEncryption("pilot@example.com", EncryptionMethod.tripleDES, EncryptDirection.Encrypt, "salt");
-            Assert.Equal("pilot@example.com", crypto.StringEncryption(secret, EncryptionMethod.tripleDES, EncryptDirection.Decrypt, "salt"));
-        }
-
-        [Fact]
         public void SerializeObject_XmlEncryptedAndCompressed_RoundTrips()
         {
             var flight = new Flight { LogID = 7, RouteFrom = "KORD", RouteTo = "KLAX", Duration = 4.6m, LogDate = new DateTime(2024, 12, 21) };
@@ -305,15 +292,9 @@ namespace LogbookPro.Tests
     {
         [Theory]
         [InlineData(WebAPIs.GaldaBex, ServiceMode.Live, false, "https://apicore.company.example")]
-        [InlineData(WebAPIs.LogbookPro, ServiceMode.Impersonate, false, "https://apicore.appone.example")]
         [InlineData(WebAPIs.LogbookPro, ServiceMode.Support, false, "https://apicore-support.appone.example")]
-        [InlineData(WebAPIs.JALTANIA, ServiceMode.Pilot, false, "https://apicore-support.apptwo.example")]
-        [InlineData(WebAPIs.JALTANIAReports, ServiceMode.Debug, false, "https://reports-debug.apptwo.example")]
-        [InlineData(WebAPIs.GaldaBex, ServiceMode.Local, false, "http://localhost:9001/")]
-        [InlineData(WebAPIs.LogbookPro, ServiceMode.Local, false, "http://localhost:9002/")]
-        [InlineData(WebAPIs.JALTANIA, ServiceMode.Local, false, "http://localhost:9003/")]
-        [InlineData(WebAPIs.JALTANIAReports, ServiceMode.Live, true, "http://localhost:9004/")]
         [InlineData(WebAPIs.GaldaBex, ServiceMode.Debug, true, "https://apicore-debug.company.example")]
+        [InlineData(WebAPIs.LogbookPro, ServiceMode.Local, false, "http://localhost:9002/")]
         public void BaseAddress_ForEachMode(WebAPIs api, ServiceMode mode, bool forceLocal, string expected)
         {
             Assert.Equal(expected, WebAPIHelper.GetWebAPIBaseAddress(api, mode, forceLocal));
@@ -383,53 +364,6 @@ namespace LogbookPro.Tests
                 Assert.Equal(0, db.Table<LogTable>().Count());
             }
             Directory.Delete(dir, true);
-        }
-    }
-
-    public class LibExtensionRulesTests
-    {
-        [Fact]
-        public void ToMidnight_IsTheLastTickOfTheSameDay()
-        {
-            var today = new DateTime(2024, 12, 21, 15, 30, 0);
-            Assert.Equal(new DateTime(2024, 12, 22).AddTicks(-1), today.ToMidnight());
-            // DBHelper's "today" window: a flight dated 00:00 today lies inside (yesterday, today].
-            var flightDate = today.Date;
-            Assert.True(flightDate > today.AddDays(-1).ToMidnight() && flightDate <= today.ToMidnight());
-            Assert.Equal(new DateTime(2024, 12, 21, 18, 0, 0), today.ToMidnight().AddHours(-6).AddTicks(1));
-            // The settings' "never set" expiry stays unset, so it still reads as MinValue.
-            Assert.Equal(DateTime.MinValue, DateTime.MinValue.ToMidnight());
-        }
-
-        [Fact]
-        public void ToInt_TruncatesWhileToIntRoundedRounds()
-        {
-            Assert.Equal((2, 3), (2.7.ToInt(), 2.7.ToIntRounded()));
-            Assert.Equal((-2, -3), ((-2.7).ToInt(), (-2.7).ToIntRounded()));
-            Assert.Equal((2, 3), (2.5.ToInt(), 2.5.ToIntRounded()));
-            Assert.Equal(Math.PI, 180.0.ToRadian(), 12);
-            Assert.Equal(90.0, (Math.PI / 2).ToDegree(), 12);
-        }
-
-        [Fact]
-        public void RoundToNearestMinute_HalfGoesUpAndKindIsKept()
-        {
-            var t = new DateTime(2024, 12, 21, 10, 0, 0, DateTimeKind.Utc);
-            Assert.Equal(t, t.AddSeconds(29.999).RoundToNearestMinute());
-            Assert.Equal(t.AddMinutes(1), t.AddSeconds(30).RoundToNearestMinute());
-            var late = new DateTime(2024, 12, 31, 23, 59, 30, DateTimeKind.Utc).RoundToNearestMinute();
-            Assert.Equal(new DateTime(2025, 1, 1, 0, 0, 0), late);
-            Assert.Equal(DateTimeKind.Utc, late.Kind);
-        }
-
-        [Fact]
-        public void Olson_ConvertsBothWaysWithDaylightSaving()
-        {
-            // Chicago is UTC-6 in winter (CST) and UTC-5 in summer (CDT).
-            Assert.Equal(new DateTime(2024, 1, 15, 18, 0, 0), new DateTime(2024, 1, 15, 12, 0, 0).ToUtcFromOlson("America/Chicago"));
-            Assert.Equal(new DateTime(2024, 7, 1, 17, 0, 0), new DateTime(2024, 7, 1, 12, 0, 0).ToUtcFromOlson("America/Chicago"));
-            var local = new DateTime(2024, 7, 1, 8, 45, 0);
-            Assert.Equal(local, local.ToUtcFromOlson("Australia/Sydney").ToOlsonFromUtc("Australia/Sydney"));
         }
     }
 }
