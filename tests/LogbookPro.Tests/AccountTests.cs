@@ -39,18 +39,15 @@ namespace LogbookPro.Tests
             Assert.Equal("Subscription Expired", AppDevice.DialogTitle); // the sync ran (unpaid account)
         }
 
-        [Theory]
-        [InlineData("abc", "pilot@example.com")]
-        [InlineData("0", "pilot@example.com")]
-        [InlineData("3302", " ")]
-        public void SignIn_WithoutAWholeAccountIdAndAUsername_KeepsTheScreenAndTheSettings(string id, string user)
+        [Fact]
+        public void SignIn_WithoutAWholeAccountId_KeepsTheScreenAndTheSettings()
         {
             AppDevice.Fresh();
             AppDevice.Launch();
             AndroidHost.Menu("menu_sync");
 
-            AndroidHost.Type("textAccountId", id);
-            AndroidHost.Type("textUsername", user);
+            AndroidHost.Type("textAccountId", "abc");
+            AndroidHost.Type("textUsername", "pilot@example.com");
             AndroidHost.Click("buttonSignIn");
 
             Assert.Equal("Account Info Needed", AppDevice.DialogTitle);

@@ -12,7 +12,7 @@ using Plan = GaldaBex.Models.SubscriptionPlan;
 namespace LogbookPro.Tests
 {
     // The app (001 LogbookPro) as examples/LogbookPro.Host joins it: LogbookProApplication and MainActivity on the
-    // stand-in Android host, its services on the replacement server of the WcfServer fixture (port 9000, the
+    // stand-in Android host, its services on the replacement server of the ServerFixture (port 9000, the
     // address ServiceMode.Local gives). The app keeps logbook.db and the PC data in $HOME, set here to a temp folder.
     static class AppDevice
     {
