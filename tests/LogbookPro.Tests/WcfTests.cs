@@ -152,17 +152,15 @@ namespace LogbookPro.Tests
         readonly ServerFixture f;
         public WcfSyncTests(ServerFixture f) { this.f = f; }
 
+        /// <summary>An upload as the app makes it: its Assets/schema.xml, a DBInfo row and the changed flight.</summary>
         static byte[] Changes(string guid, string route)
         {
-            var ds = new DataSet("NewDataSet");
-            var info = ds.Tables.Add("DBInfo");
-            info.Columns.Add("AppId", typeof(int));
-            info.Rows.Add(601);
-            var flights = ds.Tables.Add("Flights");
-            flights.Columns.Add("RowGuid");
-            flights.Columns.Add("Route");
-            flights.PrimaryKey = new[] { flights.Columns["RowGuid"] };
-            flights.Rows.Add(guid, route);
+            var ds = new DataSet();
+            ds.ReadXmlSchema(Path.Combine(AppDevice.App001, "Assets", "schema.xml"));
+            ds.Tables["DBInfo"].Rows.Add(ds.Tables["DBInfo"].NewRow());
+            var flight = ds.Tables["Flights"].NewRow();
+            (flight["RowGuid"], flight["RouteFrom"]) = (guid, route);
+            ds.Tables["Flights"].Rows.Add(flight);
             using var ms = new MemoryStream();
             ds.WriteXml(ms, XmlWriteMode.WriteSchema);
             return ms.ToArray();
@@ -177,16 +175,17 @@ namespace LogbookPro.Tests
         [Fact]
         public async Task SynchronizeExEx_StoresChangesPerAccountAndReturnsThePcData()
         {
+            SoapBilling.SetPaid(5101, Plan.CloudSync, DateTime.UtcNow.AddDays(30));
+            SoapBilling.SetPaid(5102, Plan.CloudSync, DateTime.UtcNow.AddDays(30));
             var ds = await Sync(5101, Changes("a1", "KRIC-KDFW"));
             Assert.Equal(2, ds.Tables["PDAAircraft"].Rows.Count);
-            Assert.Equal("KRIC-KDFW", ds.Tables["Flights"].Rows[0]["Route"]);
+            Assert.Equal("KRIC-KDFW", ds.Tables["Flights"].Rows[0]["RouteFrom"]);
             Assert.Null(ds.Tables["DBInfo"]);
-            Assert.Empty(ds.Tables["ActiveSubscriptions"].Rows.Cast<DataRow>());   // unpaid
 
-            // a changed row replaces the stored one; nothing uploaded still returns the stored data
+            // a changed row replaces the stored one with its RowGuid; nothing uploaded still returns the stored data
             await Sync(5101, Changes("a1", "KRIC-KIAD"));
             ds = await Sync(5101, null);
-            Assert.Equal("KRIC-KIAD", Assert.Single(ds.Tables["Flights"].Rows.Cast<DataRow>())["Route"]);
+            Assert.Equal("KRIC-KIAD", Assert.Single(ds.Tables["Flights"].Rows.Cast<DataRow>())["RouteFrom"]);
 
             // another account has only the starting data
             Assert.Null((await Sync(5102, null)).Tables["Flights"]);

@@ -210,9 +210,11 @@ namespace LogbookPro.ReplacementServer.Soap
         public LogbookProService(DataStore store) { this.store = store; }
 
         /// <summary>
-        /// Logbook sync: adds the uploaded changes (DataSet XML with schema, base64, or null) to the account's data, which
-        /// starts from pcdata.xml, and returns that data as DataSet XML with an ActiveSubscriptions table (PlanType,
-        /// ExpirationUtc "MM/dd/yyyy") of the paid plans; Errors for an unknown account; NoData when it holds nothing.
+        /// Logbook sync: merges the uploaded changes (DataSet XML with schema, base64, or null) into the account's data,
+        /// which starts from pcdata.xml (an uploaded row replaces the stored row with the same RowGuid), and returns that
+        /// data as DataSet XML with an ActiveSubscriptions table (PlanType, ExpirationUtc "MM/dd/yyyy") of the paid plans;
+        /// Errors for an unknown account; NoData when it holds nothing. Without a paid cloud-sync plan nothing is stored
+        /// or returned but the ActiveSubscriptions table, so the app shows "Subscription Expired".
         /// </summary>
         public byte[] SynchronizeExEx(int accountId, string accountUsername, string log, string lastSyncDate, int appId, int appVersion, string deviceName, string other, string deviceToken, string deviceId)
         {
@@ -224,7 +226,7 @@ namespace LogbookPro.ReplacementServer.Soap
                 errors.Rows.Add("Unknown account");
                 return SoapServices.ToBytes(reply, XmlWriteMode.WriteSchema);
             }
-            lock (gate)
+            if (SoapBilling.ExpirationUtc(accountId, Plan.CloudSync) > DateTime.UtcNow) lock (gate)
             {
                 var path = store.PathOf(Path.Combine("sync", accountId + ".xml"));
                 var account = new DataSet("NewDataSet");
@@ -235,6 +237,8 @@ namespace LogbookPro.ReplacementServer.Soap
                     var changes = new DataSet();
                     using (var ms = new MemoryStream(Convert.FromBase64String(log))) changes.ReadXml(ms);
                     if (changes.Tables.Contains("DBInfo")) changes.Tables.Remove("DBInfo");
+                    foreach (DataTable t in account.Tables)
+                        if (t.Columns.Contains("RowGuid")) t.PrimaryKey = new[] { t.Columns["RowGuid"] };
                     account.Merge(changes, false, MissingSchemaAction.Add);
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
