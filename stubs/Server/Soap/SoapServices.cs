@@ -130,15 +130,17 @@ namespace LogbookPro.ReplacementServer.Soap
             return SoapServices.ToBytes(ds, XmlWriteMode.IgnoreSchema);
         }
 
-        /// <summary>UTF-8 text: the METAR and TAF lines of each station asked for, from weather.txt.</summary>
+        /// <summary>UTF-8 text: the METAR and TAF lines of each station asked for (by any of its codes in airports.csv), from weather.txt.</summary>
         public byte[] GetWeather(string[] destinations)
         {
             var file = SoapServices.DataFile(store, "weather.txt");
             var lines = file == null ? new string[0] : File.ReadAllLines(file);
+            var airports = Airports();
             var sb = new StringBuilder();
             foreach (var st in (destinations ?? new string[0]).Select(d => d.Trim().ToUpperInvariant()).Where(d => d.Length > 0))
             {
-                var found = lines.Where(l => { var t = l.Split(' ', StringSplitOptions.RemoveEmptyEntries); return t.Length > 1 && (t[0] == st || t[0] == "TAF" && t[1] == st); }).ToList();
+                var codes = airports.Select(a => new[] { a.icao, a.iata, a.faa }).FirstOrDefault(c => c.Contains(st)) ?? new[] { st };
+                var found = lines.Where(l => { var t = l.Split(' ', StringSplitOptions.RemoveEmptyEntries); return t.Length > 1 && (codes.Contains(t[0]) || t[0] == "TAF" && codes.Contains(t[1])); }).ToList();
                 if (found.Count == 0) found.Add(st + ": no weather report");
                 foreach (var l in found) sb.Append(l).Append('\n');
                 sb.Append('\n');
