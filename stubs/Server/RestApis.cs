@@ -3,7 +3,8 @@
 // 9002: endorsements, cloud backup, test ping) and the GeoNames time-zone lookup GaldaBex.Core makes. Every route
 // answers on every port. Data lives in the data folder: endorsements.json, eventlog.json, iplog.json,
 // notifications.json, purchases-apple.json, purchases-googleplay.json, backups/<userId>/, outbox/ (mail), and the
-// given flights.json / flighttracks.json (lists of FlightInfoModel / FlightTrackModel) for flight info and stats.
+// given flights.json / flighttracks.json (lists of FlightInfoModel / FlightTrackModel; a small flights.json ships
+// in stubs/Server/data) for flight info and stats.
 // Billing (subscriptions, purchases, the cloud backup plan) answers from Soap.SoapBilling: unpaid unless a test's
 // own call sets it; recording a purchase never makes an account paid.
 using System;
@@ -56,8 +57,8 @@ namespace LogbookPro.ReplacementServer
 
         static List<T> Load<T>(DataStore store, string name)
         {
-            var path = store.PathOf(name);
-            return File.Exists(path) ? JsonSerializer.Deserialize<List<T>>(File.ReadAllText(path), Json) : new List<T>();
+            var path = SoapServices.DataFile(store, name);
+            return path != null ? JsonSerializer.Deserialize<List<T>>(File.ReadAllText(path), Json) : new List<T>();
         }
 
         static void Save<T>(DataStore store, string name, List<T> items) => File.WriteAllText(store.PathOf(name), JsonSerializer.Serialize(items, Json));
