@@ -189,15 +189,12 @@ namespace LogbookPro.ReplacementServer
 
         // ---- billing: subscriptions, purchases (009), cloud backup plan (003) ----
 
-        /// <summary>One billing state with the SOAP services (whose plan enum is 001's copy, same values).</summary>
-        static DateTime Expiration(int userId, SubscriptionPlan plan) => SoapBilling.ExpirationUtc(userId, (GaldaBex.Utilities.SubscriptionPlan)(int)plan);
-
-        static bool IsPaid(int userId, SubscriptionPlan plan) => Expiration(userId, plan) > DateTime.UtcNow;
+        static bool IsPaid(int userId, SubscriptionPlan plan) => SoapBilling.ExpirationUtc(userId, plan) > DateTime.UtcNow;
 
         static void MapBilling(WebApplication app, DataStore store)
         {
             app.MapGet("/subscriptions/getexpiration/{userId:int}/{plan}", (int userId, string plan) =>
-                Enum.TryParse<SubscriptionPlan>(plan, true, out var p) ? Results.Ok(Expiration(userId, p)) : Results.BadRequest("Unknown plan " + plan));
+                Enum.TryParse<SubscriptionPlan>(plan, true, out var p) ? Results.Ok(SoapBilling.ExpirationUtc(userId, p)) : Results.BadRequest("Unknown plan " + plan));
             // No free trial is ever granted here.
             app.MapGet("/subscriptions/isfreetrial/{userId:int}/{plan}", (int userId, string plan) =>
                 Enum.TryParse<SubscriptionPlan>(plan, true, out _) ? Results.Ok(false) : Results.BadRequest("Unknown plan " + plan));
@@ -209,7 +206,7 @@ namespace LogbookPro.ReplacementServer
                 IsValidAccount = true,
                 Roles = new List<string>(),
                 Subscriptions = Enum.GetValues<SubscriptionPlan>().Where(p => IsPaid(userId, p))
-                    .Select(p => new SubscriptionsModel { Plan = p, SubscriptionTitle = p.ToString(), ExpirationUtc = Expiration(userId, p) }).ToList(),
+                    .Select(p => new SubscriptionsModel { Plan = p, SubscriptionTitle = p.ToString(), ExpirationUtc = SoapBilling.ExpirationUtc(userId, p) }).ToList(),
                 Notes = ""
             }));
             // Purchases are recorded only; they are not verified with a store, so they make no account paid.
@@ -237,7 +234,7 @@ namespace LogbookPro.ReplacementServer
                 UserId = userId,
                 IsSubscribed = IsPaid(userId, SubscriptionPlan.CloudBackup),
                 Tier = IsPaid(userId, SubscriptionPlan.CloudBackup) ? 1 : null,
-                ExpirationUtc = Expiration(userId, SubscriptionPlan.CloudBackup)
+                ExpirationUtc = SoapBilling.ExpirationUtc(userId, SubscriptionPlan.CloudBackup)
             }));
             app.MapGet("/cloudbackup/getbackups/{userId:int}", (int userId) => Results.Ok(new DirectoryInfo(BackupFolder(store, userId)).GetFiles()
                 .OrderBy(f => f.CreationTimeUtc)

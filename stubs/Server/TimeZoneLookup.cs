@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using GaldaBex.Core;
 
 namespace LogbookPro.ReplacementServer
 {
@@ -39,19 +40,12 @@ namespace LogbookPro.ReplacementServer
             return s[0] == '-' ? -v : v;
         }
 
-        static double DistanceKm(double lat1, double lon1, double lat2, double lon2)
-        {
-            double r = Math.PI / 180, dLat = (lat2 - lat1) * r, dLon = (lon2 - lon1) * r;
-            double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(lat1 * r) * Math.Cos(lat2 * r) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
-            return 12742 * Math.Asin(Math.Sqrt(a));
-        }
-
         /// <summary>
         /// GeoNames' answer: gmtOffset is the offset on 1 January, dstOffset on 1 July, rawOffset the standard one (hours).
         /// </summary>
         public static string GeoNamesXml(double lat, double lng)
         {
-            var z = Zones().OrderBy(x => DistanceKm(lat, lng, x.Lat, x.Lon)).First();
+            var z = Zones().OrderBy(x => GeoUtils.GetGreatCircleDistance(lng, lat, x.Lon, x.Lat)).First();
             var tz = TimeZoneInfo.FindSystemTimeZoneById(z.Zone);
             int year = DateTime.UtcNow.Year;
             string Hours(TimeSpan t) => t.TotalHours.ToString(System.Globalization.CultureInfo.InvariantCulture);

@@ -75,7 +75,6 @@ namespace LogbookPro.ReplacementServer.Soap
 
         // The proxies' copy of the plan enum (same numbers).
         public static void SetPaid(int accountId, SubscriptionPlan plan, DateTime expirationUtc) => SetPaid(accountId, (Plan)plan, expirationUtc);
-        public static DateTime ExpirationUtc(int accountId, SubscriptionPlan plan) => ExpirationUtc(accountId, (Plan)plan);
 
         /// <summary>The plans the app checks.</summary>
         internal static readonly Plan[] AppPlans = { Plan.ScheduleImporter, Plan.CloudSync };
