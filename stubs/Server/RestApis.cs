@@ -3,7 +3,8 @@
 // 9002: endorsements, cloud backup, test ping) and the GeoNames time-zone lookup GaldaBex.Core makes. Every route
 // answers on every port. Data lives in the data folder: endorsements.json, eventlog.json, iplog.json,
 // notifications.json, purchases-apple.json, purchases-googleplay.json, backups/<userId>/, outbox/ (mail), and the
-// given flights.json / flighttracks.json (lists of FlightInfoModel / FlightTrackModel) for flight info and stats.
+// given flights.json / flighttracks.json (lists of FlightInfoModel / FlightTrackModel; a small flights.json ships
+// in stubs/Server/data) for flight info and stats.
 // Billing (subscriptions, purchases, the cloud backup plan) answers from Soap.SoapBilling: unpaid unless a test's
 // own call sets it; recording a purchase never makes an account paid.
 using System;
@@ -56,8 +57,8 @@ namespace LogbookPro.ReplacementServer
 
         static List<T> Load<T>(DataStore store, string name)
         {
-            var path = store.PathOf(name);
-            return File.Exists(path) ? JsonSerializer.Deserialize<List<T>>(File.ReadAllText(path), Json) : new List<T>();
+            var path = SoapServices.DataFile(store, name);
+            return path != null ? JsonSerializer.Deserialize<List<T>>(File.ReadAllText(path), Json) : new List<T>();
         }
 
         static void Save<T>(DataStore store, string name, List<T> items) => File.WriteAllText(store.PathOf(name), JsonSerializer.Serialize(items, Json));
@@ -188,15 +189,12 @@ namespace LogbookPro.ReplacementServer
 
         // ---- billing: subscriptions, purchases (009), cloud backup plan (003) ----
 
-        /// <summary>One billing state with the SOAP services (whose plan enum is 001's copy, same values).</summary>
-        static DateTime Expiration(int userId, SubscriptionPlan plan) => SoapBilling.ExpirationUtc(userId, (GaldaBex.Utilities.SubscriptionPlan)(int)plan);
-
-        static bool IsPaid(int userId, SubscriptionPlan plan) => Expiration(userId, plan) > DateTime.UtcNow;
+        static bool IsPaid(int userId, SubscriptionPlan plan) => SoapBilling.ExpirationUtc(userId, plan) > DateTime.UtcNow;
 
         static void MapBilling(WebApplication app, DataStore store)
         {
             app.MapGet("/subscriptions/getexpiration/{userId:int}/{plan}", (int userId, string plan) =>
-                Enum.TryParse<SubscriptionPlan>(plan, true, out var p) ? Results.Ok(Expiration(userId, p)) : Results.BadRequest("Unknown plan " + plan));
+                Enum.TryParse<SubscriptionPlan>(plan, true, out var p) ? Results.Ok(SoapBilling.ExpirationUtc(userId, p)) : Results.BadRequest("Unknown plan " + plan));
             // No free trial is ever granted here.
             app.MapGet("/subscriptions/isfreetrial/{userId:int}/{plan}", (int userId, string plan) =>
                 Enum.TryParse<SubscriptionPlan>(plan, true, out _) ? Results.Ok(false) : Results.BadRequest("Unknown plan " + plan));
@@ -208,7 +206,7 @@ namespace LogbookPro.ReplacementServer
                 IsValidAccount = true,
                 Roles = new List<string>(),
                 Subscriptions = Enum.GetValues<SubscriptionPlan>().Where(p => IsPaid(userId, p))
-                    .Select(p => new SubscriptionsModel { Plan = p, SubscriptionTitle = p.ToString(), ExpirationUtc = Expiration(userId, p) }).ToList(),
+                    .Select(p => new SubscriptionsModel { Plan = p, SubscriptionTitle = p.ToString(), ExpirationUtc = SoapBilling.ExpirationUtc(userId, p) }).ToList(),
                 Notes = ""
             }));
             // Purchases are recorded only; they are not verified with a store, so they make no account paid.
@@ -236,7 +234,7 @@ namespace LogbookPro.ReplacementServer
                 UserId = userId,
                 IsSubscribed = IsPaid(userId, SubscriptionPlan.CloudBackup),
                 Tier = IsPaid(userId, SubscriptionPlan.CloudBackup) ? 1 : null,
-                ExpirationUtc = Expiration(userId, SubscriptionPlan.CloudBackup)
+                ExpirationUtc = SoapBilling.ExpirationUtc(userId, SubscriptionPlan.CloudBackup)
             }));
             app.MapGet("/cloudbackup/getbackups/{userId:int}", (int userId) => Results.Ok(new DirectoryInfo(BackupFolder(store, userId)).GetFiles()
                 .OrderBy(f => f.CreationTimeUtc)

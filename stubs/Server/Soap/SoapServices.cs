@@ -75,7 +75,6 @@ namespace LogbookPro.ReplacementServer.Soap
 
         // The proxies' copy of the plan enum (same numbers).
         public static void SetPaid(int accountId, SubscriptionPlan plan, DateTime expirationUtc) => SetPaid(accountId, (Plan)plan, expirationUtc);
-        public static DateTime ExpirationUtc(int accountId, SubscriptionPlan plan) => ExpirationUtc(accountId, (Plan)plan);
 
         /// <summary>The plans the app checks.</summary>
         internal static readonly Plan[] AppPlans = { Plan.ScheduleImporter, Plan.CloudSync };
@@ -130,15 +129,17 @@ namespace LogbookPro.ReplacementServer.Soap
             return SoapServices.ToBytes(ds, XmlWriteMode.IgnoreSchema);
         }
 
-        /// <summary>UTF-8 text: the METAR and TAF lines of each station asked for, from weather.txt.</summary>
+        /// <summary>UTF-8 text: the METAR and TAF lines of each station asked for (by any of its codes in airports.csv), from weather.txt.</summary>
         public byte[] GetWeather(string[] destinations)
         {
             var file = SoapServices.DataFile(store, "weather.txt");
             var lines = file == null ? new string[0] : File.ReadAllLines(file);
+            var airports = Airports();
             var sb = new StringBuilder();
             foreach (var st in (destinations ?? new string[0]).Select(d => d.Trim().ToUpperInvariant()).Where(d => d.Length > 0))
             {
-                var found = lines.Where(l => { var t = l.Split(' ', StringSplitOptions.RemoveEmptyEntries); return t.Length > 1 && (t[0] == st || t[0] == "TAF" && t[1] == st); }).ToList();
+                var codes = airports.Select(a => new[] { a.icao, a.iata, a.faa }).FirstOrDefault(c => c.Contains(st)) ?? new[] { st };
+                var found = lines.Where(l => { var t = l.Split(' ', StringSplitOptions.RemoveEmptyEntries); return t.Length > 1 && (codes.Contains(t[0]) || t[0] == "TAF" && codes.Contains(t[1])); }).ToList();
                 if (found.Count == 0) found.Add(st + ": no weather report");
                 foreach (var l in found) sb.Append(l).Append('\n');
                 sb.Append('\n');
@@ -210,9 +211,11 @@ namespace LogbookPro.ReplacementServer.Soap
         public LogbookProService(DataStore store) { this.store = store; }
 
         /// <summary>
-        /// Logbook sync: adds the uploaded changes (DataSet XML with schema, base64, or null) to the account's data, which
-        /// starts from pcdata.xml, and returns that data as DataSet XML with an ActiveSubscriptions table (PlanType,
-        /// ExpirationUtc "MM/dd/yyyy") of the paid plans; Errors for an unknown account; NoData when it holds nothing.
+        /// Logbook sync: merges the uploaded changes (DataSet XML with schema, base64, or null) into the account's data,
+        /// which starts from pcdata.xml (an uploaded row replaces the stored row with the same RowGuid), and returns that
+        /// data as DataSet XML with an ActiveSubscriptions table (PlanType, ExpirationUtc "MM/dd/yyyy") of the paid plans;
+        /// Errors for an unknown account; NoData when it holds nothing. Without a paid cloud-sync plan nothing is stored
+        /// or returned but the ActiveSubscriptions table, so the app shows "Subscription Expired".
         /// </summary>
         public byte[] SynchronizeExEx(int accountId, string accountUsername, string log, string lastSyncDate, int appId, int appVersion, string deviceName, string other, string deviceToken, string deviceId)
         {
@@ -224,7 +227,7 @@ namespace LogbookPro.ReplacementServer.Soap
                 errors.Rows.Add("Unknown account");
                 return SoapServices.ToBytes(reply, XmlWriteMode.WriteSchema);
             }
-            lock (gate)
+            if (SoapBilling.ExpirationUtc(accountId, Plan.CloudSync) > DateTime.UtcNow) lock (gate)
             {
                 var path = store.PathOf(Path.Combine("sync", accountId + ".xml"));
                 var account = new DataSet("NewDataSet");
@@ -235,6 +238,8 @@ namespace LogbookPro.ReplacementServer.Soap
                     var changes = new DataSet();
                     using (var ms = new MemoryStream(Convert.FromBase64String(log))) changes.ReadXml(ms);
                     if (changes.Tables.Contains("DBInfo")) changes.Tables.Remove("DBInfo");
+                    foreach (DataTable t in account.Tables)
+                        if (t.Columns.Contains("RowGuid")) t.PrimaryKey = new[] { t.Columns["RowGuid"] };
                     account.Merge(changes, false, MissingSchemaAction.Add);
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
