@@ -17,8 +17,8 @@ namespace LogbookPro.Tests
         {
             AppDevice.Fresh(accountId: 7001);
             File.WriteAllText(Utils.PCDataFilename, pcData ?? "<NewDataSet><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
-                "<PDAEventExpiration><event>Flight Review</event><period>24</period><eom>true</eom></PDAEventExpiration>" +
-                "<PDAEventExpiration><event>Medical</event><period>12</period><eom>false</eom></PDAEventExpiration></NewDataSet>");
+                "<PDAEventExpiration><expireitemid>1</expireitemid><event>Flight Review</event><period>24</period><eom>true</eom></PDAEventExpiration>" +
+                "<PDAEventExpiration><expireitemid>2</expireitemid><event>Medical</event><period>12</period><eom>false</eom></PDAEventExpiration></NewDataSet>");
             AppDevice.Launch();
         }
 
@@ -80,6 +80,7 @@ namespace LogbookPro.Tests
             AndroidHost.Click("SaveButton");
 
             Assert.Equal(new[] { "Medical 03/10/2025 due 03/10/2026" }, Items());
+            Assert.Equal(2, SQLDatabase.Main.Table<HistoryTable>().Single().EventID); // the event's expireitemid
             AndroidHost.Back();
             Assert.Equal("1", AppDevice.Text("HistoryCounter"));
         }

@@ -105,6 +105,7 @@ namespace LogbookPro
             }
 
             _record.Category = SelectedEvent;
+            _record.EventID = HistoryTable.GetEventID(SelectedEvent);
             _record.Date = _date.EditValue.Date;
             _record.DateDue = _dateDue.EditValue.Date;
             _record.Remarks = _remarks.Text;

@@ -318,7 +318,7 @@ namespace LogbookPro
         /// Returns 0 when the reference data is missing, has no rows, or has no match for the
         /// title.
         /// </summary>
-        private static int GetEventID(string EventTitle)
+        internal static int GetEventID(string EventTitle)
         {
             try
             {
