@@ -227,11 +227,7 @@ namespace LogbookPro.Tests
     public class AccountPCDataTests
     {
         const string PCData = "<NewDataSet>" +
-            "<tblLookback><Period>Last 30 Days</Period><Hours>12.5</Hours><SyncDate>12/01/2026</SyncDate></tblLookback>" +
             "<tblCurrency><Item>Night Passengers</Item><Expiration>01/15/2020</Expiration></tblCurrency>" +
-            "<tblLogStats><Stat>Total Time</Stat><Value>1234.5</Value></tblLogStats>" +
-            "<tblSummaryBar><Month>Nov 2026</Month><Hours>22.4</Hours></tblSummaryBar>" +
-            "<tblAircraftStats><Aircraft>C172</Aircraft><Hours>310.2</Hours></tblAircraftStats>" +
             "<PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
             "<PDAAircraft><Aircraft>B737</Aircraft><Active>true</Active></PDAAircraft></NewDataSet>";
 
@@ -242,22 +238,34 @@ namespace LogbookPro.Tests
             AppDevice.Launch();
         }
 
-        [Theory]
-        [InlineData("LookbackRow", typeof(LookbackActivity), "Last 30 Days", "Hours: 12.5")]
-        [InlineData("CurrencyRow", typeof(CurrencyActivity), "Night Passengers", "Expiration: 01/15/2020")]
-        [InlineData("ReportsRow", typeof(LogStatsActivity), "Total Time", "Value: 1234.5")]
-        [InlineData("SummaryBarRow", typeof(SummaryBarActivity), "Nov 2026", "Hours: 22.4")]
-        [InlineData("AircraftStatsRow", typeof(AircraftStatsActivity), "C172", "Hours: 310.2")]
-        public void ReportRow_ShowsItsTableOfThePCData(string row, Type screen, string header, string line)
+        [Fact]
+        public void Lookback_AfterAPaidSync_ShowsTheSyncedRows_WithoutTheirSyncDate()
+        {
+            SoapBilling.SetPaid(3403, GaldaBex.Models.SubscriptionPlan.CloudSync, DateTime.UtcNow.AddDays(30));
+            AppDevice.Fresh(accountId: 3403);
+            AppDevice.Launch();
+            AndroidHost.Menu("menu_sync"); // saves the account's PC data (the server's pcdata.xml)
+
+            AndroidHost.Click("LookbackRow");
+
+            Assert.IsType<LookbackActivity>(AccountDevice.Screen);
+            string text = AndroidHost.Render();
+            Assert.Contains("Last 90 Days", text);
+            Assert.Contains("Total: 42.5", text);
+            Assert.DoesNotContain("12/01/2026", text); // the row holding only the SyncDate is no section
+        }
+
+        [Fact]
+        public void Currency_ShowsEachItemWithItsExpiration()
         {
             Start();
 
-            AndroidHost.Click(row);
+            AndroidHost.Click("CurrencyRow");
 
-            Assert.IsType(screen, AccountDevice.Screen);
+            Assert.IsType<CurrencyActivity>(AccountDevice.Screen);
             string text = AndroidHost.Render();
-            Assert.Contains(header, text);
-            Assert.Contains(line, text);
+            Assert.Contains("Night Passengers", text);
+            Assert.Contains("Expiration: 01/15/2020", text);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -48,20 +49,23 @@ namespace LogbookPro
         {
             ReportTable.RemoveAllViews();
             DataTable table = DBHelper.PCData?.Tables[TableName];
-            if (table == null || table.Rows.Count == 0)
+            // SyncDate (when Logbook Pro PC made the report) is no part of it, and a row that holds only it no section.
+            var columns = table?.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "SyncDate").ToList();
+            var rows = table?.Rows.Cast<DataRow>().Where(r => columns.Any(c => !r.IsNull(c))).ToList();
+            if (rows == null || rows.Count == 0)
             {
                 ReportTable.AddView(GetTextViewForTable("No data. Sync Logbook Pro PC (Cloud Sync / Sync Now) and then sync this device.", GravityFlags.Left, 5, 5, 15));
                 return;
             }
 
             bool isTop = true;
-            foreach (DataRow row in table.Rows)
+            foreach (DataRow row in rows)
             {
-                ReportTable.AddView(GetSectionHeader(row[0].ToString(), isTop));
+                ReportTable.AddView(GetSectionHeader(row[columns[0]].ToString(), isTop));
                 isTop = false;
-                for (int i = 1; i < table.Columns.Count; i++)
+                for (int i = 1; i < columns.Count; i++)
                 {
-                    AddLine(row, table.Columns[i]);
+                    AddLine(row, columns[i]);
                 }
                 ReportTable.AddView(GetDivider());
             }
