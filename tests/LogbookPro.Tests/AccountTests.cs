@@ -343,7 +343,9 @@ namespace LogbookPro.Tests
                 new LegDTO { LegId = 2, Dep = "KATL", Des = "KRIC", FlightNumber = "456", IsDeadhead = true, OutDateTimeUtc = day.AddHours(15), InDateTimeUtc = day.AddHours(16.5) },
             };
             var trip = new TripDTO { TripId = 9, TripNumber = "T9", StartDate = day, Days1 = new[] { new DayDTO { DayId = 1, TripId = 9, Hotel = "Airport Inn", Legs1 = legs } } };
-            LogbookPro.ReplacementServer.Soap.ScheduleService.SaveTrips(new DataStore(server.Folder), account, new[] { trip });
+            var later = new LegDTO { LegId = 1, Dep = "KRIC", Des = "KORF", FlightNumber = "789", OutDateTimeUtc = day.AddHours(18), InDateTimeUtc = day.AddHours(19) };
+            var trip2 = new TripDTO { TripId = 10, TripNumber = "T10", StartDate = day, Days1 = new[] { new DayDTO { DayId = 1, TripId = 10, Legs1 = new[] { later } } } };
+            LogbookPro.ReplacementServer.Soap.ScheduleService.SaveTrips(new DataStore(server.Folder), account, new[] { trip, trip2 });
             AppDevice.Fresh(accountId: account);
             AppDevice.WritePCData();
             AndroidHost.Preferences().Edit().PutString("si_defaulttype", "C172").PutString("si_collation", collation)
@@ -370,10 +372,15 @@ namespace LogbookPro.Tests
             Start(3502, "0");
             AndroidHost.Click("ScheduleImporterRow");
             Assert.Contains("T9:20NOV", AndroidHost.Render());
+            string[] preview = AppDevice.Text("textTripPreview").Split('\n'); // the importer's columns over a row a leg
+            Assert.Equal(Enum.GetNames<ScheduleImporterColumns>(), preview[0].Split(' ', StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal(4, preview.Length);
+            Assert.Equal(preview[0].IndexOf("Hotel"), preview[1].IndexOf("Airport Inn"));
+            Assert.Equal(preview[0].IndexOf("DH"), preview[2].IndexOf("DH"));
 
             AndroidHost.Click("buttonImportTrips");
 
-            Assert.Contains("2 flights imported", AndroidHost.Toasts);
+            Assert.Contains("3 flights imported", AndroidHost.Toasts);
             var flights = SQLDatabase.Main.Table<FlightTable>().OrderBy(f => f.TimeOUT).ToList();
             Assert.Equal(("KRIC-KATL", "C172", 1.5m, "FNO 123", "T9", true), (flights[0].RouteFrom, flights[0].Aircraft, flights[0].Duration, flights[0].Remarks, flights[0].txtText1, flights[0].Flown));
             Assert.Equal(("KATL-KRIC", "Deadhead", 0m, true), (flights[1].RouteFrom, flights[1].Aircraft, flights[1].Duration, flights[1].Deadhead));
@@ -381,7 +388,7 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void Import_ByDay_CollatesTheDaysLegsIntoOneFlight()
+        public void Import_ByDay_CollatesATripsLegsOfADayIntoOneFlight()
         {
             SoapBilling.SetPaid(3503, GaldaBex.Models.SubscriptionPlan.ScheduleImporter, DateTime.UtcNow.AddDays(30));
             Start(3503, "1");
@@ -389,8 +396,9 @@ namespace LogbookPro.Tests
 
             AndroidHost.Click("buttonImportTrips");
 
-            var flight = Assert.Single(SQLDatabase.Main.Table<FlightTable>().ToList());
-            Assert.Equal(("KRIC-KATL-KRIC", 2, "123,456", 1.5m), (flight.RouteFrom, flight.Legs, flight.FlightNumber, flight.Duration));
+            var flights = SQLDatabase.Main.Table<FlightTable>().OrderBy(f => f.TimeOUT).ToList();
+            Assert.Equal(("KRIC-KATL-KRIC", 2, "123,456", 1.5m), (flights[0].RouteFrom, flights[0].Legs, flights[0].FlightNumber, flights[0].Duration));
+            Assert.Equal(("KRIC-KORF", 2), (flights[1].RouteFrom, flights.Count)); // the other trip's leg that day stays its own
         }
     }
 }

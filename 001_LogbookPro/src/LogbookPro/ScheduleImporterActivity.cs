@@ -6,7 +6,6 @@ using Android.App;
 using Android.OS;
 using Android.Widget;
 using GaldaBex.Core;
-using GaldaBex.Schemas;
 using Coordinate = GaldaBex.Models.Misc.Coordinate;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 
@@ -25,6 +24,7 @@ namespace LogbookPro
         private ListView _list;
         private TextView _preview;
         private Button _import;
+        private List<SchedImporterFlight> _flights;
 
         protected override async void OnCreate(Bundle bundle)
         {
@@ -70,7 +70,28 @@ namespace LogbookPro
 
             _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1,
                 _helper.Trips.Select(t => $"{t.TripTitle}  {t.SummaryShort}").ToList());
-            _preview.Text = _helper.Trips.Count > 0 ? _helper.GetAllTripsPreview() : "No trips available. Send your schedule to the schedule importer first.";
+            // Each leg as a SchedImporterFlight with its trip's and day's fields (TripUniqueIndex numbers the trips), shown
+            // under the importer's columns as imported by leg; the import collates them as the settings say.
+            SettingsFactory s = App.Settings;
+            _flights = _helper.ActualTripData.Where(t => t.Days1 != null).SelectMany((trip, index) => trip.Days1.Where(d => d.Legs1 != null).OrderBy(d => d.DayId)
+                .SelectMany(day => day.Legs1.OrderBy(l => l.LegId).Select(leg => new SchedImporterFlight
+                {
+                    TripDate = DateTime.SpecifyKind(leg.OutDateTimeUtc.Value, DateTimeKind.Utc).FromUtc(s).Date,
+                    AircraftType = !s.SISkipAircraft && !string.IsNullOrWhiteSpace(leg.AircraftType) ? leg.AircraftType : s.SIAircraft,
+                    AircraftIdent = !s.SISkipAircraft && !string.IsNullOrWhiteSpace(leg.AircraftIdent) ? leg.AircraftIdent : s.SIAircraftIdent,
+                    Route = leg.Dep + "-" + leg.Des, FlightNumber = leg.FlightNumber, IsDeadhead = leg.IsDeadhead, Legs = 1,
+                    OUT = DateTime.SpecifyKind(leg.OutDateTimeUtc.Value, DateTimeKind.Utc), IN = DateTime.SpecifyKind(leg.InDateTimeUtc.Value, DateTimeKind.Utc),
+                    // Deadhead legs are rides, not flight time: they count no block time.
+                    Duration = leg.IsDeadhead ? 0 : (int)(leg.InDateTimeUtc.Value - leg.OutDateTimeUtc.Value).TotalMinutes,
+                    TripNumber = trip.TripNumber, Crew = trip.Crew, Remarks = trip.Remarks, TripUniqueIndex = index,
+                    Hotel = day.Hotel, DutyOn = day.DutyOn, DutyOff = day.DutyOff, DutyTime = day.Duty,
+                }))).ToList();
+            var rows = _flights.Select(f => new[] { f.TripDate.ToString("dd MMM yy"), f.AircraftType, f.AircraftIdent, f.Route, f.OUT.ToString("HHmmZ"), f.IN.ToString("HHmmZ"),
+                Utils.GetDuration(f.Duration).ToString(), f.FlightNumber, f.TripNumber, f.Crew, f.Hotel, f.Remarks, f.DutyOn, f.DutyOff, f.Legs.ToString(), f.DutyTime, f.IsDeadhead ? "DH" : "" })
+                .Prepend(Enum.GetNames<ScheduleImporterColumns>()).ToList();
+            int[] widths = Enum.GetValues<ScheduleImporterColumns>().Select(c => rows.Max(r => (r[(int)c] ?? "").Length)).ToArray();
+            _preview.Text = _helper.Trips.Count > 0 ? string.Join("\n", rows.Select(r => string.Join(" ", r.Select((v, i) => (v ?? "").PadRight(widths[i]))).TrimEnd()))
+                : "No trips available. Send your schedule to the schedule importer first.";
             _import.Enabled = _helper.Trips.Count > 0;
         }
 
@@ -83,74 +104,57 @@ namespace LogbookPro
                 DBHelper.CheckDeadheadACType();
             }
 
-            int count = 0;
-            foreach (TripDTO trip in _helper.ActualTripData.Where(t => t.Days1 != null))
+            var legs = _flights.Where(f => includeDH || !f.IsDeadhead);
+            var groups = (App.Settings.SILegOption == LegOption.ByDay
+                ? legs.GroupBy(f => (f.TripUniqueIndex, f.TripDate)).Select(g => g.ToList())
+                : legs.Select(f => new List<SchedImporterFlight> { f })).ToList();
+            foreach (var group in groups)
             {
-                foreach (DayDTO day in trip.Days1.Where(d => d.Legs1 != null).OrderBy(d => d.DayId))
+                FlightTable flight = NewFlight(group);
+                lock (SQLDatabase.Main)
                 {
-                    var legs = day.Legs1.Where(l => includeDH || !l.IsDeadhead).OrderBy(l => l.LegId).ToList();
-                    var groups = App.Settings.SILegOption == LegOption.ByDay && legs.Count > 0
-                        ? new List<List<LegDTO>> { legs }
-                        : legs.Select(l => new List<LegDTO> { l }).ToList();
-                    foreach (var group in groups)
+                    SQLDatabase.Main.Insert(flight);
+                }
+                if (withCalendar)
+                {
+                    flight.AptID = App.AddFlightToCalendar(flight);
+                    lock (SQLDatabase.Main)
                     {
-                        FlightTable flight = NewFlight(trip, day, group);
-                        lock (SQLDatabase.Main)
-                        {
-                            SQLDatabase.Main.Insert(flight);
-                        }
-                        if (withCalendar)
-                        {
-                            flight.AptID = App.AddFlightToCalendar(flight);
-                            lock (SQLDatabase.Main)
-                            {
-                                SQLDatabase.Main.Update(flight);
-                            }
-                        }
-                        count++;
+                        SQLDatabase.Main.Update(flight);
                     }
                 }
             }
 
-            ShowToast($"{count} flight{(count == 1 ? "" : "s")} imported");
+            ShowToast($"{groups.Count} flight{(groups.Count == 1 ? "" : "s")} imported");
             Finish();
         }
 
         /// <summary>
         /// One flight-log row for one leg, or for the legs of a day when collated "By Day".
         /// </summary>
-        private FlightTable NewFlight(TripDTO trip, DayDTO day, List<LegDTO> legs)
+        private FlightTable NewFlight(List<SchedImporterFlight> legs)
         {
             SettingsFactory s = App.Settings;
-            LegDTO first = legs.First();
-            LegDTO last = legs.Last();
-            DateTime outUtc = DateTime.SpecifyKind(first.OutDateTimeUtc.Value, DateTimeKind.Utc);
-            DateTime inUtc = DateTime.SpecifyKind(last.InDateTimeUtc.Value, DateTimeKind.Utc);
+            SchedImporterFlight first = legs.First(), last = legs.Last();
             bool deadhead = legs.All(l => l.IsDeadhead);
-            // Deadhead legs are rides, not flight time: the block time counts the flown legs only.
-            int minutes = legs.Where(l => !l.IsDeadhead).Sum(l => (int)(l.InDateTimeUtc.Value - l.OutDateTimeUtc.Value).TotalMinutes);
             string flightNumber = string.Join(",", legs.Select(l => l.FlightNumber).Where(f => !string.IsNullOrWhiteSpace(f)));
 
             var flight = new FlightTable
             {
-                LogDate = DateTime.SpecifyKind(outUtc.FromUtc(s).Date, DateTimeKind.Local),
-                TimeOUT = outUtc,
-                TimeIN = inUtc,
-                RouteFrom = string.Join("-", new[] { first.Dep }.Concat(legs.Select(l => l.Des))),
-                Aircraft = deadhead ? "Deadhead" : (!s.SISkipAircraft && !string.IsNullOrWhiteSpace(first.AircraftType) ? first.AircraftType : s.SIAircraft),
-                AircraftIdent = !s.SISkipAircraft && !string.IsNullOrWhiteSpace(first.AircraftIdent) ? first.AircraftIdent : s.SIAircraftIdent,
-                Duration = s.SISkipDuration ? 0 : Utils.GetDuration(minutes),
+                LogDate = DateTime.SpecifyKind(first.TripDate, DateTimeKind.Local),
+                TimeOUT = first.OUT,
+                TimeIN = last.IN,
+                RouteFrom = string.Join("-", legs.Select(l => l.Route.Split('-')[0]).Append(last.Route.Split('-')[1])),
+                Aircraft = deadhead ? "Deadhead" : first.AircraftType,
+                AircraftIdent = first.AircraftIdent,
+                Duration = s.SISkipDuration ? 0 : Utils.GetDuration(legs.Sum(l => l.Duration)),
                 Legs = legs.Count,
                 Deadhead = deadhead,
                 // Flights still ahead are pending until flown.
-                Flown = inUtc <= DateTime.UtcNow,
+                Flown = last.IN <= DateTime.UtcNow,
                 FlightNumber = flightNumber,
-                TripNumber = trip.TripNumber,
-                Crew = trip.Crew,
-                Hotel = day.Hotel,
-                DutyOn = day.DutyOn,
-                DutyOff = day.DutyOff,
-                DutyTime = day.Duty,
+                TripNumber = first.TripNumber, Crew = first.Crew, Hotel = first.Hotel,
+                DutyOn = first.DutyOn, DutyOff = first.DutyOff, DutyTime = first.DutyTime,
                 LastUpdatedUtc = DateTime.UtcNow,
             };
 
@@ -159,14 +163,14 @@ namespace LogbookPro
             if (s.SIEnableAutoNight && !s.SISkipDuration)
             {
                 int night = 0;
-                foreach (LegDTO leg in legs.Where(l => !l.IsDeadhead))
+                foreach (SchedImporterFlight leg in legs.Where(l => !l.IsDeadhead))
                 {
-                    AirportsTable dep = AirportsTable.FindByIATA_ICAO_FAA(leg.Dep);
-                    AirportsTable des = AirportsTable.FindByIATA_ICAO_FAA(leg.Des);
+                    AirportsTable dep = AirportsTable.FindByIATA_ICAO_FAA(leg.Route.Split('-')[0]);
+                    AirportsTable des = AirportsTable.FindByIATA_ICAO_FAA(leg.Route.Split('-')[1]);
                     if (dep != null && des != null)
                     {
                         night += NightCalculator.GetNightTime(new Coordinate(dep.Latitude, dep.Longitude), new Coordinate(des.Latitude, des.Longitude),
-                            leg.OutDateTimeUtc.Value, DateTime.MinValue, DateTime.MinValue, leg.InDateTimeUtc.Value);
+                            leg.OUT, DateTime.MinValue, DateTime.MinValue, leg.IN);
                     }
                 }
                 flight.CondNight = Utils.GetDuration(night);
@@ -177,12 +181,12 @@ namespace LogbookPro
             var items = new Dictionary<string, (int map, string value)>
             {
                 ["FNO"] = (s.SIMapFlightNo, flightNumber),
-                ["TNO"] = (s.SIMapTripNo, trip.TripNumber),
-                ["CRW"] = (s.SIMapCrew, trip.Crew),
-                ["HTL"] = (s.SIMapHotel, day.Hotel),
-                ["DON"] = (s.SIMapDutyOn, day.DutyOn),
-                ["DOFF"] = (s.SIMapDutyOff, day.DutyOff),
-                ["DTY"] = (s.SIMapDutyTime, day.Duty),
+                ["TNO"] = (s.SIMapTripNo, first.TripNumber),
+                ["CRW"] = (s.SIMapCrew, first.Crew),
+                ["HTL"] = (s.SIMapHotel, first.Hotel),
+                ["DON"] = (s.SIMapDutyOn, first.DutyOn),
+                ["DOFF"] = (s.SIMapDutyOff, first.DutyOff),
+                ["DTY"] = (s.SIMapDutyTime, first.DutyTime),
             };
             var remarks = new List<string>();
             foreach (string token in s.SIRemarksPattern.Split(' ', StringSplitOptions.RemoveEmptyEntries))
