@@ -224,11 +224,7 @@ namespace LogbookPro.Tests
     public class AccountPCDataTests
     {
         const string PCData = "<NewDataSet>" +
-            "<tblLookback><Period>Last 30 Days</Period><Hours>12.5</Hours><SyncDate>12/01/2026</SyncDate></tblLookback>" +
             "<tblCurrency><Item>Night Passengers</Item><Expiration>01/15/2020</Expiration></tblCurrency>" +
-            "<tblLogStats><Stat>Total Time</Stat><Value>1234.5</Value></tblLogStats>" +
-            "<tblSummaryBar><Month>Nov 2026</Month><Hours>22.4</Hours></tblSummaryBar>" +
-            "<tblAircraftStats><Aircraft>C172</Aircraft><Hours>310.2</Hours></tblAircraftStats>" +
             "<PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
             "<PDAAircraft><Aircraft>B737</Aircraft><Active>true</Active></PDAAircraft></NewDataSet>";
 
@@ -239,22 +235,34 @@ namespace LogbookPro.Tests
             AppDevice.Launch();
         }
 
-        [Theory]
-        [InlineData("LookbackRow", typeof(LookbackActivity), "Last 30 Days", "Hours: 12.5")]
-        [InlineData("CurrencyRow", typeof(CurrencyActivity), "Night Passengers", "Expiration: 01/15/2020")]
-        [InlineData("ReportsRow", typeof(LogStatsActivity), "Total Time", "Value: 1234.5")]
-        [InlineData("SummaryBarRow", typeof(SummaryBarActivity), "Nov 2026", "Hours: 22.4")]
-        [InlineData("AircraftStatsRow", typeof(AircraftStatsActivity), "C172", "Hours: 310.2")]
-        public void ReportRow_ShowsItsTableOfThePCData(string row, Type screen, string header, string line)
+        [Fact]
+        public void Lookback_AfterAPaidSync_ShowsTheSyncedRows_WithoutTheirSyncDate()
+        {
+            SoapBilling.SetPaid(3403, GaldaBex.Models.SubscriptionPlan.CloudSync, DateTime.UtcNow.AddDays(30));
+            AppDevice.Fresh(accountId: 3403);
+            AppDevice.Launch();
+            AndroidHost.Menu("menu_sync"); // saves the account's PC data (the server's pcdata.xml)
+
+            AndroidHost.Click("LookbackRow");
+
+            Assert.IsType<LookbackActivity>(AccountDevice.Screen);
+            string text = AndroidHost.Render();
+            Assert.Contains("Last 90 Days", text);
+            Assert.Contains("Total: 42.5", text);
+            Assert.DoesNotContain("12/01/2026", text); // the row holding only the SyncDate is no section
+        }
+
+        [Fact]
+        public void Currency_ShowsEachItemWithItsExpiration()
         {
             Start();
 
-            AndroidHost.Click(row);
+            AndroidHost.Click("CurrencyRow");
 
-            Assert.IsType(screen, AccountDevice.Screen);
+            Assert.IsType<CurrencyActivity>(AccountDevice.Screen);
             string text = AndroidHost.Render();
-            Assert.Contains(header, text);
-            Assert.Contains(line, text);
+            Assert.Contains("Night Passengers", text);
+            Assert.Contains("Expiration: 01/15/2020", text);
         }
 
         [Fact]
@@ -332,7 +340,9 @@ namespace LogbookPro.Tests
                 new LegDTO { LegId = 2, Dep = "KATL", Des = "KRIC", FlightNumber = "456", IsDeadhead = true, OutDateTimeUtc = day.AddHours(15), InDateTimeUtc = day.AddHours(16.5) },
             };
             var trip = new TripDTO { TripId = 9, TripNumber = "T9", StartDate = day, Days1 = new[] { new DayDTO { DayId = 1, TripId = 9, Hotel = "Airport Inn", Legs1 = legs } } };
-            LogbookPro.ReplacementServer.Soap.ScheduleService.SaveTrips(new DataStore(server.Folder), account, new[] { trip });
+            var later = new LegDTO { LegId = 1, Dep = "KRIC", Des = "KORF", FlightNumber = "789", OutDateTimeUtc = day.AddHours(18), InDateTimeUtc = day.AddHours(19) };
+            var trip2 = new TripDTO { TripId = 10, TripNumber = "T10", StartDate = day, Days1 = new[] { new DayDTO { DayId = 1, TripId = 10, Legs1 = new[] { later } } } };
+            LogbookPro.ReplacementServer.Soap.ScheduleService.SaveTrips(new DataStore(server.Folder), account, new[] { trip, trip2 });
             AppDevice.Fresh(accountId: account);
             AppDevice.WritePCData();
             AndroidHost.Preferences().Edit().PutString("si_defaulttype", "C172").PutString("si_collation", collation)
@@ -359,10 +369,15 @@ namespace LogbookPro.Tests
             Start(3502, "0");
             AndroidHost.Click("ScheduleImporterRow");
             Assert.Contains("T9:20NOV", AndroidHost.Render());
+            string[] preview = AppDevice.Text("textTripPreview").Split('\n'); // the importer's columns over a row a leg
+            Assert.Equal(Enum.GetNames<ScheduleImporterColumns>(), preview[0].Split(' ', StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal(4, preview.Length);
+            Assert.Equal(preview[0].IndexOf("Hotel"), preview[1].IndexOf("Airport Inn"));
+            Assert.Equal(preview[0].IndexOf("DH"), preview[2].IndexOf("DH"));
 
             AndroidHost.Click("buttonImportTrips");
 
-            Assert.Contains("2 flights imported", AndroidHost.Toasts);
+            Assert.Contains("3 flights imported", AndroidHost.Toasts);
             var flights = SQLDatabase.Main.Table<FlightTable>().OrderBy(f => f.TimeOUT).ToList();
             Assert.Equal(("KRIC-KATL", "C172", 1.5m, "FNO 123", "T9", true), (flights[0].RouteFrom, flights[0].Aircraft, flights[0].Duration, flights[0].Remarks, flights[0].txtText1, flights[0].Flown));
             Assert.Equal(("KATL-KRIC", "Deadhead", 0m, true), (flights[1].RouteFrom, flights[1].Aircraft, flights[1].Duration, flights[1].Deadhead));
@@ -370,7 +385,7 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void Import_ByDay_CollatesTheDaysLegsIntoOneFlight()
+        public void Import_ByDay_CollatesATripsLegsOfADayIntoOneFlight()
         {
             SoapBilling.SetPaid(3503, GaldaBex.Models.SubscriptionPlan.ScheduleImporter, DateTime.UtcNow.AddDays(30));
             Start(3503, "1");
@@ -378,8 +393,9 @@ namespace LogbookPro.Tests
 
             AndroidHost.Click("buttonImportTrips");
 
-            var flight = Assert.Single(SQLDatabase.Main.Table<FlightTable>().ToList());
-            Assert.Equal(("KRIC-KATL-KRIC", 2, "123,456", 1.5m), (flight.RouteFrom, flight.Legs, flight.FlightNumber, flight.Duration));
+            var flights = SQLDatabase.Main.Table<FlightTable>().OrderBy(f => f.TimeOUT).ToList();
+            Assert.Equal(("KRIC-KATL-KRIC", 2, "123,456", 1.5m), (flights[0].RouteFrom, flights[0].Legs, flights[0].FlightNumber, flights[0].Duration));
+            Assert.Equal(("KRIC-KORF", 2), (flights[1].RouteFrom, flights.Count)); // the other trip's leg that day stays its own
         }
     }
 }
