@@ -177,11 +177,11 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void FlightDuration_LeftEmpty_IsTakenFromOutToIn()
+        public void FlightDuration_FollowsOutToIn_InANewAndAnEditedFlight()
         {
             Start();
             AndroidHost.Menu("menu_new_flight");
-            foreach (var (control, time) in new[] { ("TimeOut", "0800"), ("TimeIn", "1015") })
+            foreach (var (control, time) in new[] { ("TimeOut", "0800"), ("TimeIn", "1030") })
             {
                 AndroidHost.Run(() =>
                 {
@@ -191,8 +191,15 @@ namespace LogbookPro.Tests
             }
 
             AndroidHost.Click("SaveButton");
+            Assert.Equal(2.5m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
 
-            Assert.Equal(2.25m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
+            AndroidHost.Click("LogRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Run(() => Inner<EditText>("TimeIn", "editTextTime").Text = "1100");
+            Assert.Equal((3m).ToString("N1"), Inner<EditText>("Duration", "editText").Text);
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal(3m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
         }
 
         [Fact]
@@ -266,18 +273,18 @@ namespace LogbookPro.Tests
             AndroidHost.Menu("menu_new_flight");
         }
 
-        /// <summary>Taps a time control's tap-to-set, then types the time when one is given.</summary>
+        /// <summary>Taps a time control's tap-to-set, then types the time when one is given and moves it by days.</summary>
         static void SetTime(string control, string time = null, int nextDays = 0) => AndroidHost.Run(() =>
         {
             Inner<Button>(control, "setTimeButton").PerformClick();
             if (time != null) Inner<EditText>(control, "editTextTime").Text = time;
-            for (int i = 0; i < nextDays; i++) Inner<Button>(control, "nextDayButton").PerformClick();
+            for (int i = 0; i < Math.Abs(nextDays); i++) Inner<Button>(control, nextDays > 0 ? "nextDayButton" : "prevDayButton").PerformClick();
         });
 
         static string Time(string control) => Inner<EditText>(control, "editTextTime").Text;
 
         [Fact]
-        public void AutoNight_FillsNightTimeAndLanding_FromTheRoutesAirports()
+        public void AutoNight_FillsNightTimeAndLanding_FromTheRoutesAirports_AndFollowsEditedTimes()
         {
             NewFlight(("useintervals", false));
             AndroidHost.Click("dateEdit");
@@ -290,10 +297,23 @@ namespace LogbookPro.Tests
 
             AndroidHost.Click("SaveButton");
 
-            // ORD civil dusk 22:55Z, LAX dawn 14:27Z: the whole 275-minute block is night (as in LibNightAndSunTests).
+            // ORD civil dusk 22:55Z, LAX dawn 14:27Z: the whole 275-minute block (4.58 h, shown 4.6) is night (as in
+            // LibNightAndSunTests).
             var flight = SQLDatabase.Main.Table<FlightTable>().Single();
-            Assert.Equal(4.58m, flight.CondNight);
+            Assert.Equal(4.6m, flight.CondNight);
             Assert.Equal(1, flight.LandNight);
+
+            // Moved to a day flight, 16:00Z to 20:15Z on the 21st: no night time, no night landing.
+            AndroidHost.Click("LogRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            SetTime("TimeOut", "1600");
+            SetTime("TimeTakeoff", "1615");
+            SetTime("TimeLanding", "2000", -1);
+            SetTime("TimeIn", "2015", -1);
+            AndroidHost.Click("SaveButton");
+
+            flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.Equal((0m, 0), (flight.CondNight, flight.LandNight));
         }
 
         [Fact]

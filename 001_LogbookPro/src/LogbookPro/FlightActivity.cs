@@ -125,7 +125,18 @@ namespace LogbookPro
                     DateTime interval = IntervalTime(index);
                     c.EditValue = interval != DateTime.MinValue ? interval : _logDate.EditValue.Date.AddHours(now.Hour).AddMinutes(now.Minute);
                 };
+                // A time counts once it is whole and set: reading a partial one pads it with zeros
+                // under the typing, and reading pads an unset one too.
+                DateTimeControl time = _times[i];
+                time.ValueChanged += () =>
+                {
+                    if (time.FindViewById<EditText>(Resource.Id.editTextTime).Text.Length == 4 && time.EditValue != DateTime.MinValue)
+                    {
+                        FollowTimes();
+                    }
+                };
             }
+            _route.Editor.TextChanged += (sender, e) => FollowTimes();
             // The duration's button opens the time calculator for this flight; the others copy
             // the duration.
             _duration.ButtonClicked += c =>
@@ -236,12 +247,30 @@ namespace LogbookPro
         }
 
         /// <summary>
-        /// Night time and a night landing left empty are computed from the times (UTC) and the
-        /// coordinates of the route's first and last airports in the airport database.
+        /// Changed times or route refill the duration from the times and, under auto night, night
+        /// time and the night landing.
+        /// </summary>
+        void FollowTimes()
+        {
+            decimal duration = CalculatedDuration();
+            if (duration > 0)
+            {
+                _duration.EditValue = duration;
+            }
+            if (App.Settings.DoAutoNight)
+            {
+                SetAutoNight();
+            }
+        }
+
+        /// <summary>
+        /// Night time and the night landing (while no day landing and at most that one night
+        /// landing are entered) are computed from the times (UTC) and the coordinates of the
+        /// route's first and last airports in the airport database.
         /// </summary>
         void SetAutoNight()
         {
-            MatchCollection fixes = Regex.Matches(_record.RouteFrom ?? "", "[a-zA-Z0-9]+");
+            MatchCollection fixes = Regex.Matches(_route.Editor.Text ?? "", "[a-zA-Z0-9]+");
             if (fixes.Count == 0)
             {
                 return;
@@ -253,14 +282,11 @@ namespace LogbookPro
                 return;
             }
             var night = NightCalculator.GetNightData(new Coordinate(dep.Latitude, dep.Longitude), new Coordinate(des.Latitude, des.Longitude),
-                _record.TimeOUT, _record.TOTime, _record.LANDTime, _record.TimeIN);
-            if (_record.CondNight == 0)
+                _out.EditValue.ToUtc(App.Settings), _takeoff.EditValue.ToUtc(App.Settings), _landing.EditValue.ToUtc(App.Settings), _in.EditValue.ToUtc(App.Settings));
+            _night.EditValue = Utils.GetDuration(night.NightTime);
+            if (App.Settings.DoAutoNightLanding && _landDay.EditValue == 0 && _landNight.EditValue <= 1)
             {
-                _record.CondNight = Utils.GetDuration(night.NightTime);
-            }
-            if (App.Settings.DoAutoNightLanding && night.IsNightLanding && _record.LandDay == 0 && _record.LandNight == 0)
-            {
-                _record.LandNight = 1;
+                _landNight.EditValue = night.IsNightLanding ? 1 : 0;
             }
         }
 
@@ -324,10 +350,6 @@ namespace LogbookPro
             _record.Cost = _cost.EditValue;
             _record.PerDiem = _perDiem.EditValue;
             _record.Remarks = _remarks.Text;
-            if (App.Settings.DoAutoNight)
-            {
-                SetAutoNight();
-            }
             _record.IsSynced = false;
             _record.LastUpdatedUtc = DateTime.UtcNow;
             _record.RowGuid ??= Guid.NewGuid().ToString();
