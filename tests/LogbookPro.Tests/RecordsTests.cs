@@ -363,7 +363,11 @@ namespace LogbookPro.Tests
         [InlineData(false, "KRIC KIAD")]
         public void NewFlight_RecallsTheLastDateAndRoute_OrTheRoutesLastFix(bool startWithLastFix, string expected)
         {
-            NewFlight(("startwithlastfix", startWithLastFix));
+            // The first flight has no date to recall: it takes today in the zone times are shown in, here one whose
+            // date is not the machine's.
+            string zone = new[] { "Pacific/Kiritimati", "Pacific/Pago_Pago" }.First(z => TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.UtcNow, z).Date != DateTime.Today);
+            NewFlight(("startwithlastfix", startWithLastFix), ("timezone_mode", "2"), ("custom_timezone", zone));
+            Assert.Equal(TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.UtcNow, zone).ToString("ddd MMM dd, yyyy"), AppDevice.Text("dateEdit"));
             AndroidHost.Click("dateEdit");
             AndroidHost.Answer("2025-01-02");
             AndroidHost.Type("WaypointId", "KRIC KIAD");

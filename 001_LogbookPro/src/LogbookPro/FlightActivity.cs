@@ -77,7 +77,7 @@ namespace LogbookPro
                 _record = new FlightTable
                 {
                     Flown = true,
-                    LogDate = settings.RememberLastFlightDate && settings.LastFlightDate != DateTime.MinValue ? settings.LastFlightDate : DateTime.Today,
+                    LogDate = settings.RememberLastFlightDate && settings.LastFlightDate != DateTime.MinValue ? settings.LastFlightDate : DateTime.UtcNow.FromUtc(settings).Date,
                     RouteFrom = settings.RememberLastRoute ? LastRoute(settings) : null,
                     Aircraft = settings.RememberLastAircraft && !string.IsNullOrEmpty(settings.LastAircraft) ? settings.LastAircraft : settings.DefaultAircraftType,
                     AircraftIdent = settings.RememberLastIdent && !string.IsNullOrEmpty(settings.LastIdent) ? settings.LastIdent : settings.DefaultAircraftIdent,
