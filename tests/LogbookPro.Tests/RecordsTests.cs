@@ -87,10 +87,13 @@ namespace LogbookPro.Tests
         [Fact]
         public void NewFlight_FromTheList_IsListedAndCounted()
         {
-            Start();
+            Start("<NewDataSet><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
+                "<PDAAircraft><Aircraft>B737</Aircraft><Active>false</Active></PDAAircraft></NewDataSet>");
             AndroidHost.Click("LogRow");
 
             AndroidHost.Click("AddButton");
+            var types = (ArrayAdapter<string>)AndroidHost.FindView<Spinner>("Aircraft").Adapter;
+            Assert.Equal(new[] { "C172", "" }, Enumerable.Range(0, types.Count).Select(types.GetItem)); // the active types (Restrict A/C Types is on), and none
             AndroidHost.Type("Aircraft", "C172");
             AndroidHost.Type("WaypointId", "KRIC KDCA");
             AndroidHost.Run(() => Inner<EditText>("Duration", "editText").Text = "15"); // fills from the right: 1.5

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.App;
@@ -29,7 +30,9 @@ namespace LogbookPro
         FlightTable _record;
         SegmentedButtonControl _flown;
         DateEdit _logDate;
-        EditText _aircraft, _ident, _remarks;
+        List<string> _types;
+        Spinner _aircraft;
+        EditText _ident, _remarks;
         RouteControl _route;
         DateTimeControl _out, _takeoff, _landing, _in;
         ButtonEditControl _duration, _night, _instrument, _xc, _pic, _sic, _dual;
@@ -47,7 +50,7 @@ namespace LogbookPro
             _flown = FindViewById<SegmentedButtonControl>(Resource.Id.FlownButton);
             var pending = FindViewById<SegmentedButtonControl>(Resource.Id.PendingButton);
             _logDate = FindViewById<DateEdit>(Resource.Id.RecordDate);
-            _aircraft = FindViewById<EditText>(Resource.Id.Aircraft);
+            _aircraft = FindViewById<Spinner>(Resource.Id.Aircraft);
             _ident = FindViewById<EditText>(Resource.Id.AircraftIdent);
             _route = FindViewById<RouteControl>(Resource.Id.Route);
             _out = FindViewById<DateTimeControl>(Resource.Id.TimeOut);
@@ -87,7 +90,15 @@ namespace LogbookPro
             _flown.Checked = _record.Flown;
             pending.Checked = !_record.Flown;
             _logDate.EditValue = _record.LogDate;
-            _aircraft.Text = _record.Aircraft;
+            // The type list the default-type setting offers, plus the flight's own type (or none).
+            string type = _record.Aircraft ?? "";
+            _types = new List<string>(App.Settings.RestrictAircraftTypesToActive ? DBHelper.ActiveAircraftTypes : DBHelper.AircraftTypes);
+            if (!_types.Contains(type))
+            {
+                _types.Add(type);
+            }
+            _aircraft.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, _types);
+            _aircraft.SetSelection(_types.IndexOf(type));
             _ident.Text = _record.AircraftIdent;
             _route.Editor.Text = _record.RouteFrom;
             _route.HideRouteButton();
@@ -199,7 +210,7 @@ namespace LogbookPro
 
         protected override string RecordName => "flight";
 
-        protected override string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.Text, _ident.Text, _route.Editor.Text,
+        protected override string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.SelectedItemPosition, _ident.Text, _route.Editor.Text,
             _out.EditValue, _takeoff.EditValue, _landing.EditValue, _in.EditValue, _duration.EditValue, _landDay.EditValue, _landNight.EditValue,
             _night.EditValue, _instrument.EditValue, _xc.EditValue, _pic.EditValue, _sic.EditValue, _dual.EditValue, _cost.EditValue, _perDiem.EditValue, _remarks.Text);
 
@@ -330,7 +341,7 @@ namespace LogbookPro
         {
             _record.Flown = _flown.Checked;
             _record.LogDate = _logDate.EditValue.Date;
-            _record.Aircraft = _aircraft.Text;
+            _record.Aircraft = _types[_aircraft.SelectedItemPosition];
             _record.AircraftIdent = _ident.Text;
             _record.RouteFrom = _route.Editor.Text;
             _record.TimeOUT = _out.EditValue.ToUtc(App.Settings);
