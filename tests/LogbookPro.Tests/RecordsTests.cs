@@ -88,10 +88,13 @@ namespace LogbookPro.Tests
         [Fact]
         public void NewFlight_FromTheList_IsListedAndCounted()
         {
-            Start();
+            Start("<NewDataSet><PDAAircraft><Aircraft>C172</Aircraft><Active>true</Active></PDAAircraft>" +
+                "<PDAAircraft><Aircraft>B737</Aircraft><Active>false</Active></PDAAircraft></NewDataSet>");
             AndroidHost.Click("LogRow");
 
             AndroidHost.Click("AddButton");
+            var types = (ArrayAdapter<string>)AndroidHost.FindView<Spinner>("Aircraft").Adapter;
+            Assert.Equal(new[] { "C172", "" }, Enumerable.Range(0, types.Count).Select(types.GetItem)); // the active types (Restrict A/C Types is on), and none
             AndroidHost.Type("Aircraft", "C172");
             AndroidHost.Type("WaypointId", "KRIC KDCA");
             AndroidHost.Run(() => Inner<EditText>("Duration", "editText").Text = "15"); // fills from the right: 1.5
@@ -178,11 +181,11 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
-        public void FlightDuration_LeftEmpty_IsTakenFromOutToIn()
+        public void FlightDuration_FollowsOutToIn_InANewAndAnEditedFlight()
         {
             Start();
             AndroidHost.Menu("menu_new_flight");
-            foreach (var (control, time) in new[] { ("TimeOut", "0800"), ("TimeIn", "1015") })
+            foreach (var (control, time) in new[] { ("TimeOut", "0800"), ("TimeIn", "1030") })
             {
                 AndroidHost.Run(() =>
                 {
@@ -192,8 +195,15 @@ namespace LogbookPro.Tests
             }
 
             AndroidHost.Click("SaveButton");
+            Assert.Equal(2.5m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
 
-            Assert.Equal(2.25m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
+            AndroidHost.Click("LogRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Run(() => Inner<EditText>("TimeIn", "editTextTime").Text = "1100");
+            Assert.Equal((3m).ToString("N1"), Inner<EditText>("Duration", "editText").Text);
+            AndroidHost.Click("SaveButton");
+
+            Assert.Equal(3m, SQLDatabase.Main.Table<FlightTable>().Single().Duration);
         }
 
         [Fact]
@@ -267,18 +277,18 @@ namespace LogbookPro.Tests
             AndroidHost.Menu("menu_new_flight");
         }
 
-        /// <summary>Taps a time control's tap-to-set, then types the time when one is given.</summary>
+        /// <summary>Taps a time control's tap-to-set, then types the time when one is given and moves it by days.</summary>
         static void SetTime(string control, string time = null, int nextDays = 0) => AndroidHost.Run(() =>
         {
             Inner<Button>(control, "setTimeButton").PerformClick();
             if (time != null) Inner<EditText>(control, "editTextTime").Text = time;
-            for (int i = 0; i < nextDays; i++) Inner<Button>(control, "nextDayButton").PerformClick();
+            for (int i = 0; i < Math.Abs(nextDays); i++) Inner<Button>(control, nextDays > 0 ? "nextDayButton" : "prevDayButton").PerformClick();
         });
 
         static string Time(string control) => Inner<EditText>(control, "editTextTime").Text;
 
         [Fact]
-        public void AutoNight_FillsNightTimeAndLanding_FromTheRoutesAirports()
+        public void AutoNight_FillsNightTimeAndLanding_FromTheRoutesAirports_AndFollowsEditedTimes()
         {
             NewFlight(("useintervals", false));
             AndroidHost.Click("dateEdit");
@@ -291,10 +301,23 @@ namespace LogbookPro.Tests
 
             AndroidHost.Click("SaveButton");
 
-            // ORD civil dusk 22:55Z, LAX dawn 14:27Z: the whole 275-minute block is night (as in LibNightAndSunTests).
+            // ORD civil dusk 22:55Z, LAX dawn 14:27Z: the whole 275-minute block (4.58 h, shown 4.6) is night (as in
+            // LibNightAndSunTests).
             var flight = SQLDatabase.Main.Table<FlightTable>().Single();
-            Assert.Equal(4.58m, flight.CondNight);
+            Assert.Equal(4.6m, flight.CondNight);
             Assert.Equal(1, flight.LandNight);
+
+            // Moved to a day flight, 16:00Z to 20:15Z on the 21st: no night time, no night landing.
+            AndroidHost.Click("LogRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            SetTime("TimeOut", "1600");
+            SetTime("TimeTakeoff", "1615");
+            SetTime("TimeLanding", "2000", -1);
+            SetTime("TimeIn", "2015", -1);
+            AndroidHost.Click("SaveButton");
+
+            flight = SQLDatabase.Main.Table<FlightTable>().Single();
+            Assert.Equal((0m, 0), (flight.CondNight, flight.LandNight));
         }
 
         [Fact]
@@ -344,7 +367,11 @@ namespace LogbookPro.Tests
         [InlineData(false, "KRIC KIAD")]
         public void NewFlight_RecallsTheLastDateAndRoute_OrTheRoutesLastFix(bool startWithLastFix, string expected)
         {
-            NewFlight(("startwithlastfix", startWithLastFix));
+            // The first flight has no date to recall: it takes today in the zone times are shown in, here one whose
+            // date is not the machine's.
+            string zone = new[] { "Pacific/Kiritimati", "Pacific/Pago_Pago" }.First(z => TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.UtcNow, z).Date != DateTime.Today);
+            NewFlight(("startwithlastfix", startWithLastFix), ("timezone_mode", "2"), ("custom_timezone", zone));
+            Assert.Equal(TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.UtcNow, zone).ToString("ddd MMM dd, yyyy"), AppDevice.Text("dateEdit"));
             AndroidHost.Click("dateEdit");
             AndroidHost.Answer("2025-01-02");
             AndroidHost.Type("WaypointId", "KRIC KIAD");

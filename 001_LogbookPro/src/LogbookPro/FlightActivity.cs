@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.App;
@@ -29,7 +30,9 @@ namespace LogbookPro
         FlightTable _record;
         SegmentedButtonControl _flown;
         DateEdit _logDate;
-        EditText _aircraft, _ident, _remarks;
+        List<string> _types;
+        Spinner _aircraft;
+        EditText _ident, _remarks;
         RouteControl _route;
         DateTimeControl _out, _takeoff, _landing, _in;
         ButtonEditControl _duration, _night, _instrument, _xc, _pic, _sic, _dual;
@@ -47,7 +50,7 @@ namespace LogbookPro
             _flown = FindViewById<SegmentedButtonControl>(Resource.Id.FlownButton);
             var pending = FindViewById<SegmentedButtonControl>(Resource.Id.PendingButton);
             _logDate = FindViewById<DateEdit>(Resource.Id.RecordDate);
-            _aircraft = FindViewById<EditText>(Resource.Id.Aircraft);
+            _aircraft = FindViewById<Spinner>(Resource.Id.Aircraft);
             _ident = FindViewById<EditText>(Resource.Id.AircraftIdent);
             _route = FindViewById<RouteControl>(Resource.Id.Route);
             _out = FindViewById<DateTimeControl>(Resource.Id.TimeOut);
@@ -77,7 +80,7 @@ namespace LogbookPro
                 _record = new FlightTable
                 {
                     Flown = true,
-                    LogDate = settings.RememberLastFlightDate && settings.LastFlightDate != DateTime.MinValue ? settings.LastFlightDate : DateTime.Today,
+                    LogDate = settings.RememberLastFlightDate && settings.LastFlightDate != DateTime.MinValue ? settings.LastFlightDate : DateTime.UtcNow.FromUtc(settings).Date,
                     RouteFrom = settings.RememberLastRoute ? LastRoute(settings) : null,
                     Aircraft = settings.RememberLastAircraft && !string.IsNullOrEmpty(settings.LastAircraft) ? settings.LastAircraft : settings.DefaultAircraftType,
                     AircraftIdent = settings.RememberLastIdent && !string.IsNullOrEmpty(settings.LastIdent) ? settings.LastIdent : settings.DefaultAircraftIdent,
@@ -87,7 +90,15 @@ namespace LogbookPro
             _flown.Checked = _record.Flown;
             pending.Checked = !_record.Flown;
             _logDate.EditValue = _record.LogDate;
-            _aircraft.Text = _record.Aircraft;
+            // The type list the default-type setting offers, plus the flight's own type (or none).
+            string type = _record.Aircraft ?? "";
+            _types = new List<string>(App.Settings.RestrictAircraftTypesToActive ? DBHelper.ActiveAircraftTypes : DBHelper.AircraftTypes);
+            if (!_types.Contains(type))
+            {
+                _types.Add(type);
+            }
+            _aircraft.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, _types);
+            _aircraft.SetSelection(_types.IndexOf(type));
             _ident.Text = _record.AircraftIdent;
             _route.Editor.Text = _record.RouteFrom;
             _route.HideRouteButton();
@@ -125,7 +136,18 @@ namespace LogbookPro
                     DateTime interval = IntervalTime(index);
                     c.EditValue = interval != DateTime.MinValue ? interval : _logDate.EditValue.Date.AddHours(now.Hour).AddMinutes(now.Minute);
                 };
+                // A time counts once it is whole and set: reading a partial one pads it with zeros
+                // under the typing, and reading pads an unset one too.
+                DateTimeControl time = _times[i];
+                time.ValueChanged += () =>
+                {
+                    if (time.FindViewById<EditText>(Resource.Id.editTextTime).Text.Length == 4 && time.EditValue != DateTime.MinValue)
+                    {
+                        FollowTimes();
+                    }
+                };
             }
+            _route.Editor.TextChanged += (sender, e) => FollowTimes();
             // The duration's button opens the time calculator for this flight; the others copy
             // the duration.
             _duration.ButtonClicked += c =>
@@ -188,7 +210,7 @@ namespace LogbookPro
 
         protected override string RecordName => "flight";
 
-        protected override string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.Text, _ident.Text, _route.Editor.Text,
+        protected override string State() => string.Join("|", _flown.Checked, _logDate.EditValue, _aircraft.SelectedItemPosition, _ident.Text, _route.Editor.Text,
             _out.EditValue, _takeoff.EditValue, _landing.EditValue, _in.EditValue, _duration.EditValue, _landDay.EditValue, _landNight.EditValue,
             _night.EditValue, _instrument.EditValue, _xc.EditValue, _pic.EditValue, _sic.EditValue, _dual.EditValue, _cost.EditValue, _perDiem.EditValue, _remarks.Text);
 
@@ -236,12 +258,30 @@ namespace LogbookPro
         }
 
         /// <summary>
-        /// Night time and a night landing left empty are computed from the times (UTC) and the
-        /// coordinates of the route's first and last airports in the airport database.
+        /// Changed times or route refill the duration from the times and, under auto night, night
+        /// time and the night landing.
+        /// </summary>
+        void FollowTimes()
+        {
+            decimal duration = CalculatedDuration();
+            if (duration > 0)
+            {
+                _duration.EditValue = duration;
+            }
+            if (App.Settings.DoAutoNight)
+            {
+                SetAutoNight();
+            }
+        }
+
+        /// <summary>
+        /// Night time and the night landing (while no day landing and at most that one night
+        /// landing are entered) are computed from the times (UTC) and the coordinates of the
+        /// route's first and last airports in the airport database.
         /// </summary>
         void SetAutoNight()
         {
-            MatchCollection fixes = Regex.Matches(_record.RouteFrom ?? "", "[a-zA-Z0-9]+");
+            MatchCollection fixes = Regex.Matches(_route.Editor.Text ?? "", "[a-zA-Z0-9]+");
             if (fixes.Count == 0)
             {
                 return;
@@ -253,14 +293,11 @@ namespace LogbookPro
                 return;
             }
             var night = NightCalculator.GetNightData(new Coordinate(dep.Latitude, dep.Longitude), new Coordinate(des.Latitude, des.Longitude),
-                _record.TimeOUT, _record.TOTime, _record.LANDTime, _record.TimeIN);
-            if (_record.CondNight == 0)
+                _out.EditValue.ToUtc(App.Settings), _takeoff.EditValue.ToUtc(App.Settings), _landing.EditValue.ToUtc(App.Settings), _in.EditValue.ToUtc(App.Settings));
+            _night.EditValue = Utils.GetDuration(night.NightTime);
+            if (App.Settings.DoAutoNightLanding && _landDay.EditValue == 0 && _landNight.EditValue <= 1)
             {
-                _record.CondNight = Utils.GetDuration(night.NightTime);
-            }
-            if (App.Settings.DoAutoNightLanding && night.IsNightLanding && _record.LandDay == 0 && _record.LandNight == 0)
-            {
-                _record.LandNight = 1;
+                _landNight.EditValue = night.IsNightLanding ? 1 : 0;
             }
         }
 
@@ -304,7 +341,7 @@ namespace LogbookPro
         {
             _record.Flown = _flown.Checked;
             _record.LogDate = _logDate.EditValue.Date;
-            _record.Aircraft = _aircraft.Text;
+            _record.Aircraft = _types[_aircraft.SelectedItemPosition];
             _record.AircraftIdent = _ident.Text;
             _record.RouteFrom = _route.Editor.Text;
             _record.TimeOUT = _out.EditValue.ToUtc(App.Settings);
@@ -324,10 +361,6 @@ namespace LogbookPro
             _record.Cost = _cost.EditValue;
             _record.PerDiem = _perDiem.EditValue;
             _record.Remarks = _remarks.Text;
-            if (App.Settings.DoAutoNight)
-            {
-                SetAutoNight();
-            }
             _record.IsSynced = false;
             _record.LastUpdatedUtc = DateTime.UtcNow;
             _record.RowGuid ??= Guid.NewGuid().ToString();
