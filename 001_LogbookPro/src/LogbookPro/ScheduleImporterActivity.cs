@@ -70,13 +70,14 @@ namespace LogbookPro
 
             _list.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1,
                 _helper.Trips.Select(t => $"{t.TripTitle}  {t.SummaryShort}").ToList());
-            // Each leg as a SchedImporterFlight with its trip's and day's fields (TripUniqueIndex numbers the trips), shown
-            // under the importer's columns as imported by leg; the import collates them as the settings say.
+            // Each leg as a SchedImporterFlight with its trip's and day's fields (TripDate is its schedule day's date,
+            // TripUniqueIndex numbers the trips), shown under the importer's columns as imported by leg; the import
+            // collates them as the settings say.
             SettingsFactory s = App.Settings;
             _flights = _helper.ActualTripData.Where(t => t.Days1 != null).SelectMany((trip, index) => trip.Days1.Where(d => d.Legs1 != null).OrderBy(d => d.DayId)
                 .SelectMany(day => day.Legs1.OrderBy(l => l.LegId).Select(leg => new SchedImporterFlight
                 {
-                    TripDate = DateTime.SpecifyKind(leg.OutDateTimeUtc.Value, DateTimeKind.Utc).FromUtc(s).Date,
+                    TripDate = DateTime.SpecifyKind(day.Legs1.OrderBy(l => l.LegId).First().OutDateTimeUtc.Value, DateTimeKind.Utc).FromUtc(s).Date,
                     AircraftType = !s.SISkipAircraft && !string.IsNullOrWhiteSpace(leg.AircraftType) ? leg.AircraftType : s.SIAircraft,
                     AircraftIdent = !s.SISkipAircraft && !string.IsNullOrWhiteSpace(leg.AircraftIdent) ? leg.AircraftIdent : s.SIAircraftIdent,
                     Route = leg.Dep + "-" + leg.Des, FlightNumber = leg.FlightNumber, IsDeadhead = leg.IsDeadhead, Legs = 1,
@@ -141,7 +142,7 @@ namespace LogbookPro
 
             var flight = new FlightTable
             {
-                LogDate = DateTime.SpecifyKind(first.TripDate, DateTimeKind.Local),
+                LogDate = DateTime.SpecifyKind(first.OUT.FromUtc(s).Date, DateTimeKind.Local),
                 TimeOUT = first.OUT,
                 TimeIN = last.IN,
                 RouteFrom = string.Join("-", legs.Select(l => l.Route.Split('-')[0]).Append(last.Route.Split('-')[1])),
