@@ -559,13 +559,20 @@ namespace Android.App
 
         static Activity RequireActivity() => CurrentActivity ?? throw new AndroidHostException("no activity is running (the app has finished)");
 
+        /// <summary>A view by its id name, or PARENT/CHILD: the view CHILD inside the view PARENT (inner ids repeat).</summary>
         static View FindShownView(string idName, bool mustBeShown)
         {
             var activity = RequireActivity();
-            int id = Id(idName);
+            int slash = idName.IndexOf('/');
+            bool inner = slash > 0 && !idName.Contains(':') && idName[0] != '@';
+            int id = Id(inner ? idName.Substring(slash + 1) : idName);
             var dialog = TopDialog;
             View view;
-            if (dialog != null)
+            if (inner)
+            {
+                view = FindShownView(idName.Substring(0, slash), mustBeShown).FindViewById(id);
+            }
+            else if (dialog != null)
             {
                 view = dialog.FindViewById(id);
                 if (view == null && mustBeShown)
@@ -948,7 +955,7 @@ namespace Android.App
         // ================================================================ console commands
 
         public const string CommandHelp =
-            "commands: click ID | click ID N (item N of a list or spinner) | type ID TEXT | enter ID (the keyboard's Go key) | menu ID (home = up) | dialog BUTTON (its text, or positive/negative/neutral/cancel; a date yyyy-MM-dd for a date picker) | back | up | show";
+            "commands: click ID | click ID N (item N of a list or spinner) | type ID TEXT | enter ID (the keyboard's Go key) | menu ID (home = up) | dialog BUTTON (its text, or positive/negative/neutral/cancel; a date yyyy-MM-dd for a date picker) | back | up | show | grant PERMISSION... (e.g. ACCESS_FINE_LOCATION ACCESS_COARSE_LOCATION, READ_CALENDAR WRITE_CALENDAR) | location LAT LON | calendar NAME";
 
         /// <summary>Runs one console command (see CommandHelp) and returns the screen after it, or the error and the screen.</summary>
         public static string Execute(string commandLine)
@@ -974,6 +981,9 @@ namespace Android.App
                     case "dialog": Answer(Need(Unquote(rest))); break;
                     case "back": Back(); break;
                     case "up": Up(); break;
+                    case "grant": Device.Grant(Need(rest).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Contains('.') ? p : "android.permission." + p.ToUpperInvariant()).ToArray()); break;
+                    case "location": Run(() => Device.SetLocation(Number(firstArg), Number(afterFirst))); break;
+                    case "calendar": AddCalendar(Need(Unquote(rest))); break;
                     case "": case "show": case "screen": Idle(); break;
                     case "help": return CommandHelp + "\n";
                     default: return "unknown command '" + verb + "'; " + CommandHelp + "\n";
@@ -987,6 +997,9 @@ namespace Android.App
         }
 
         static string Need(string arg) => string.IsNullOrEmpty(arg) ? throw new AndroidHostException("missing argument; " + CommandHelp) : arg;
+
+        static double Number(string arg) => double.TryParse(arg, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double d)
+            ? d : throw new AndroidHostException("not a number: '" + arg + "'; " + CommandHelp);
 
         static string Unquote(string s) => s.Length >= 2 && s[0] == '"' && s[^1] == '"' ? s[1..^1] : s;
 
