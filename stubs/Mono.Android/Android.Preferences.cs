@@ -175,6 +175,7 @@ namespace Android.Preferences
     public class EditTextPreference : DialogPreference
     {
         string text;
+        internal string HostInputType;
 
         public EditTextPreference(Context context) : base(context) { }
         public EditTextPreference(Context context, IAttributeSet attrs) : base(context, attrs) { }

@@ -44,6 +44,8 @@ namespace Android.Widget
         }
 
         public string Hint { get; set; }
+        /// <summary>The layout's android:inputType: "number" takes digits only (the host's type keeps to it).</summary>
+        internal string HostInputType;
         public GravityFlags Gravity { get; set; }
         public float TextSize { get; set; } = 14f;
         public Color CurrentTextColor { get; private set; } = Color.Black;

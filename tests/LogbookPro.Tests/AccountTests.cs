@@ -40,7 +40,7 @@ namespace LogbookPro.Tests
         }
 
         [Theory]
-        [InlineData("abc", "pilot@example.com")]
+        [InlineData("", "pilot@example.com")]
         [InlineData("0", "pilot@example.com")]
         [InlineData("3302", " ")]
         public void SignIn_WithoutAWholeAccountIdAndAUsername_KeepsTheScreenAndTheSettings(string id, string user)
@@ -147,7 +147,7 @@ namespace LogbookPro.Tests
             AppDevice.Launch();
             AndroidHost.Click("SettingsRow");
 
-            AndroidHost.Type("account_id", "pilot");
+            AndroidHost.Type("account_id", "99999999999"); // digits only, as the keyboard gives, but past a whole number
 
             Assert.Equal("Account ID", AppDevice.DialogTitle);
             Assert.Equal(0, AccountDevice.Settings.AccountID);

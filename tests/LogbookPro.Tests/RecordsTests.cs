@@ -336,6 +336,10 @@ namespace LogbookPro.Tests
             SetTime("TimeOut");
 
             Assert.Equal("1100", Time("TimeOut")); // the last IN plus the next-flight gap of 60
+
+            AndroidHost.Launch<PreferencesFlightLog>(); // an interval takes digits only, as the device's keyboard gives
+            Assert.Throws<AndroidHostException>(() => AndroidHost.Type("nextflight", "abc"));
+            Assert.Equal(60, AccountDevice.Settings.TimeNextFlight);
         }
 
         [Theory]

@@ -645,6 +645,7 @@ namespace Android.App
             }
             if (view is not TextView textView) throw new AndroidHostException($"'{idName}' is a {view.GetType().Name}, not a text field");
             if (!view.Enabled) throw new AndroidHostException($"'{idName}' is disabled");
+            DigitsOnly(textView.HostInputType, idName, text);
             view.RequestFocus();
             textView.Text = text ?? "";
             if (textView is EditText edit) edit.SetSelection(edit.Text.Length);
@@ -765,6 +766,7 @@ namespace Android.App
             switch (preference)
             {
                 case EditTextPreference edit:
+                    DigitsOnly(edit.HostInputType, preference.Key, text);
                     if (edit.CallChangeListener(text)) edit.Text = text;
                     break;
                 case ListPreference list:
@@ -783,6 +785,13 @@ namespace Android.App
                 default:
                     throw new AndroidHostException($"'{preference.Key}' does not take a value");
             }
+        }
+
+        /// <summary>A field whose inputType is number takes digits only, as a device's keyboard gives no other keys.</summary>
+        static void DigitsOnly(string inputType, string idName, string text)
+        {
+            if (inputType == "number" && !(text ?? "").All(char.IsAsciiDigit))
+                throw new AndroidHostException($"'{idName}' takes digits only (its inputType is number): \"{text}\" can't be typed");
         }
 
         static bool IsEnabled(Preference p, PreferenceScreen screen)

@@ -144,6 +144,7 @@ namespace Android.App
             {
                 if (attrs["text"] is string t) text.Text = Res.Text(t);
                 if (attrs["hint"] is string h) text.Hint = Res.Text(h);
+                text.HostInputType = attrs["inputType"];
             }
             if (view is CompoundButton compound && attrs["checked"] == "true") compound.Checked = true;
             if (view is AndroidX.AppCompat.Widget.Toolbar toolbar && attrs["title"] is string title) toolbar.Title = Res.Text(title);
@@ -272,6 +273,7 @@ namespace Android.App
             if (attrs["persistent"] == "false") preference.Persistent = false;
             if (attrs["defaultValue"] is string def) preference.HostDefaultValue = Res.Text(def);
             if (preference is DialogPreference dialog) dialog.DialogTitle = Res.Text(attrs["dialogTitle"]);
+            if (preference is EditTextPreference edit) edit.HostInputType = attrs["inputType"];
             if (preference is ListPreference list)
             {
                 if (attrs["entries"] is string entries) list.SetEntries(Res.Array(entries));
