@@ -5,18 +5,7 @@ namespace Plugin.DeviceInfo.Abstractions
     public enum Platform
     {
         Android,
-        iOS,
-        WindowsPhone,
-        Windows,
-        WindowsTablet,
-        WindowsPhoneRT,
-        Unknown,
-        UWP,
-        macOS,
-        tvOS,
-        watchOS,
-        GTK,
-        Tizen
+        iOS
     }
 
     public interface IDeviceInfo
