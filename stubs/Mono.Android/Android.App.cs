@@ -22,9 +22,7 @@ namespace Android.App
         public bool Exported { get; set; }
         public string Icon { get; set; }
         public string Label { get; set; }
-        public bool MainLauncher { get; set; }
         public string Name { get; set; }
-        public bool NoHistory { get; set; }
         public Type ParentActivity { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
         public string Theme { get; set; }
@@ -34,10 +32,7 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
     public sealed class ApplicationAttribute : Attribute
     {
-        public bool AllowBackup { get; set; }
-        public string Icon { get; set; }
         public string Label { get; set; }
-        public string Theme { get; set; }
     }
 
     public class Application : ContextWrapper
@@ -51,7 +46,6 @@ namespace Android.App
         public static System.Threading.SynchronizationContext SynchronizationContext => AndroidHost.UiContext;
 
         public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
     }
 
     public class FragmentManager : Java.Lang.Object
@@ -75,8 +69,6 @@ namespace Android.App
             Dialog.SetCancelable(Cancelable);
             Dialog.Show();
         }
-
-        public virtual void Dismiss() => Dialog?.Dismiss();
     }
 
     public class Activity : ContextThemeWrapper
@@ -88,7 +80,7 @@ namespace Android.App
         internal int HostRequestCode = -1;
         internal Result HostResultCode = Result.Canceled;
         internal Intent HostResultData;
-        internal IMenu HostMenu;
+        internal HostMenu HostMenu;
         internal bool HostMenuInvalid = true;
         internal readonly Dictionary<int, Dialog> HostManagedDialogs = new Dictionary<int, Dialog>();
         internal AndroidX.AppCompat.Widget.Toolbar HostSupportToolbar;
@@ -221,13 +213,11 @@ namespace Android.App
 
         public Context Context { get; }
         public bool IsShowing { get; internal set; }
-        public Window Window => null;
 
-        /// <summary>Host view of the dialog: title, message, cancelable and the button texts.</summary>
+        /// <summary>Host view of the dialog: title, message and whether back cancels it.</summary>
         public string HostTitle { get; internal set; }
         public string HostMessage { get; internal set; }
         public bool HostCancelable { get; private set; } = true;
-        public IReadOnlyList<string> HostButtonTexts => HostButtons.ConvertAll(b => b.Text);
 
         public event EventHandler CancelEvent;
         public event EventHandler DismissEvent;
@@ -236,9 +226,7 @@ namespace Android.App
         protected virtual void OnCreate(Bundle savedInstanceState) { }
 
         public virtual void SetTitle(string title) => HostTitle = title;
-        public virtual void SetTitle(int titleId) => HostTitle = Context.GetString(titleId);
         public virtual void SetCancelable(bool flag) => HostCancelable = flag;
-        public void SetCanceledOnTouchOutside(bool cancel) { }
 
         public virtual void SetContentView(int layoutResID) => HostContent = LayoutInflater.From(Context).Inflate(layoutResID, null, false);
         public virtual void SetContentView(View view) => HostContent = view;
@@ -263,8 +251,6 @@ namespace Android.App
             DismissEvent?.Invoke(this, EventArgs.Empty);
         }
 
-        public void Hide() => Dismiss();
-
         public virtual void Cancel()
         {
             CancelEvent?.Invoke(this, EventArgs.Empty);
@@ -279,27 +265,40 @@ namespace Android.App
         }
     }
 
-    /// <summary>What an AlertDialog.Builder collects (shared by the Android.App and AndroidX builders).</summary>
-    internal sealed class AlertParams
+    /// <summary>The body of AlertDialog.Builder, shared by the Android.App and AndroidX builders: what it collects
+    /// goes on the dialog it creates (a later button of the same kind replaces the earlier one).</summary>
+    public abstract class AlertDialogBuilder<TBuilder, TDialog> : Java.Lang.Object
+        where TBuilder : AlertDialogBuilder<TBuilder, TDialog> where TDialog : Dialog
     {
-        public string Title, Message;
-        public bool Cancelable = true;
-        public View View;
-        public readonly List<(int which, string text, EventHandler<DialogClickEventArgs> handler)> Buttons = new();
+        readonly Context context;
+        readonly Func<Context, TDialog> newDialog;
+        readonly List<Action<TDialog>> steps = new List<Action<TDialog>>();
 
-        public void Button(int which, string text, EventHandler<DialogClickEventArgs> handler)
+        protected AlertDialogBuilder(Context context, Func<Context, TDialog> newDialog) { this.context = context; this.newDialog = newDialog; }
+
+        TBuilder Step(Action<TDialog> step) { steps.Add(step); return (TBuilder)this; }
+
+        public TBuilder SetTitle(string title) => Step(d => d.HostTitle = title);
+        public TBuilder SetMessage(string message) => Step(d => d.HostMessage = message);
+        public TBuilder SetMessage(int messageId) => SetMessage(context.GetString(messageId));
+        public TBuilder SetCancelable(bool cancelable) => Step(d => d.SetCancelable(cancelable));
+        public TBuilder SetIconAttribute(int attrId) => (TBuilder)this;
+        public TBuilder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetHostButton(AlertDialog.ButtonPositive, text, handler));
+        public TBuilder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetHostButton(AlertDialog.ButtonNegative, text, handler));
+        public TBuilder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetHostButton(AlertDialog.ButtonNeutral, text, handler));
+
+        public TDialog Create()
         {
-            Buttons.RemoveAll(b => b.which == which);
-            Buttons.Add((which, text, handler));
+            var dialog = newDialog(context);
+            foreach (var step in steps) step(dialog);
+            return dialog;
         }
 
-        public void ApplyTo(Dialog dialog)
+        public TDialog Show()
         {
-            dialog.HostTitle = Title;
-            dialog.HostMessage = Message;
-            dialog.SetCancelable(Cancelable);
-            if (View != null) dialog.SetContentView(View);
-            foreach (var b in Buttons) dialog.SetHostButton(b.which, b.text, b.handler);
+            var dialog = Create();
+            dialog.Show();
+            return dialog;
         }
     }
 
@@ -312,40 +311,10 @@ namespace Android.App
         protected AlertDialog(Context context) : base(context) { }
 
         public void SetMessage(string message) => HostMessage = message;
-        public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => SetHostButton(whichButton, text, handler);
 
-        public class Builder : Java.Lang.Object
+        public class Builder : AlertDialogBuilder<Builder, AlertDialog>
         {
-            readonly Context context;
-            readonly AlertParams p = new AlertParams();
-
-            public Builder(Context context) { this.context = context; }
-
-            public Builder SetTitle(string title) { p.Title = title; return this; }
-            public Builder SetTitle(int titleId) { p.Title = context.GetString(titleId); return this; }
-            public Builder SetMessage(string message) { p.Message = message; return this; }
-            public Builder SetMessage(int messageId) { p.Message = context.GetString(messageId); return this; }
-            public Builder SetCancelable(bool cancelable) { p.Cancelable = cancelable; return this; }
-            public Builder SetIcon(int iconId) => this;
-            public Builder SetIconAttribute(int attrId) => this;
-            public Builder SetView(View view) { p.View = view; return this; }
-            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(ButtonPositive, text, handler); return this; }
-            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(ButtonNegative, text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(ButtonNeutral, text, handler); return this; }
-
-            public AlertDialog Create()
-            {
-                var dialog = new AlertDialog(context);
-                p.ApplyTo(dialog);
-                return dialog;
-            }
-
-            public AlertDialog Show()
-            {
-                var dialog = Create();
-                dialog.Show();
-                return dialog;
-            }
+            public Builder(Context context) : base(context, c => new AlertDialog(c)) { }
         }
     }
 
@@ -354,20 +323,8 @@ namespace Android.App
         public ProgressDialog(Context context) : base(context) { }
 
         public ProgressDialogStyle Style { get; private set; }
-        public bool Indeterminate { get; set; } = true;
-        public int Progress { get; set; }
-        public int Max { get; set; } = 100;
 
         public void SetProgressStyle(ProgressDialogStyle style) => Style = style;
-
-        public static ProgressDialog Show(Context context, string title, string message)
-        {
-            var dialog = new ProgressDialog(context);
-            dialog.SetTitle(title);
-            dialog.SetMessage(message);
-            dialog.Show();
-            return dialog;
-        }
     }
 
     /// <summary>A date picker: the host answers it with a date ("dialog 2024-05-01") or OK / Cancel.</summary>

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -50,7 +49,6 @@ namespace Android.Content
     public class Intent : Java.Lang.Object, IParcelable
     {
         public const string ActionChooser = "android.intent.action.CHOOSER";
-        public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
@@ -62,7 +60,6 @@ namespace Android.Content
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 
-        public Intent() { }
         public Intent(Context packageContext, System.Type type) { ComponentType = type; }
         public Intent(string action) { Action = action; }
         public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
@@ -72,26 +69,17 @@ namespace Android.Content
         public string Action { get; set; }
         public Android.Net.Uri Data { get; set; }
         public string Type { get; set; }
-        public IDictionary<string, object> ExtrasMap => extras;
 
-        public Intent SetAction(string action) { Action = action; return this; }
-        public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public Intent SetType(string type) { Type = type; return this; }
 
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, long value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, double value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, string[] value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
 
-        public bool HasExtra(string name) => extras.ContainsKey(name);
-        public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public string[] GetStringArrayExtra(string name) => extras.TryGetValue(name, out var v) ? v as string[] : null;
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
-        public long GetLongExtra(string name, long defaultValue) => extras.TryGetValue(name, out var v) && v is long l ? l : defaultValue;
-        public double GetDoubleExtra(string name, double defaultValue) => extras.TryGetValue(name, out var v) && v is double d ? d : defaultValue;
         public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
 
@@ -173,22 +161,13 @@ namespace Android.Content
 
         public void Put(string key, string value) => Values[key] = value;
         public void Put(string key, int value) => Values[key] = value;
-        public void Put(string key, long value) => Values[key] = value;
         public void Put(string key, double value) => Values[key] = value;
-        public void Put(string key, float value) => Values[key] = value;
-        public void Put(string key, bool value) => Values[key] = value;
-        public bool ContainsKey(string key) => Values.ContainsKey(key);
-        public string GetAsString(string key) => Values.TryGetValue(key, out var v) ? Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) : null;
-        public ICollection<string> KeySet() => Values.Keys.ToList();
-        public int Size() => Values.Count;
     }
 
     public static class ContentUris
     {
         public static Android.Net.Uri WithAppendedId(Android.Net.Uri contentUri, long id) =>
             Android.Net.Uri.Parse(contentUri.ToString().TrimEnd('/') + "/" + id);
-        public static long ParseId(Android.Net.Uri contentUri) =>
-            long.TryParse(contentUri.LastPathSegment, out long id) ? id : -1;
     }
 
     /// <summary>Content providers of the headless device: rows are kept in memory by AndroidHost (calendar
@@ -202,8 +181,6 @@ namespace Android.Content
         public ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
             AndroidHost.Provider.Query(uri, projection, selection, selectionArgs, sortOrder);
         public Android.Net.Uri Insert(Android.Net.Uri url, ContentValues values) => AndroidHost.Provider.Insert(url, values);
-        public int Update(Android.Net.Uri uri, ContentValues values, string where, string[] selectionArgs) =>
-            AndroidHost.Provider.Update(uri, values, where, selectionArgs);
         public int Delete(Android.Net.Uri url, string where, string[] selectionArgs) => AndroidHost.Provider.Delete(url, where, selectionArgs);
 
         public static void RequestSync(Android.Accounts.Account account, string authority, Bundle extras) =>
@@ -214,7 +191,6 @@ namespace Android.Content
     {
         internal ClipboardManager() { }
         public string Text { get => AndroidHost.Clipboard; set => AndroidHost.Clipboard = value; }
-        public bool HasText => !string.IsNullOrEmpty(AndroidHost.Clipboard);
     }
 }
 
@@ -240,10 +216,7 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
         public string VersionName { get; set; }
-        public int VersionCode { get; set; }
-        public long LongVersionCode => VersionCode;
     }
 
     public class PackageManager : Java.Lang.Object
@@ -254,7 +227,7 @@ namespace Android.Content.PM
         {
             if (packageName != AndroidHost.PackageName)
                 throw new NameNotFoundException(packageName);
-            return new PackageInfo { PackageName = packageName, VersionName = AndroidHost.VersionName, VersionCode = AndroidHost.VersionCode };
+            return new PackageInfo { VersionName = AndroidHost.VersionName };
         }
 
         public class NameNotFoundException : Exception
@@ -278,12 +251,6 @@ namespace Android.Content.Res
                 throw new FileNotFoundException($"asset '{fileName}' not found (assets folder: {AndroidHost.AssetsRoot})", path);
             return File.OpenRead(path);
         }
-
-        public string[] List(string path)
-        {
-            string dir = Path.Combine(AndroidHost.AssetsRoot, path ?? "");
-            return Directory.Exists(dir) ? Directory.GetFileSystemEntries(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray() : new string[0];
-        }
     }
 
     /// <summary>The app's values (strings, colours, arrays) looked up by id through its Resource class.</summary>
@@ -294,9 +261,6 @@ namespace Android.Content.Res
         internal Context Context { get; }
 
         public string GetString(int id) => AndroidHost.Res.GetString(id);
-        public string GetString(int id, params object[] formatArgs) => string.Format(GetString(id), formatArgs);
-        public string[] GetStringArray(int id) => AndroidHost.Res.GetStringArray(id);
-        public int GetColor(int id, Theme theme) => AndroidHost.Res.GetColor(id);
 
         public class Theme : Java.Lang.Object { }
 

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android / AndroidX / Xamarin.Essentials) written for this project:
-// Android.Locations and Android.Gms.Common. The position, the provider and the Play Services answer are
-// device state that a run sets through AndroidHost.Device.
+// Android.Locations and Android.Gms.Common. The position is device state that a run sets through AndroidHost.Device;
+// the provider and the Play Services answer are as the device reports them.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -29,7 +29,6 @@ namespace Android.Locations
         public string Provider { get; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-        public double Altitude { get; set; }
         public long Time { get; set; }
         public bool HasAccuracy { get; private set; }
         public float Accuracy { get => accuracy; set { accuracy = value; HasAccuracy = true; } }
@@ -46,7 +45,6 @@ namespace Android.Locations
     public class LocationManager : Java.Lang.Object
     {
         public const string GpsProvider = "gps";
-        public const string NetworkProvider = "network";
 
         internal readonly List<ILocationListener> Listeners = new List<ILocationListener>();
 
@@ -54,14 +52,6 @@ namespace Android.Locations
 
         public string GetBestProvider(Criteria criteria, bool enabledOnly) =>
             AndroidHost.Device.LocationEnabled || !enabledOnly ? GpsProvider : null;
-
-        public bool IsProviderEnabled(string provider) => AndroidHost.Device.LocationEnabled;
-
-        public Location GetLastKnownLocation(string provider)
-        {
-            CheckPermission();
-            return AndroidHost.Device.CurrentLocation();
-        }
 
         public void RequestLocationUpdates(string provider, long minTime, float minDistance, ILocationListener listener)
         {

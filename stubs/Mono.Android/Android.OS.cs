@@ -17,20 +17,14 @@ namespace Android.Runtime
 namespace Android.Util
 {
     /// <summary>The attributes of one layout element, as the inflater passes them to a view's constructor.</summary>
-    public interface IAttributeSet
-    {
-        int AttributeCount { get; }
-        string GetAttributeName(int index);
-        string GetAttributeValue(int index);
-        string GetAttributeValue(string namespaceUri, string name);
-    }
+    public interface IAttributeSet { }
 
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
 }
 
 namespace Android.OS
 {
-    /// <summary>Device build strings; a run sets them through AndroidHost.Device.</summary>
+    /// <summary>Device build strings, as AndroidHost.Device reports them.</summary>
     public class Build
     {
         public static string Board => AndroidHost.Device.Board;
@@ -69,25 +63,9 @@ namespace Android.OS
         public Bundle() { }
 
         public void PutBoolean(string key, bool value) => values[key] = value;
-        public void PutString(string key, string value) => values[key] = value;
-        public void PutInt(string key, int value) => values[key] = value;
-        public void PutLong(string key, long value) => values[key] = value;
-        public bool GetBoolean(string key) => GetBoolean(key, false);
-        public bool GetBoolean(string key, bool defaultValue) => values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
-        public string GetString(string key) => values.TryGetValue(key, out var v) ? v as string : null;
-        public int GetInt(string key) => GetInt(key, 0);
-        public int GetInt(string key, int defaultValue) => values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
-        public long GetLong(string key) => values.TryGetValue(key, out var v) && v is long l ? l : 0;
-        public bool ContainsKey(string key) => values.ContainsKey(key);
-        public ICollection<string> KeySet() => values.Keys.ToList();
-        public int Size() => values.Count;
     }
 
-    public static class Environment
-    {
-        public static string DirectoryDocuments => "Documents";
-        public static string DirectoryDownloads => "Download";
-    }
+    public static class Environment { }
 }
 
 namespace Android.Net
@@ -116,22 +94,14 @@ namespace Android.Net
             {
                 Path = rest;
             }
-            else
-            {
-                IsOpaque = true;
-            }
         }
 
         public static Uri Parse(string uriString) => new Uri(uriString);
         public static Uri FromFile(Java.IO.File file) => new Uri("file://" + file.AbsolutePath);
-        public static Uri WithAppendedPath(Uri baseUri, string pathSegment) =>
-            new Uri(baseUri.ToString().TrimEnd('/') + "/" + System.Uri.EscapeDataString(pathSegment));
 
         public string Scheme { get; }
         public string Authority { get; }
-        public string Host => Authority?.Split('@').Last().Split(':')[0];
         public string Path { get; }
-        public bool IsOpaque { get; }
         public IList<string> PathSegments =>
             (Path ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries).Select(System.Uri.UnescapeDataString).ToList();
         public string LastPathSegment => PathSegments.LastOrDefault();
@@ -144,12 +114,7 @@ namespace Android.Net
 
 namespace Android.Accounts
 {
-    public class Account : Java.Lang.Object
-    {
-        public Account(string name, string type) { Name = name; Type = type; }
-        public string Name { get; }
-        public string Type { get; }
-    }
+    public class Account : Java.Lang.Object { }
 }
 
 namespace Android
@@ -160,8 +125,6 @@ namespace Android
         {
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-            public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";
-            public const string Internet = "android.permission.INTERNET";
             public const string ReadCalendar = "android.permission.READ_CALENDAR";
             public const string WriteCalendar = "android.permission.WRITE_CALENDAR";
         }
@@ -178,31 +141,16 @@ namespace Android
         public sealed class Id
         {
             public const int Content = 16908290;
-            public const int Empty = 16908292;
             public const int Home = 16908332;
             public const int List = 16908298;
-            public const int Message = 16908299;
             public const int Text1 = 16908308;
-            public const int Title = 16908310;
-            public const int Button1 = 16908313;
-            public const int Button2 = 16908314;
-            public const int Button3 = 16908315;
         }
 
         public sealed class Layout
         {
             public const int SimpleListItem1 = 17367043;
             public const int SimpleSpinnerItem = 17367048;
-            public const int SimpleSpinnerDropDownItem = 17367049;
             public const int ListContent = 17367060;
-        }
-
-        public sealed class String
-        {
-            public const int Cancel = 17039360;
-            public const int No = 17039369;
-            public const int Ok = 17039370;
-            public const int Yes = 17039379;
         }
     }
 }

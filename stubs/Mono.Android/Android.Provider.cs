@@ -10,22 +10,10 @@ namespace Android.Database
     public interface ICursor : IDisposable
     {
         int Count { get; }
-        int Position { get; }
-        int ColumnCount { get; }
-        string[] GetColumnNames();
-        bool IsAfterLast { get; }
-        bool IsClosed { get; }
         bool MoveToFirst();
         bool MoveToNext();
-        bool MoveToPosition(int position);
-        int GetColumnIndex(string columnName);
-        string GetColumnName(int columnIndex);
         string GetString(int columnIndex);
         int GetInt(int columnIndex);
-        long GetLong(int columnIndex);
-        double GetDouble(int columnIndex);
-        bool IsNull(int columnIndex);
-        void Close();
     }
 }
 
@@ -42,13 +30,7 @@ namespace Android.Provider
             public static class InterfaceConsts
             {
                 public const string Id = "_id";
-                public const string AccountName = "account_name";
-                public const string AccountType = "account_type";
-                public const string CalendarAccessLevel = "calendar_access_level";
                 public const string CalendarDisplayName = "calendar_displayName";
-                public const string Name = "name";
-                public const string OwnerAccount = "ownerAccount";
-                public const string Visible = "visible";
             }
         }
 
@@ -58,7 +40,6 @@ namespace Android.Provider
 
             public static class InterfaceConsts
             {
-                public const string Id = "_id";
                 public const string AllDay = "allDay";
                 public const string CalendarId = "calendar_id";
                 public const string Description = "description";
@@ -78,7 +59,6 @@ namespace Android.Provider
 
             public static class InterfaceConsts
             {
-                public const string Id = "_id";
                 public const string EventId = "event_id";
                 public const string Method = "method";
                 public const string Minutes = "minutes";
@@ -91,7 +71,6 @@ namespace Android.Provider
     public sealed class Settings
     {
         public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
-        public const string ActionSettings = "android.settings.SETTINGS";
 
         public sealed class Secure
         {

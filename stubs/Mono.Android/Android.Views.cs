@@ -87,7 +87,6 @@ namespace Android.Views
             add { click += value; Clickable = true; }
             remove { click -= value; }
         }
-        public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<FocusChangeEventArgs> FocusChange;
 
         public void SetOnClickListener(IOnClickListener listener) { clickListener = listener; Clickable |= listener != null; }
@@ -99,13 +98,6 @@ namespace Android.Views
             click?.Invoke(this, EventArgs.Empty);
             clickListener?.OnClick(this);
             return true;
-        }
-
-        public bool PerformLongClick()
-        {
-            var args = new LongClickEventArgs(true);
-            LongClick?.Invoke(this, args);
-            return LongClick != null && args.Handled;
         }
 
         public virtual bool RequestFocus()
@@ -159,12 +151,6 @@ namespace Android.Views
             public FocusChangeEventArgs(bool hasFocus) { HasFocus = hasFocus; }
             public bool HasFocus { get; }
         }
-
-        public class LongClickEventArgs : EventArgs
-        {
-            public LongClickEventArgs(bool handled) { Handled = handled; }
-            public bool Handled { get; set; }
-        }
     }
 
     public abstract class ViewGroup : View, IViewParent
@@ -215,7 +201,6 @@ namespace Android.Views
 
         public class LayoutParams : Java.Lang.Object
         {
-            public const int FillParent = -1;
             public const int MatchParent = -1;
             public const int WrapContent = -2;
 
@@ -257,28 +242,13 @@ namespace Android.Views
 
     public interface IMenu
     {
-        IMenuItem Add(string title);
-        IMenuItem Add(int groupId, int itemId, int order, string title);
         IMenuItem FindItem(int id);
-        IMenuItem GetItem(int index);
-        int Size();
-        bool HasVisibleItems { get; }
-        void RemoveItem(int id);
-        void Clear();
     }
 
     public interface IMenuItem
     {
         int ItemId { get; }
-        int GroupId { get; }
-        Java.Lang.ICharSequence TitleFormatted { get; }
-        bool IsEnabled { get; }
-        bool IsVisible { get; }
-        bool IsChecked { get; }
         IMenuItem SetEnabled(bool enabled);
-        IMenuItem SetVisible(bool visible);
-        IMenuItem SetChecked(bool isChecked);
-        IMenuItem SetTitle(string title);
     }
 
     /// <summary>Inflates the app's Resources/menu XML files into an IMenu.</summary>

@@ -322,12 +322,6 @@ namespace Android.Widget
         public Context Context { get; }
         public int Count => items.Count;
         public T GetItem(int position) => items[position];
-        public int GetPosition(T item) => items.IndexOf(item);
-        public void Add(T item) => items.Add(item);
-        public void AddAll(ICollection<T> collection) => items.AddRange(collection);
-        public void Clear() => items.Clear();
-        public void NotifyDataSetChanged() { }
-        public void SetDropDownViewResource(int resource) { }
         public override string ToString() => string.Join(", ", items);
         string IHostItems.ItemText(int position) => items[position]?.ToString() ?? "";
     }

@@ -28,7 +28,6 @@ namespace AndroidX.AppCompat.Widget
             get => title == null ? null : new SpannedString(title);
             set => title = value?.ToString();
         }
-        public string Subtitle { get; set; }
         internal View.IOnClickListener NavigationListener { get; private set; }
 
         public void SetNavigationOnClickListener(View.IOnClickListener listener) => NavigationListener = listener;
@@ -39,22 +38,12 @@ namespace AndroidX.AppCompat.App
 {
     public class ActionBar : Java.Lang.Object
     {
-        readonly Activity activity;
-
-        internal ActionBar(Activity activity) { this.activity = activity; }
+        internal ActionBar() { }
 
         internal bool HomeAsUp { get; private set; }
-        public string Title { get => activity.Title; set => activity.Title = value; }
-        public string Subtitle { get; set; }
-        public bool IsShowing { get; private set; } = true;
 
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => HomeAsUp = showHomeAsUp;
-        public void SetHomeButtonEnabled(bool enabled) { }
-        public void SetDisplayShowTitleEnabled(bool showTitle) { }
         public void SetLogo(int resId) { }
-        public void SetIcon(int resId) { }
-        public void Hide() => IsShowing = false;
-        public void Show() => IsShowing = true;
     }
 
     public class AppCompatActivity : Activity
@@ -64,7 +53,7 @@ namespace AndroidX.AppCompat.App
         public AppCompatActivity() { }
         protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public ActionBar SupportActionBar => actionBar ??= new ActionBar(this);
+        public ActionBar SupportActionBar => actionBar ??= new ActionBar();
 
         public void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar)
         {
@@ -76,9 +65,6 @@ namespace AndroidX.AppCompat.App
     public static class AppCompatDelegate
     {
         public const int ModeNightFollowSystem = -1;
-        public const int ModeNightNo = 1;
-        public const int ModeNightYes = 2;
-        public const int ModeNightAutoBattery = 3;
 
         public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
     }
@@ -87,40 +73,9 @@ namespace AndroidX.AppCompat.App
     {
         protected AlertDialog(Context context) : base(context) { }
 
-        public void SetMessage(string message) => HostMessage = message;
-
-        public class Builder : Java.Lang.Object
+        public class Builder : AlertDialogBuilder<Builder, AlertDialog>
         {
-            readonly Context context;
-            readonly AlertParams p = new AlertParams();
-
-            public Builder(Context context) { this.context = context; }
-
-            public Builder SetTitle(string title) { p.Title = title; return this; }
-            public Builder SetTitle(int titleId) { p.Title = context.GetString(titleId); return this; }
-            public Builder SetMessage(string message) { p.Message = message; return this; }
-            public Builder SetMessage(int messageId) { p.Message = context.GetString(messageId); return this; }
-            public Builder SetCancelable(bool cancelable) { p.Cancelable = cancelable; return this; }
-            public Builder SetIcon(int iconId) => this;
-            public Builder SetIconAttribute(int attrId) => this;
-            public Builder SetView(View view) { p.View = view; return this; }
-            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonPositive, text, handler); return this; }
-            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonNegative, text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { p.Button(Android.App.AlertDialog.ButtonNeutral, text, handler); return this; }
-
-            public AlertDialog Create()
-            {
-                var dialog = new AlertDialog(context);
-                p.ApplyTo(dialog);
-                return dialog;
-            }
-
-            public AlertDialog Show()
-            {
-                var dialog = Create();
-                dialog.Show();
-                return dialog;
-            }
+            public Builder(Context context) : base(context, c => new AlertDialog(c)) { }
         }
     }
 }
@@ -141,7 +96,6 @@ namespace AndroidX.Core.Content
     public static class ContextCompat
     {
         public static int GetColor(Context context, int id) => AndroidHost.Res.GetColor(id);
-        public static Drawable GetDrawable(Context context, int id) => AndroidHost.Res.GetDrawable(id);
     }
 }
 

@@ -11,8 +11,6 @@ namespace Java.Lang
         public Object() { }
         public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
 
-        public IntPtr Handle => IntPtr.Zero;
-
         public void Dispose()
         {
             Dispose(true);
@@ -24,8 +22,6 @@ namespace Java.Lang
 
     public interface ICharSequence
     {
-        int Length();
-        char CharAt(int index);
         string ToString();
     }
 }
@@ -38,8 +34,6 @@ namespace Java.IO
 
         public string Path { get; }
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
-        public string Name => System.IO.Path.GetFileName(Path);
-        public bool Exists() => System.IO.File.Exists(Path) || System.IO.Directory.Exists(Path);
         public override string ToString() => Path;
     }
 }

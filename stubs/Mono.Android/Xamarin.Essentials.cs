@@ -13,8 +13,6 @@ namespace Xamarin.Essentials
 {
     public static class AppInfo
     {
-        public static string PackageName => AndroidHost.PackageName;
-        public static string Name => AndroidHost.AppLabel;
         public static string VersionString => AndroidHost.VersionName;
         public static string BuildString => AndroidHost.VersionCode.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
@@ -28,16 +26,15 @@ namespace Xamarin.Essentials
 
     public readonly struct DisplayInfo
     {
-        public DisplayInfo(double width, double height, double density) { Width = width; Height = height; Density = density; }
+        public DisplayInfo(double width, double height) { Width = width; Height = height; }
         public double Width { get; }
         public double Height { get; }
-        public double Density { get; }
     }
 
     public static class DeviceDisplay
     {
         public static DisplayInfo MainDisplayInfo =>
-            new DisplayInfo(AndroidHost.Device.DisplayWidth, AndroidHost.Device.DisplayHeight, AndroidHost.Device.DisplayDensity);
+            new DisplayInfo(AndroidHost.Device.DisplayWidth, AndroidHost.Device.DisplayHeight);
     }
 
     public readonly struct DeviceIdiom : IEquatable<DeviceIdiom>
@@ -47,10 +44,6 @@ namespace Xamarin.Essentials
 
         public static DeviceIdiom Phone { get; } = new DeviceIdiom("Phone");
         public static DeviceIdiom Tablet { get; } = new DeviceIdiom("Tablet");
-        public static DeviceIdiom Desktop { get; } = new DeviceIdiom("Desktop");
-        public static DeviceIdiom TV { get; } = new DeviceIdiom("TV");
-        public static DeviceIdiom Watch { get; } = new DeviceIdiom("Watch");
-        public static DeviceIdiom Unknown { get; } = new DeviceIdiom("Unknown");
 
         public bool Equals(DeviceIdiom other) => string.Equals(idiom, other.idiom, StringComparison.OrdinalIgnoreCase);
         public override bool Equals(object obj) => obj is DeviceIdiom d && Equals(d);
@@ -63,9 +56,6 @@ namespace Xamarin.Essentials
     public static class DeviceInfo
     {
         public static DeviceIdiom Idiom => AndroidHost.Device.IsTablet ? DeviceIdiom.Tablet : DeviceIdiom.Phone;
-        public static string Model => AndroidHost.Device.Model;
-        public static string Manufacturer => AndroidHost.Device.Manufacturer;
-        public static string VersionString => AndroidHost.Device.Release;
     }
 
     public enum PermissionStatus { Unknown = 0, Denied = 1, Disabled = 2, Granted = 3, Restricted = 4 }
@@ -86,7 +76,6 @@ namespace Xamarin.Essentials
         {
             public abstract Task<PermissionStatus> CheckStatusAsync();
             public abstract Task<PermissionStatus> RequestAsync();
-            public abstract void EnsureDeclared();
             public abstract bool ShouldShowRationale();
         }
 
@@ -107,7 +96,6 @@ namespace Xamarin.Essentials
                 return granted ? PermissionStatus.Granted : PermissionStatus.Denied;
             }
 
-            public override void EnsureDeclared() { }
             public override bool ShouldShowRationale() => AndroidHost.Device.ShowPermissionRationale;
         }
 

@@ -36,18 +36,13 @@ namespace Android.App
         // ================================================================ configuration
 
         static Type resourceType;
-        static string resourcesRoot, assetsRoot, dataFolder, packageName, versionName, appLabel;
-        static int? versionCode;
+        static string resourcesRoot, assetsRoot, dataFolder;
         static XElement manifest;
         static bool manifestRead;
 
-        /// <summary>The app's generated Resource class (nested Layout, Id, Menu, Xml ...). Found by itself when not
-        /// set: a class named Resource with a nested Layout or Id, in the application's assembly first.</summary>
-        public static Type ResourceType
-        {
-            get => resourceType ??= FindResourceType(app?.GetType().Assembly);
-            set { resourceType = value; res = null; }
-        }
+        /// <summary>The app's generated Resource class (nested Layout, Id, Menu, Xml ...), found by itself: a class
+        /// named Resource with a nested Layout or Id, in the application's assembly first.</summary>
+        public static Type ResourceType => resourceType ??= FindResourceType(app?.GetType().Assembly);
 
         /// <summary>The app's Resources folder (layout/, menu/, xml/, values/). Default: Resources beside the program.</summary>
         public static string ResourcesRoot
@@ -70,24 +65,17 @@ namespace Android.App
             set { dataFolder = value; lock (prefs) prefs.Clear(); }
         }
 
-        /// <summary>Package name; default from AndroidManifest.xml beside the Resources folder (or in Properties/).</summary>
-        public static string PackageName { get => packageName ?? ManifestValue("package") ?? "com.example.app"; set => packageName = value; }
-        public static string VersionName { get => versionName ?? ManifestValue("versionName") ?? "1.0.0"; set => versionName = value; }
-        public static int VersionCode
-        {
-            get => versionCode ?? (int.TryParse(ManifestValue("versionCode"), out int v) ? v : 1);
-            set => versionCode = value;
-        }
-        public static string AppLabel
-        {
-            get => appLabel ?? ManifestLabel() ?? app?.GetType().GetCustomAttribute<ApplicationAttribute>(false)?.Label;
-            set => appLabel = value;
-        }
+        /// <summary>Package name, version and label from AndroidManifest.xml beside the Resources folder (or in Properties/).</summary>
+        public static string PackageName => ManifestValue("package") ?? "com.example.app";
+        public static string VersionName => ManifestValue("versionName") ?? "1.0.0";
+        public static int VersionCode => int.TryParse(ManifestValue("versionCode"), out int v) ? v : 1;
+        public static string AppLabel => ManifestLabel() ?? app?.GetType().GetCustomAttribute<ApplicationAttribute>(false)?.Label;
 
         /// <summary>How long a host action waits for the app's queued callbacks and async handlers to finish.</summary>
-        public static TimeSpan IdleTimeout { get; set; } = TimeSpan.FromSeconds(30);
+        public static TimeSpan IdleTimeout { get; } = TimeSpan.FromSeconds(30);
 
-        /// <summary>Device state a run may set: network, location, granted permissions, Play Services, build strings.</summary>
+        /// <summary>Device state: the location and granted permissions a run sets; network, Play Services and build
+        /// strings as this headless device reports them.</summary>
         public static DeviceState Device { get; private set; } = new DeviceState();
 
         static string ManifestValue(string name)
@@ -145,7 +133,6 @@ namespace Android.App
 
         public static Application Application => app;
         public static Activity CurrentActivity => stack.LastOrDefault();
-        public static IReadOnlyList<Activity> BackStack => stack.ToList();
         /// <summary>Dialogs open over the current activity, the top one last.</summary>
         public static IReadOnlyList<Dialog> Dialogs { get { lock (dialogs) return dialogs.Where(d => Owner(d) == null || Owner(d) == CurrentActivity).ToList(); } }
         public static Dialog TopDialog => Dialogs.LastOrDefault();
@@ -154,8 +141,6 @@ namespace Android.App
         public static IReadOnlyList<Intent> SentIntents { get { lock (sentIntents) return sentIntents.ToList(); } }
         /// <summary>Exceptions the app threw in lifecycle calls, posted callbacks and async handlers.</summary>
         public static IReadOnlyList<Exception> Errors { get { lock (errors) return errors.ToList(); } }
-        /// <summary>Everything noted for the user: toasts, sent intents, permission requests ...</summary>
-        public static IReadOnlyList<string> Log => log.ToList();
         public static string Clipboard { get; set; }
         public static bool KeyboardShown { get; internal set; }
         public static View FocusedView { get; private set; }
@@ -213,8 +198,6 @@ namespace Android.App
         }
 
         // ================================================================ application and activities
-
-        public static T Start<T>() where T : Application => (T)Start(CreateApplication(typeof(T)));
 
         /// <summary>Makes this the running application and calls its OnCreate. A different application already
         /// running is ended first, as a new process would be (activities and dialogs go; the device state stays).</summary>
@@ -417,15 +400,6 @@ namespace Android.App
         /// <summary>Pumps the main thread's queue until the app is idle (nothing queued, no async handler running).</summary>
         public static void Idle() => Run(() => { });
 
-        /// <summary>Pumps until the condition holds; false when the time (default IdleTimeout) ran out.</summary>
-        public static bool WaitFor(Func<bool> condition, TimeSpan? timeout = null)
-        {
-            var previous = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(ui);
-            try { return ui.WaitFor(condition, timeout ?? IdleTimeout); }
-            finally { SynchronizationContext.SetSynchronizationContext(previous); }
-        }
-
         internal static void Post(Action action) => ui.Post(_ => action(), null);
 
         internal static void RunOnUiThread(Action action)
@@ -618,14 +592,6 @@ namespace Android.App
             else if (!list.PerformItemClick(null, position, position)) Note($"click on item {position} of {idName}: nothing happens");
         });
 
-        /// <summary>Long-presses a view.</summary>
-        public static void LongClick(string idName) => Run(() =>
-        {
-            var view = FindShownView(idName, true);
-            if (!view.Enabled) throw new AndroidHostException($"'{idName}' is disabled");
-            if (!view.PerformLongClick()) Note($"long click on {idName}: nothing happens");
-        });
-
         /// <summary>Types text into a text view, replacing what it holds (text events are raised), or sets the value
         /// of an EditText / List / CheckBox preference by its key.</summary>
         public static void Type(string idName, string text) => Run(() =>
@@ -673,7 +639,7 @@ namespace Android.App
                 if (TopDialog != null) throw new AndroidHostException("a dialog is open: answer it first");
                 var menu = PrepareMenu(activity) ?? throw new AndroidHostException($"{activity.GetType().Name} has no options menu");
                 int id = Id(idName);
-                var item = menu.FindItem(id) ?? throw new AndroidHostException($"no menu item '{idName}'; the menu has: {MenuText(menu)}");
+                var item = menu.Find(id) ?? throw new AndroidHostException($"no menu item '{idName}'; the menu has: {MenuText(menu)}");
                 if (!item.IsVisible) throw new AndroidHostException($"menu item '{idName}' is hidden");
                 if (!item.IsEnabled) throw new AndroidHostException($"menu item '{idName}' is disabled");
                 activity.OnOptionsItemSelected(item);
@@ -803,7 +769,7 @@ namespace Android.App
             return true;
         }
 
-        static IMenu PrepareMenu(Activity activity)
+        static HostMenu PrepareMenu(Activity activity)
         {
             if (activity.HostMenu == null || activity.HostMenuInvalid)
             {
@@ -815,9 +781,9 @@ namespace Android.App
             return activity.OnPrepareOptionsMenu(activity.HostMenu) ? activity.HostMenu : null;
         }
 
-        static string MenuText(IMenu menu)
+        static string MenuText(HostMenu menu)
         {
-            var items = ((HostMenu)menu).Items.Where(i => i.IsVisible)
+            var items = menu.Items.Where(i => i.IsVisible)
                 .Select(i => $"{IdName(i.ItemId)} \"{i.TitleFormatted}\"" + (i.IsEnabled ? "" : " [disabled]"));
             return string.Join(" | ", items);
         }
@@ -983,7 +949,6 @@ namespace Android.App
                         if (int.TryParse(afterFirst, out int position)) ClickItem(Need(firstArg), position);
                         else Click(Need(firstArg));
                         break;
-                    case "longclick": LongClick(Need(firstArg)); break;
                     case "type": Type(Need(firstArg), Unquote(afterFirst)); break;
                     case "enter": EditorAction(Need(firstArg)); break;
                     case "menu": Menu(Need(firstArg)); break;
@@ -1020,37 +985,33 @@ namespace Android.App
             double? latitude, longitude;
             float accuracy = 10f;
 
-            public NetworkAccess NetworkAccess { get; set; } = NetworkAccess.Internet;
-            public bool HasLocationManager { get; set; } = true;
-            public bool LocationEnabled { get; set; } = true;
-            public bool ShowPermissionRationale { get; set; }
-            public int GooglePlayServicesResult { get; set; } = Android.Gms.Common.ConnectionResult.Success;
-            public string AndroidId { get; set; } = "5a1e0c0ffee0cafe";
-            public bool IsTablet { get; set; }
-            public double DisplayWidth { get; set; } = 1080;
-            public double DisplayHeight { get; set; } = 2340;
-            public double DisplayDensity { get; set; } = 2.75;
+            public NetworkAccess NetworkAccess { get; } = NetworkAccess.Internet;
+            public bool HasLocationManager { get; } = true;
+            public bool LocationEnabled { get; } = true;
+            public bool ShowPermissionRationale { get; }
+            public int GooglePlayServicesResult { get; } = Android.Gms.Common.ConnectionResult.Success;
+            public string AndroidId { get; } = "5a1e0c0ffee0cafe";
+            public bool IsTablet { get; }
+            public double DisplayWidth { get; } = 1080;
+            public double DisplayHeight { get; } = 2340;
 
-            public string Board { get; set; } = "headless";
-            public string Brand { get; set; } = "generic";
-            public string DeviceName { get; set; } = "headless_x86_64";
-            public string Display { get; set; } = "headless-13.0";
-            public string Host { get; set; } = "localhost";
-            public string BuildId { get; set; } = "TQ3A.230901.001";
-            public string Manufacturer { get; set; } = "Headless";
-            public string Model { get; set; } = "Headless Android";
-            public string Product { get; set; } = "headless";
-            public string Tags { get; set; } = "release-keys";
-            public string BuildType { get; set; } = "user";
-            public string User { get; set; } = "android-build";
-            public string Release { get; set; } = "13";
-            public BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.Tiramisu;
-
-            public IReadOnlyCollection<string> GrantedPermissions { get { lock (granted) return granted.ToList(); } }
+            public string Board { get; } = "headless";
+            public string Brand { get; } = "generic";
+            public string DeviceName { get; } = "headless_x86_64";
+            public string Display { get; } = "headless-13.0";
+            public string Host { get; } = "localhost";
+            public string BuildId { get; } = "TQ3A.230901.001";
+            public string Manufacturer { get; } = "Headless";
+            public string Model { get; } = "Headless Android";
+            public string Product { get; } = "headless";
+            public string Tags { get; } = "release-keys";
+            public string BuildType { get; } = "user";
+            public string User { get; } = "android-build";
+            public string Release { get; } = "13";
+            public BuildVersionCodes SdkInt { get; } = BuildVersionCodes.Tiramisu;
 
             /// <summary>Grants runtime permissions (Android.Manifest.Permission names); the app's checks and requests answer from these.</summary>
             public void Grant(params string[] permissions) { lock (granted) foreach (var p in permissions) granted.Add(p); }
-            public void Revoke(params string[] permissions) { lock (granted) foreach (var p in permissions) granted.Remove(p); }
             public bool IsGranted(string permission) { lock (granted) return granted.Contains(permission); }
 
             /// <summary>Sets the device position; location listeners get it (posted to the main thread).</summary>
@@ -1059,8 +1020,6 @@ namespace Android.App
                 this.latitude = latitude; this.longitude = longitude; this.accuracy = accuracy;
                 DeliverLocation();
             }
-
-            public void ClearLocation() { latitude = longitude = null; }
 
             internal Location CurrentLocation() =>
                 latitude == null ? null : new Location(LocationManager.GpsProvider)
@@ -1076,19 +1035,15 @@ namespace Android.App
         readonly List<HostMenuItem> items = new List<HostMenuItem>();
 
         public IReadOnlyList<HostMenuItem> Items => items;
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
-        public IMenuItem Add(int groupId, int itemId, int order, string title)
+        public HostMenuItem Add(int groupId, int itemId, int order, string title)
         {
             var item = new HostMenuItem(itemId, groupId, title);
             items.Add(item);
             return item;
         }
-        public IMenuItem FindItem(int id) => items.FirstOrDefault(i => i.ItemId == id);
-        public IMenuItem GetItem(int index) => items[index];
-        public int Size() => items.Count;
+        public IMenuItem FindItem(int id) => Find(id);
+        public HostMenuItem Find(int id) => items.FirstOrDefault(i => i.ItemId == id);
         public bool HasVisibleItems => items.Any(i => i.IsVisible);
-        public void RemoveItem(int id) => items.RemoveAll(i => i.ItemId == id);
-        public void Clear() => items.Clear();
     }
 
     internal sealed class HostMenuItem : Java.Lang.Object, IMenuItem
@@ -1106,6 +1061,5 @@ namespace Android.App
         public IMenuItem SetEnabled(bool enabled) { IsEnabled = enabled; return this; }
         public IMenuItem SetVisible(bool visible) { IsVisible = visible; return this; }
         public IMenuItem SetChecked(bool isChecked) { IsChecked = isChecked; return this; }
-        public IMenuItem SetTitle(string title) { this.title = title; return this; }
     }
 }

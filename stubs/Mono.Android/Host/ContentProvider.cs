@@ -62,19 +62,7 @@ namespace Android.App
                 string[] columns = projection ?? table.Rows.SelectMany(r => r.Keys).Distinct().ToArray();
                 if (!string.IsNullOrWhiteSpace(sortOrder)) rows = Sort(rows, sortOrder);
                 var data = rows.Select(r => columns.Select(c => r.TryGetValue(c, out var v) ? v : null).ToArray()).ToList();
-                return new HostCursor(columns, data);
-            }
-        }
-
-        public int Update(Uri uri, ContentValues values, string where, string[] selectionArgs)
-        {
-            lock (tables)
-            {
-                var (table, id) = Resolve(uri, true);
-                var rows = Select(table, id, where, selectionArgs).ToList();
-                foreach (var row in rows)
-                    foreach (var kv in values.Values) row[kv.Key] = kv.Value;
-                return rows.Count;
+                return new HostCursor(data);
             }
         }
 
@@ -190,18 +178,12 @@ namespace Android.App
 
     internal sealed class HostCursor : Java.Lang.Object, ICursor
     {
-        readonly string[] columns;
         readonly List<object[]> rows;
 
-        public HostCursor(string[] columns, List<object[]> rows) { this.columns = columns; this.rows = rows; }
+        public HostCursor(List<object[]> rows) { this.rows = rows; }
 
         public int Count => rows.Count;
         public int Position { get; private set; } = -1;
-        public int ColumnCount => columns.Length;
-        public bool IsAfterLast => Position >= rows.Count;
-        public bool IsClosed { get; private set; }
-
-        public string[] GetColumnNames() => (string[])columns.Clone();
         public bool MoveToFirst() => MoveToPosition(0);
         public bool MoveToNext() => MoveToPosition(Position + 1);
 
@@ -210,9 +192,6 @@ namespace Android.App
             Position = Math.Max(-1, Math.Min(position, rows.Count));
             return Position >= 0 && Position < rows.Count;
         }
-
-        public int GetColumnIndex(string columnName) => Array.IndexOf(columns, columnName);
-        public string GetColumnName(int columnIndex) => columns[columnIndex];
 
         object Value(int column)
         {
@@ -226,7 +205,5 @@ namespace Android.App
         public long GetLong(int columnIndex) => (long)GetDouble(columnIndex);
         public double GetDouble(int columnIndex) =>
             double.TryParse(GetString(columnIndex), NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? d : 0;
-        public bool IsNull(int columnIndex) => Value(columnIndex) == null;
-        public void Close() => IsClosed = true;
     }
 }

@@ -22,12 +22,6 @@ namespace Android.App
 
         public XmlAttributeSet(XElement element) { attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToList(); }
 
-        public int AttributeCount => attributes.Count;
-        public string GetAttributeName(int index) => attributes[index].Name.LocalName;
-        public string GetAttributeValue(int index) => attributes[index].Value;
-        public string GetAttributeValue(string namespaceUri, string name) =>
-            attributes.FirstOrDefault(a => a.Name.LocalName == name && (namespaceUri == null || a.Name.NamespaceName == namespaceUri))?.Value;
-
         /// <summary>An android: (or app:) attribute by its local name.</summary>
         public string this[string name] => attributes.FirstOrDefault(a => a.Name.LocalName == name)?.Value;
     }
@@ -194,10 +188,10 @@ namespace Android.App
         public void InflateMenu(int menuRes, IMenu menu)
         {
             var root = Res.Load("menu", menuRes);
-            AddItems(root, menu, 0);
+            AddItems(root, (HostMenu)menu, 0);
         }
 
-        void AddItems(XElement element, IMenu menu, int groupId)
+        void AddItems(XElement element, HostMenu menu, int groupId)
         {
             foreach (var child in element.Elements())
             {

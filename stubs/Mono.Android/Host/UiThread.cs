@@ -85,23 +85,5 @@ namespace Android.App
                 }
             }
         }
-
-        /// <summary>Pumps until the condition holds or the time is up.</summary>
-        public bool WaitFor(Func<bool> condition, TimeSpan timeout)
-        {
-            var deadline = DateTime.UtcNow + timeout;
-            while (true)
-            {
-                Drain();
-                if (condition()) return true;
-                lock (gate)
-                {
-                    if (queue.Count > 0) continue;
-                    var left = deadline - DateTime.UtcNow;
-                    if (left <= TimeSpan.Zero) return false;
-                    Monitor.Wait(gate, left < TimeSpan.FromMilliseconds(50) ? left : TimeSpan.FromMilliseconds(50));
-                }
-            }
-        }
     }
 }
