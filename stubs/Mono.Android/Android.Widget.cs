@@ -44,6 +44,8 @@ namespace Android.Widget
         }
 
         public string Hint { get; set; }
+        /// <summary>The layout's android:inputType: "number" takes digits only (the host's type keeps to it).</summary>
+        internal string HostInputType;
         public GravityFlags Gravity { get; set; }
         public float TextSize { get; set; } = 14f;
         public Color CurrentTextColor { get; private set; } = Color.Black;
@@ -320,12 +322,6 @@ namespace Android.Widget
         public Context Context { get; }
         public int Count => items.Count;
         public T GetItem(int position) => items[position];
-        public int GetPosition(T item) => items.IndexOf(item);
-        public void Add(T item) => items.Add(item);
-        public void AddAll(ICollection<T> collection) => items.AddRange(collection);
-        public void Clear() => items.Clear();
-        public void NotifyDataSetChanged() { }
-        public void SetDropDownViewResource(int resource) { }
         public override string ToString() => string.Join(", ", items);
         string IHostItems.ItemText(int position) => items[position]?.ToString() ?? "";
     }

@@ -46,7 +46,7 @@ namespace LogbookPro.Tests
             AppDevice.Launch();
             AndroidHost.Menu("menu_sync");
 
-            AndroidHost.Type("textAccountId", "abc");
+            AndroidHost.Type("textAccountId", "");
             AndroidHost.Type("textUsername", "pilot@example.com");
             AndroidHost.Click("buttonSignIn");
 
@@ -144,7 +144,7 @@ namespace LogbookPro.Tests
             AppDevice.Launch();
             AndroidHost.Click("SettingsRow");
 
-            AndroidHost.Type("account_id", "pilot");
+            AndroidHost.Type("account_id", "99999999999"); // digits only, as the keyboard gives, but past a whole number
 
             Assert.Equal("Account ID", AppDevice.DialogTitle);
             Assert.Equal(0, AccountDevice.Settings.AccountID);

@@ -22,12 +22,6 @@ namespace Android.App
 
         public XmlAttributeSet(XElement element) { attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToList(); }
 
-        public int AttributeCount => attributes.Count;
-        public string GetAttributeName(int index) => attributes[index].Name.LocalName;
-        public string GetAttributeValue(int index) => attributes[index].Value;
-        public string GetAttributeValue(string namespaceUri, string name) =>
-            attributes.FirstOrDefault(a => a.Name.LocalName == name && (namespaceUri == null || a.Name.NamespaceName == namespaceUri))?.Value;
-
         /// <summary>An android: (or app:) attribute by its local name.</summary>
         public string this[string name] => attributes.FirstOrDefault(a => a.Name.LocalName == name)?.Value;
     }
@@ -144,6 +138,7 @@ namespace Android.App
             {
                 if (attrs["text"] is string t) text.Text = Res.Text(t);
                 if (attrs["hint"] is string h) text.Hint = Res.Text(h);
+                text.HostInputType = attrs["inputType"];
             }
             if (view is CompoundButton compound && attrs["checked"] == "true") compound.Checked = true;
             if (view is AndroidX.AppCompat.Widget.Toolbar toolbar && attrs["title"] is string title) toolbar.Title = Res.Text(title);
@@ -193,10 +188,10 @@ namespace Android.App
         public void InflateMenu(int menuRes, IMenu menu)
         {
             var root = Res.Load("menu", menuRes);
-            AddItems(root, menu, 0);
+            AddItems(root, (HostMenu)menu, 0);
         }
 
-        void AddItems(XElement element, IMenu menu, int groupId)
+        void AddItems(XElement element, HostMenu menu, int groupId)
         {
             foreach (var child in element.Elements())
             {
@@ -272,6 +267,7 @@ namespace Android.App
             if (attrs["persistent"] == "false") preference.Persistent = false;
             if (attrs["defaultValue"] is string def) preference.HostDefaultValue = Res.Text(def);
             if (preference is DialogPreference dialog) dialog.DialogTitle = Res.Text(attrs["dialogTitle"]);
+            if (preference is EditTextPreference edit) edit.HostInputType = attrs["inputType"];
             if (preference is ListPreference list)
             {
                 if (attrs["entries"] is string entries) list.SetEntries(Res.Array(entries));
