@@ -124,7 +124,11 @@ namespace LogbookPro
 					if (ValueChanged != null)
 						ValueChanged.Invoke(this);
 				}
-				else { _button.SetImageDrawable(ButtonImage); }
+				else {
+					_button.SetImageDrawable(ButtonImage);
+					if (ValueChanged != null)
+						ValueChanged.Invoke(this);
+				}
 			}
 			catch (Exception xx) { Logger.LogException(xx.Message, xx, "ButtonEditControl_AfterTextChanged"); }
 		}
