@@ -28,7 +28,7 @@ namespace LogbookPro
 			{
 				// Invariant culture means a decimal point is required; "45,5" throws instead of
 				// reading as 45.5 in a comma locale.
-				return double.Parse(Latitude, CultureInfo.InvariantCulture);
+				return double.Parse(Latitude, NumberStyles.Float, CultureInfo.InvariantCulture);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace LogbookPro
 		{
 			get
 			{
-				return double.Parse(Longitude, CultureInfo.InvariantCulture);
+				return double.Parse(Longitude, NumberStyles.Float, CultureInfo.InvariantCulture);
 			}
 		}
 

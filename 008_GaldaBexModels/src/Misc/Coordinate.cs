@@ -52,12 +52,12 @@ namespace GaldaBex.Models.Misc
         /// </summary>
         public double LatitudeAsDouble
         {
-            get { return double.Parse( Latitude, CultureInfo.InvariantCulture ); }
+            get { return double.Parse( Latitude, NumberStyles.Float, CultureInfo.InvariantCulture ); }
         }
 
         public double LongitudeAsDouble
         {
-            get { return double.Parse( Longitude, CultureInfo.InvariantCulture ); }
+            get { return double.Parse( Longitude, NumberStyles.Float, CultureInfo.InvariantCulture ); }
         }
 
         /// <summary>
