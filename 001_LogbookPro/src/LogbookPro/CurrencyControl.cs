@@ -58,10 +58,14 @@ namespace LogbookPro
 			if (string.IsNullOrEmpty(result))
 				return 0;
 
-			// Digits only, divided by 100. In a two-decimal culture, typing 1, 2, 3, 4 shows 0.01,
+			// Digits only, divided by ten to the power of the culture's currency decimal digits.
+			// In a two-decimal culture, typing 1, 2, 3, 4 shows 0.01,
 			// 0.12, 1.23, 12.34. Too many digits for decimal makes Parse throw, and the handler
 			// logs it.
-			return decimal.Parse(result) / 100;
+			decimal divisor = 1;
+			for (int i = 0; i < System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalDigits; i++)
+				divisor *= 10;
+			return decimal.Parse(result) / divisor;
 		}
 
 		void EditText_AfterTextChanged(object sender, Android.Text.AfterTextChangedEventArgs e) {
