@@ -448,15 +448,17 @@ namespace LogbookPro
 		{
 			try
 			{
-				// The new row gets no duplicate check and always has Active set, which throws if
-				// the table has no Active column; the catch below then logs it and nothing is
-				// written.
+				// The new row gets no duplicate check and has Active set only when the table has
+				// an Active column.
 				var dtPDAAcft = PCData.Tables["PDAAircraft"];
 				if (dtPDAAcft != null)
 				{
 					DataRow newAcft = dtPDAAcft.NewRow();
 					newAcft["Aircraft"] = newType;
-					newAcft["Active"] = true;
+					if (dtPDAAcft.Columns.Contains("Active"))
+					{
+						newAcft["Active"] = true;
+					}
 					dtPDAAcft.Rows.Add(newAcft);
 					dtPDAAcft.AcceptChanges();
 				}
@@ -676,7 +678,7 @@ namespace LogbookPro
 		{
 			get
 			{
-				return Utils.PCDataExists && HistoryEvents.Count > 0;
+				return Utils.PCDataExists && HistoryEvents?.Count > 0;
 			}
 		}
 
@@ -688,8 +690,7 @@ namespace LogbookPro
 				{
 					try
 					{
-						// If PCData is null the list stays null and is retried on the next access,
-						// so CanAddHistory can throw on a null list.
+						// If PCData is null the list stays null and is retried on the next access.
 						if (PCData != null)
 						{
 							_historyEvents = new();
