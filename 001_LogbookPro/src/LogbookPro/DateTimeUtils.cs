@@ -178,9 +178,9 @@ namespace LogbookPro
 
 			int utcOffsetMinutes = GetUtcOffsetMinutes(tZone);
 			int utcOffset = utcOffsetMinutes / 60;
-			// Any remainder below 60 divided by 60 is zero, so the label always shows whole hours
-			// only.
-			int utcOffsetAdd = (utcOffsetMinutes % 60) / 60;
+			// The minute remainder is shown as hundredths of an hour, so 330 minutes gives
+			// "5.50".
+			int utcOffsetAdd = Math.Abs(utcOffsetMinutes % 60) * 100 / 60;
 
 			string utcOffsetLabel = Convert.ToString((utcOffsetAdd > 0) ? String.Format("{0}.{1}", utcOffset, utcOffsetAdd) : Convert.ToString(utcOffset));
 			// Negative offsets already carry "-", so only non-negative ones get a "+".
