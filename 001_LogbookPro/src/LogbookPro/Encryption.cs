@@ -199,7 +199,7 @@ namespace LogbookPro
 							case EncryptDirection.Encrypt:
 								using (var fsInput = new FileStream(inputFile, FileMode.Open, FileAccess.Read))
 								{
-									using (var fsOutput = new FileStream(outputFile, FileMode.OpenOrCreate, FileAccess.Write))
+									using (var fsOutput = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
 									{
 										//decryptor/encryptor
 										using (var encryptor = algo.CreateEncryptor(GetKey(algo), IV))
@@ -234,9 +234,9 @@ namespace LogbookPro
 									{
 										using (var cDecrypt = new CryptoStream(fin, decryptor, CryptoStreamMode.Read))
 										{
-											using (var innerWriter = new StreamWriter(outputFile))
+											using (var innerWriter = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
 											{
-												innerWriter.Write(new StreamReader(cDecrypt).ReadToEnd());
+												cDecrypt.CopyTo(innerWriter);
 												innerWriter.Flush();
 											}
 										}
@@ -280,7 +280,7 @@ namespace LogbookPro
 					switch (encdirection)
 					{
 						case EncryptDirection.Encrypt:
-							using (var fsOutput = new FileStream(outputFile, FileMode.OpenOrCreate, FileAccess.Write))
+							using (var fsOutput = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
 							{
 								using (var encryptor = algo.CreateEncryptor(GetKey(algo), IV))
 								{
@@ -297,9 +297,9 @@ namespace LogbookPro
 							{
 								using (var cDecrypt = new CryptoStream(inputStream, decryptor, CryptoStreamMode.Read))
 								{
-									using (var innerWriter = new StreamWriter(outputFile))
+									using (var innerWriter = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
 									{
-										innerWriter.Write(new StreamReader(cDecrypt).ReadToEnd());
+										cDecrypt.CopyTo(innerWriter);
 										innerWriter.Flush();
 									}
 								}
@@ -364,6 +364,7 @@ namespace LogbookPro
 											}
 											csEncrypt.FlushFinalBlock();
 										} //using crypto
+										msOutput = new MemoryStream(msOutput.ToArray());
 									} //using crypto create
 								} //using file stream
 								break;
@@ -428,6 +429,7 @@ namespace LogbookPro
 										csEncrypt.Write(inputStream.ToArray(), 0, inputStream.ToArray().Length);
 										csEncrypt.FlushFinalBlock();
 									}
+									msOutput = new MemoryStream(msOutput.ToArray());
 								}
 								break;
 							case EncryptDirection.Decrypt:
