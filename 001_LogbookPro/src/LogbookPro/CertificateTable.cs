@@ -175,12 +175,28 @@ namespace LogbookPro
 			return 0;
 		}
 		
+		// CertificateIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
+		private static List<int> loadedIDs;
+
 		public static void MarkSynced()
 		{
 			try
 			{
-				// Same statement as MarkAllSynced; both flip every unsynced row at once.
-				SQLDatabase.Main.Execute("UPDATE CertificateTable SET IsSynced=1 WHERE IsSynced=?;", 0);
+				List<int> ids = loadedIDs;
+				loadedIDs = null;
+
+				if (ids == null)
+				{
+					// Same statement as MarkAllSynced; both flip every unsynced row at once.
+					SQLDatabase.Main.Execute("UPDATE CertificateTable SET IsSynced=1 WHERE IsSynced=?;", 0);
+				}
+				else
+				{
+					foreach (int id in ids)
+					{
+						MarkSynced(id);
+					}
+				}
 			}
 			catch (Exception ex)
 			{
@@ -258,6 +274,7 @@ namespace LogbookPro
 		{
 			try
 			{
+				loadedIDs = new List<int>();
 				var unsynced = GetUnsynced();
 				// With nothing unsynced, the DataSet is left as it was.
 				if (unsynced != null && unsynced.Count > 0)
@@ -276,6 +293,7 @@ namespace LogbookPro
 						row["AptID"] = c.AptID;
 						row["BypassCalendar"] = c.BypassCalendar;
 						dt.Rows.Add(row);
+						loadedIDs.Add(c.CertificateID);
 
 
 					}

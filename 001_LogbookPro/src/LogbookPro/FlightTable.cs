@@ -171,16 +171,34 @@ namespace LogbookPro
             return false;
         }
 
+        // LogIDs of the flown flights copied into the upload set by the last LoadUnsynced call;
+        // null when none was built.
+        private static List<int> loadedIDs;
+
         /// <summary>
         /// Marks only flown flights as synced, matching the rows LoadUnsynced sends when
-        /// SyncPending is off; pending flights keep IsSynced false.
+        /// SyncPending is off; pending flights keep IsSynced false. After a LoadUnsynced, only the
+        /// flights placed in that upload set are marked.
         /// </summary>
         public static void MarkSynced()
         {
             try
             {
-                // Parameters are in order: new IsSynced 1, current IsSynced 0, Flown 1.
-                SQLDatabase.Main.Execute("UPDATE FlightTable SET IsSynced = ? WHERE IsSynced = ? AND Flown = ?", 1, 0, 1);
+                List<int> ids = loadedIDs;
+                loadedIDs = null;
+
+                if (ids == null)
+                {
+                    // Parameters are in order: new IsSynced 1, current IsSynced 0, Flown 1.
+                    SQLDatabase.Main.Execute("UPDATE FlightTable SET IsSynced = ? WHERE IsSynced = ? AND Flown = ?", 1, 0, 1);
+                }
+                else
+                {
+                    foreach (int id in ids)
+                    {
+                        MarkSynced(id);
+                    }
+                }
             }
             catch (Exception ex)
             {
@@ -353,6 +371,7 @@ namespace LogbookPro
             {
                 // With SyncPending off, flights not yet flown stay on the phone and are not
                 // uploaded.
+                loadedIDs = new List<int>();
                 List<FlightTable> records = settings.SyncPending ? GetUnsynced() : GetUnsyncedNoPending();
                 // Nothing is added to the table when there are no records; the caller's data set
                 // is left as it was.
@@ -522,6 +541,10 @@ namespace LogbookPro
                         dr["AptID"] = ft.AptID;
                         dr["BypassCalendar"] = ft.BypassCalendar;
                         dt.Rows.Add(dr);
+                        if (ft.Flown)
+                        {
+                            loadedIDs.Add(ft.LogID);
+                        }
                     }
                 }
             }

@@ -124,16 +124,32 @@ namespace LogbookPro
             }
             return false;
         }
+        // HistoryIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
+        private static List<int> loadedIDs;
+
         /// <summary>
-        /// Flips every pending row to synced in one statement, so rows added during an upload are
-        /// marked too.
+        /// Flips the pending rows placed in the last upload set to synced; without one, every
+        /// pending row is flipped in one statement.
         /// </summary>
         public static void MarkSynced()
         {
             try
             {
-                // SQLite stores the bools as integers, so the flags are bound as 1 and 0.
-                SQLDatabase.Main.Execute("UPDATE HistoryTable SET IsSynced=? WHERE IsSynced=?;", 1, 0);
+                List<int> ids = loadedIDs;
+                loadedIDs = null;
+
+                if (ids == null)
+                {
+                    // SQLite stores the bools as integers, so the flags are bound as 1 and 0.
+                    SQLDatabase.Main.Execute("UPDATE HistoryTable SET IsSynced=? WHERE IsSynced=?;", 1, 0);
+                }
+                else
+                {
+                    foreach (int id in ids)
+                    {
+                        MarkSynced(id);
+                    }
+                }
             }
             catch (Exception ex)
             {
@@ -278,6 +294,7 @@ namespace LogbookPro
         {
             try
             {
+                loadedIDs = new List<int>();
                 List<HistoryTable> records = GetUnsynced();
 
                 if (records != null && records.Count > 0)
@@ -306,6 +323,7 @@ namespace LogbookPro
                         // A failure partway through leaves the rows added so far in the table, and
                         // the error is only logged.
                         mTable.Rows.Add(row);
+                        loadedIDs.Add(item.HistoryID);
                     }
                 }
             }

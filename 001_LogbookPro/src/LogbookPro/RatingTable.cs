@@ -127,15 +127,31 @@ namespace LogbookPro
         {
             SQLDatabase.Main.Execute("UPDATE RatingTable SET IsEndorsementSynced=1 WHERE RatingID=?", RatingID);
         }
+        // RatingIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
+        private static List<int> loadedIDs;
+
         /// <summary>
-        /// Marks every pending rating as synced in one statement, including any added after the
-        /// upload set was built.
+        /// Flips the pending ratings placed in the last upload set to synced; without one, every
+        /// pending rating is flipped in one statement.
         /// </summary>
         public static void MarkSynced()
         {
             try
             {
-                SQLDatabase.Main.Execute("UPDATE RatingTable SET IsSynced=? WHERE IsSynced=?;", 1, 0);
+                List<int> ids = loadedIDs;
+                loadedIDs = null;
+
+                if (ids == null)
+                {
+                    SQLDatabase.Main.Execute("UPDATE RatingTable SET IsSynced=? WHERE IsSynced=?;", 1, 0);
+                }
+                else
+                {
+                    foreach (int id in ids)
+                    {
+                        MarkSynced(id);
+                    }
+                }
             }
             catch (Exception ex)
             {
@@ -264,6 +280,7 @@ namespace LogbookPro
         {
             try
             {
+                loadedIDs = new List<int>();
                 List<RatingTable> records = GetUnsynced();
 
                 if (records != null && records.Count > 0)
@@ -287,6 +304,7 @@ namespace LogbookPro
                         // A failure partway through keeps the rows added so far and is only
                         // logged.
                         mTable.Rows.Add(row);
+                        loadedIDs.Add(item.RatingID);
                     }
                 }
             }
