@@ -142,8 +142,8 @@ public partial class LogbookProApplication : Application
     public string DeviceBrand => Android.OS.Build.Brand;
     public string DeviceVersion => Android.OS.Build.VERSION.Release!;
     public int SDKVersion => (int)Android.OS.Build.VERSION.SdkInt;
-    public bool IsOS4OrLater => Convert.ToInt32(DeviceVersion.Substring(0, 1)) > 3;
-    public bool IsOS5OrLater => Convert.ToInt32(DeviceVersion.Substring(0, 1)) > 4;
+    public bool IsOS4OrLater => Convert.ToInt32(DeviceVersion.Split('.')[0]) > 3;
+    public bool IsOS5OrLater => Convert.ToInt32(DeviceVersion.Split('.')[0]) > 4;
     public bool Is43 => DeviceVersion.StartsWith("4.3");
     public string DeviceIDShort
     {
@@ -420,6 +420,10 @@ public partial class LogbookProApplication : Application
             else if (record.LANDTime > DateTime.MinValue)
             {
                 end = record.LANDTime;
+            }
+            else
+            {
+                end = start.AddHours(1);
             }
 
             // Any recorded time marks the entry as fixed, even if only one end came from the
