@@ -119,8 +119,7 @@ namespace LogbookPro
             var legcount = 0;
             foreach(var t in trips)
             {
-                // Only the first trip that has days decides the result; later trips are never
-                // inspected.
+                // Every trip that has days is inspected; legs are counted across all of them.
                 if(t.Days1 != null && t.Days1.Any())
                 {
                     foreach(var d in t.Days1)
@@ -130,10 +129,9 @@ namespace LogbookPro
                             legcount += d.Legs1.Count();
                         }
                     }
-                    return legcount > 0;
                 }
             }
-            return false;
+            return legcount > 0;
         }
 
 
@@ -203,7 +201,7 @@ namespace LogbookPro
             var tempTrips = ActualTripData.OrderBy(x => x.StartDate.Value).ToList();
             foreach (var trip in tempTrips)
             {
-                if (trip.Days1 != null && trip.Days1.Any())
+                if (trip.Days1 != null && trip.Days1.Any(x => x.Legs1 != null && x.Legs1.Any()))
                 {
                     var info = new TripInfo();
                     info.TripId = trip.TripId;
