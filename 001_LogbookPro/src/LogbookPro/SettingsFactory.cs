@@ -347,11 +347,10 @@ namespace LogbookPro
                         "ReviewDate", DateTime.UtcNow.AddDays(14).ToString(
                         "MM/dd/yyyy",
                         CultureInfo.InvariantCulture)).Commit();
-                    // A missing review date is written as fourteen days ahead, but this first read
-                    // returns a date 23 days in the past, so callers see an overdue review once
-                    // while later reads see the stored future date. Example: on 10 March the key
-                    // becomes 24 March and the return is 15 February.
-                    return DateTime.UtcNow.Date.AddDays(-23);
+                    // A missing review date is written as fourteen days ahead, and this first read
+                    // returns that same date, so it matches what later reads parse back. Example:
+                    // on 10 March the key becomes 24 March and the return is 24 March.
+                    return DateTime.UtcNow.Date.AddDays(14);
                 }
 
                 var culture = CultureInfo.InvariantCulture;
