@@ -1,6 +1,7 @@
 using PhoneNumbers;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -15,9 +16,9 @@ namespace GaldaBex.Extensions
         {
             var output = new List<string>();
             // Spaces are removed everywhere, including inside items, so "New York" becomes
-            // "NewYork". Only leading and trailing commas are trimmed, and empty items between
-            // commas are kept.
-            text = text?.TrimStart(',').TrimEnd(',').Replace(" ", "");
+            // "NewYork". Leading and trailing commas are trimmed after the spaces go, and empty
+            // items between commas are kept.
+            text = text?.Replace(" ", "").TrimStart(',').TrimEnd(',');
 
             if (text.IndexOf(',') > -1)
             {
@@ -272,7 +273,7 @@ namespace GaldaBex.Extensions
             string[] vars = value.Split('/');
             // Expects month/day/year order. Fewer than three parts throws, and so does a
             // non-numeric part.
-            return new DateTime(Convert.ToInt32(vars[2]), Convert.ToInt32(vars[0]), Convert.ToInt32(vars[1]));
+            return new DateTime(CultureInfo.InvariantCulture.Calendar.ToFourDigitYear(Convert.ToInt32(vars[2])), Convert.ToInt32(vars[0]), Convert.ToInt32(vars[1]));
         }
 
         public static bool ToBool(this string value)

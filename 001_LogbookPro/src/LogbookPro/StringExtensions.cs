@@ -24,8 +24,12 @@ public static class StringExtensions
 
         List<string> list = new List<string>();
 
-        text = text?.TrimStart(',')?.TrimEnd(',').Replace(" ", "");
-        if (text!.IndexOf(',') > -1)
+        text = text?.Replace(" ", "").TrimStart(',').TrimEnd(',');
+        if (text == null)
+        {
+            return list;
+        }
+        if (text.IndexOf(',') > -1)
         {
             if (preventDuplicates)
             {
@@ -227,7 +231,7 @@ public static class StringExtensions
         // Expects month/day/year separated by '/'. Fewer than three parts or non-numeric parts
         // throw.
         string[]? s = value.Split(new char[] { '/' });
-        return new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[0]), Convert.ToInt32(s[1]));
+        return new DateTime(CultureInfo.InvariantCulture.Calendar.ToFourDigitYear(Convert.ToInt32(s[2])), Convert.ToInt32(s[0]), Convert.ToInt32(s[1]));
     }
     public static DateTime ToDateFromMMddyyyy(this string value)
     {
