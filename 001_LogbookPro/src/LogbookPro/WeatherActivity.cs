@@ -353,49 +353,52 @@ namespace LogbookPro
 			nearbyAirport = "";
 
 			isConnected = App.IsConnected;
-			if (isConnected) {
-				var svc = WCFServices.GetAppService();
-				var reply = await svc.GetNearestAirportAsyncT(CurrentLocation.Latitude, CurrentLocation.Longitude);
-				svc.CloseAsync();
+			try {
+				if (isConnected) {
+					var svc = WCFServices.GetAppService();
+					var reply = await svc.GetNearestAirportAsyncT(CurrentLocation.Latitude, CurrentLocation.Longitude);
+					svc.CloseAsync();
 
-				var dsNearby = reply.FromByteArray();
-				if (dsNearby != null && dsNearby.Tables["airport"] != null && dsNearby.Tables["airport"].Rows.Count > 0) {
-					var dt = dsNearby.Tables["airport"];
-					var row = dsNearby.Tables["airport"].Rows[0];
+					var dsNearby = reply.FromByteArray();
+					if (dsNearby != null && dsNearby.Tables["airport"] != null && dsNearby.Tables["airport"].Rows.Count > 0) {
+						var dt = dsNearby.Tables["airport"];
+						var row = dsNearby.Tables["airport"].Rows[0];
 
-					string icao = null;
-					string iata = null;
-					string faa = null;
+						string icao = null;
+						string iata = null;
+						string faa = null;
 
-					if (dt.Columns.Contains("icao"))
-						icao = row["icao"].ToString();
+						if (dt.Columns.Contains("icao"))
+							icao = row["icao"].ToString();
 
-					if (dt.Columns.Contains("iata"))
-						iata = row["iata"].ToString();
+						if (dt.Columns.Contains("iata"))
+							iata = row["iata"].ToString();
 
-					if (dt.Columns.Contains("faa"))
-						faa = row["faa"].ToString();
+						if (dt.Columns.Contains("faa"))
+							faa = row["faa"].ToString();
 
-					// The default order is IATA, then ICAO, then FAA.
-					if (!string.IsNullOrWhiteSpace(iata))
-						nearbyAirport = iata;
-					else if (!string.IsNullOrWhiteSpace(icao))
-						nearbyAirport = icao;
-					else
-						nearbyAirport = faa;
+						// The default order is IATA, then ICAO, then FAA.
+						if (!string.IsNullOrWhiteSpace(iata))
+							nearbyAirport = iata;
+						else if (!string.IsNullOrWhiteSpace(icao))
+							nearbyAirport = icao;
+						else
+							nearbyAirport = faa;
 
-					// The user's preference overrides the default only when that code is
-					// non-empty; IATA prefers IATA. For iata "RIC", icao "KRIC" and pref ICAO, the
-					// result is "KRIC". For pref FAA with an empty faa, it stays "RIC".
-					var pref = App.Settings.NearbyAirportPref;
-					if (pref == NearbyAirportPriority.IATA && !string.IsNullOrWhiteSpace(iata))
-						nearbyAirport = iata;
-					else if (pref == NearbyAirportPriority.ICAO && !string.IsNullOrWhiteSpace(icao))
-						nearbyAirport = icao;
-					else if (pref == NearbyAirportPriority.FAA && !string.IsNullOrWhiteSpace(faa))
-						nearbyAirport = faa;
+						// The user's preference overrides the default only when that code is
+						// non-empty; IATA prefers IATA. For iata "RIC", icao "KRIC" and pref ICAO, the
+						// result is "KRIC". For pref FAA with an empty faa, it stays "RIC".
+						var pref = App.Settings.NearbyAirportPref;
+						if (pref == NearbyAirportPriority.IATA && !string.IsNullOrWhiteSpace(iata))
+							nearbyAirport = iata;
+						else if (pref == NearbyAirportPriority.ICAO && !string.IsNullOrWhiteSpace(icao))
+							nearbyAirport = icao;
+						else if (pref == NearbyAirportPriority.FAA && !string.IsNullOrWhiteSpace(faa))
+							nearbyAirport = faa;
+					}
 				}
 			}
+			catch (Exception xx) { Logger.LogException(xx.Message, xx, "GetLocationCompleted"); }
 
 			IsLocating = false;
 			AddFixToRoute(nearbyAirport);
