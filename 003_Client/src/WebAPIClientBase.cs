@@ -57,8 +57,8 @@ public abstract class WebAPIClientBase
     private static HttpClient _galdabexWebAPIClient;
 
     /// <summary>
-    /// In seconds when passed to ConfigureClient(client, timeout); the cached clients built below
-    /// never receive it and keep the HttpClient default.
+    /// In seconds when passed to ConfigureClient(client, timeout); each cached client below receives
+    /// it when built.
     /// </summary>
     protected static int Timeout { get; set; } = 100;
 
@@ -152,7 +152,7 @@ public abstract class WebAPIClientBase
                         ForceLocal))
             };
 
-            ConfigureClient(_galdabexWebAPIClient);
+            ConfigureClient(_galdabexWebAPIClient, Timeout);
 
             return _galdabexWebAPIClient;
         }
@@ -174,7 +174,7 @@ public abstract class WebAPIClientBase
                         ForceLocal))
             };
 
-            ConfigureClient(_logbookproWebAPIClient);
+            ConfigureClient(_logbookproWebAPIClient, Timeout);
 
             return _logbookproWebAPIClient;
         }
@@ -197,7 +197,7 @@ public abstract class WebAPIClientBase
                         ForceLocal))
             };
 
-            ConfigureClient(_jaltaniaWebAPIClient);
+            ConfigureClient(_jaltaniaWebAPIClient, Timeout);
 
             return _jaltaniaWebAPIClient;
         }
@@ -220,7 +220,7 @@ public abstract class WebAPIClientBase
                         ForceLocal))
             };
 
-            ConfigureClient(_jaltaniaReportsAPIClient);
+            ConfigureClient(_jaltaniaReportsAPIClient, Timeout);
 
             return _jaltaniaReportsAPIClient;
         }
