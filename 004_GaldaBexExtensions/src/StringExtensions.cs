@@ -19,6 +19,7 @@ namespace GaldaBex.Extensions
             // "NewYork". Leading and trailing commas are trimmed after the spaces go, and empty
             // items between commas are kept.
             text = text?.Replace(" ", "").TrimStart(',').TrimEnd(',');
+            if (text == null) { return output; }
 
             if (text.IndexOf(',') > -1)
             {
