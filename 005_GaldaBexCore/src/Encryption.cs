@@ -235,9 +235,9 @@ namespace GaldaBex.Core
                                     {
                                         using (CryptoStream outStr = new CryptoStream(inStr, decryptor, CryptoStreamMode.Read))
                                         {
-                                            using (StreamWriter SW = new StreamWriter(outputFile))
+                                            using (FileStream SW = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
                                             {
-                                                SW.Write(new StreamReader(outStr).ReadToEnd());
+                                                outStr.CopyTo(SW);
                                                 SW.Flush();
                                             }
                                         }
@@ -291,9 +291,9 @@ namespace GaldaBex.Core
                                 {
                                     using (CryptoStream outStr = new CryptoStream(inputStream, decryptor, CryptoStreamMode.Read))
                                     {
-                                        using (StreamWriter SW = new StreamWriter(outputFile))
+                                        using (FileStream SW = new FileStream(outputFile, FileMode.Create, FileAccess.Write))
                                         {
-                                            SW.Write(new StreamReader(outStr).ReadToEnd());
+                                            outStr.CopyTo(SW);
                                             SW.Flush();
                                         }
                                     }
@@ -353,6 +353,7 @@ namespace GaldaBex.Core
                                         }
                                     }
                                 }
+                                outStream = new MemoryStream(outStream.ToArray());
                                 break;
 
                             case EncryptDirection.Decrypt:
@@ -406,6 +407,7 @@ namespace GaldaBex.Core
                                         outStr.FlushFinalBlock();
                                     }
                                 }
+                                outStream = new MemoryStream(outStream.ToArray());
                                 break;
 
                             case EncryptDirection.Decrypt:
