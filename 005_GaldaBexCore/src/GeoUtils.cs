@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
+using System.Globalization;
 using GaldaBex.Models.Misc;
 
 namespace GaldaBex.Core
@@ -36,18 +37,18 @@ namespace GaldaBex.Core
             bool hasLong = false;
 
             Coordinates latLongs = new Coordinates();
-            latitude = latitude.ToUpperInvariant();
-            longitude = longitude.ToUpperInvariant();
-            // Input with no '-' after the first character and no '.' gets ".0" appended, so a bare
-            // whole number such as "45" still matches the decimal pattern. Searching from index 1
-            // skips a leading minus sign.
-            if (latitude.IndexOf("-", 1) <= -1 && latitude.IndexOf(".") <= -1)
-                latitude += ".0";
-            if (longitude.IndexOf("-", 1) <= -1 && longitude.IndexOf(".") <= -1)
-                longitude += ".0";
-
             try
             {
+                latitude = latitude.ToUpperInvariant();
+                longitude = longitude.ToUpperInvariant();
+                // Input with no '-' after the first character and no '.' gets ".0" appended, so a bare
+                // whole number such as "45" still matches the decimal pattern. Searching from index 1
+                // skips a leading minus sign.
+                if (latitude.IndexOf("-", 1) <= -1 && latitude.IndexOf(".") <= -1)
+                    latitude += ".0";
+                if (longitude.IndexOf("-", 1) <= -1 && longitude.IndexOf(".") <= -1)
+                    longitude += ".0";
+
                 //Latitude Decimal
                 if (!hasLat)
                 {
@@ -57,7 +58,7 @@ namespace GaldaBex.Core
                     ms = Regex.Match(latitude, @"^(?<lev1>(-)?\d{1,2}\.\d{1,10})");
                     if (ms.Success)
                     {
-                        latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()), 6));
+                        latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture), 6), CultureInfo.InvariantCulture);
                         hasLat = true;
                     }
                 }
@@ -68,7 +69,7 @@ namespace GaldaBex.Core
                     ms = Regex.Match(longitude, @"^(?<lev1>(-)?\d{1,3}\.\d{1,10})");
                     if (ms.Success)
                     {
-                        latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()), 6));
+                        latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture), 6), CultureInfo.InvariantCulture);
                         hasLong = true;
                     }
                 }
@@ -83,9 +84,9 @@ namespace GaldaBex.Core
                     if (ms.Success)
                     {
                         if (ms.Groups["lev3"].ToString().ToUpper() == "S")
-                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60, 6) * -1);
+                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60, 6) * -1, CultureInfo.InvariantCulture);
                         else
-                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60, 6));
+                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60, 6), CultureInfo.InvariantCulture);
                         hasLat = true;
                     }
                 }
@@ -96,9 +97,9 @@ namespace GaldaBex.Core
                     if (ms.Success)
                     {
                         if (ms.Groups["lev3"].ToString().ToUpper() == "W")
-                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60, 6) * -1);
+                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60, 6) * -1, CultureInfo.InvariantCulture);
                         else
-                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60, 6));
+                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60, 6), CultureInfo.InvariantCulture);
                         hasLong = true;
                     }
                 }
@@ -112,9 +113,9 @@ namespace GaldaBex.Core
                     if (ms.Success)
                     {
                         if (ms.Groups["lev4"].ToString().ToUpper() == "S")
-                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60 + Double.Parse(ms.Groups["lev3"].ToString()) / 3600, 6) * -1);
+                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60 + Double.Parse(ms.Groups["lev3"].ToString(), CultureInfo.InvariantCulture) / 3600, 6) * -1, CultureInfo.InvariantCulture);
                         else
-                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60 + Double.Parse(ms.Groups["lev3"].ToString()) / 3600, 6));
+                            latLongs.DEC.Latitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60 + Double.Parse(ms.Groups["lev3"].ToString(), CultureInfo.InvariantCulture) / 3600, 6), CultureInfo.InvariantCulture);
                         hasLat = true;
                     }
                 }
@@ -126,9 +127,9 @@ namespace GaldaBex.Core
                     if (ms.Success)
                     {
                         if (ms.Groups["lev4"].ToString().ToUpper() == "W")
-                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60 + Double.Parse(ms.Groups["lev3"].ToString()) / 3600, 6) * -1);
+                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60 + Double.Parse(ms.Groups["lev3"].ToString(), CultureInfo.InvariantCulture) / 3600, 6) * -1, CultureInfo.InvariantCulture);
                         else
-                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString()) + Double.Parse(ms.Groups["lev2"].ToString()) / 60 + Double.Parse(ms.Groups["lev3"].ToString()) / 3600, 6));
+                            latLongs.DEC.Longitude = Convert.ToString(Math.Round(Double.Parse(ms.Groups["lev1"].ToString(), CultureInfo.InvariantCulture) + Double.Parse(ms.Groups["lev2"].ToString(), CultureInfo.InvariantCulture) / 60 + Double.Parse(ms.Groups["lev3"].ToString(), CultureInfo.InvariantCulture) / 3600, 6), CultureInfo.InvariantCulture);
                         hasLong = true;
                     }
                 }
@@ -138,15 +139,15 @@ namespace GaldaBex.Core
                     // The GPS form is degrees and decimal minutes, with degrees zero-padded to two
                     // digits (three for longitude) and minutes rounded to two places. Example:
                     // -33.5 becomes "33-30S".
-                    latLongs.GPS.Latitude = "000000000".Substring(0, 2 - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude))).ToString().Length);
-                    latLongs.GPS.Latitude += Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude))).ToString();
+                    latLongs.GPS.Latitude = "000000000".Substring(0, 2 - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture))).ToString().Length);
+                    latLongs.GPS.Latitude += Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture))).ToString();
                     latLongs.GPS.Latitude += "-";
-                    latLongs.GPS.Latitude += "000000000".Substring(0, 2 - Math.Floor(((Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude)) - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude)))) * 60)).ToString().Length);
-                    latLongs.GPS.Latitude += Math.Round(((Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude)) - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude)))) * 60), 2).ToString();
+                    latLongs.GPS.Latitude += "000000000".Substring(0, 2 - Math.Floor(((Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture)) - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture)))) * 60)).ToString().Length);
+                    latLongs.GPS.Latitude += Math.Round(((Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture)) - Math.Floor(Math.Abs(Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture)))) * 60), 2).ToString();
 
                     // A value of exactly zero fails the > 0 test, so the equator is labelled S and
                     // the prime meridian W.
-                    if (Convert.ToDouble(latLongs.DEC.Latitude) > 0)
+                    if (Convert.ToDouble(latLongs.DEC.Latitude, CultureInfo.InvariantCulture) > 0)
                         latLongs.GPS.Latitude += "N";
                     else latLongs.GPS.Latitude += "S";
 
@@ -296,8 +297,8 @@ namespace GaldaBex.Core
             toRet = Math.Sin(ToRadian(coordinate1.LatitudeAsDouble)) * Math.Sin(ToRadian(coordinate2.LatitudeAsDouble)) +
                     Math.Cos(ToRadian(coordinate1.LatitudeAsDouble)) * Math.Cos(ToRadian(coordinate2.LatitudeAsDouble)) * Math.Cos(ToRadian(lonDif));
             // Rounding can push the cosine sum slightly above 1 for identical or near-identical
-            // points, which makes Acos return NaN.
-            toRet = Math.Acos(toRet);
+            // points, so it is clamped to the valid Acos range.
+            toRet = Math.Acos(Math.Min(1.0, Math.Max(-1.0, toRet)));
             toRet = ToDegree(toRet);
             // Each degree of arc is 60 nautical miles, and 1.1515 converts that to statute miles.
             // StatuteMiles therefore falls through the switch unchanged.
