@@ -828,7 +828,7 @@ namespace GaldaBex.Core
                 if (String.IsNullOrEmpty(dataTable.TableName))
                     dataTable.TableName = "DataTable";
 
-                dataTable.WriteXml(sw, XmlWriteMode.DiffGram);
+                dataTable.WriteXml(sw, XmlWriteMode.WriteSchema);
 
                 string xmlData = sw.ToString();
                 byte[] plainBytes = Encoding.UTF8.GetBytes(xmlData);
