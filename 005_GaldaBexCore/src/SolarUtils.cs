@@ -197,7 +197,7 @@ namespace GaldaBex.Core
             // 90.833 degrees is the zenith angle used for sunrise and sunset, allowing for
             // refraction and the sun's radius; an argument outside [-1, 1] means the sun never
             // crosses that zenith angle on this day.
-            double HAarg = (Math.Cos((90.833).ToRadian()) / (Math.Cos(latRad) * Math.Cos(solarDec)) - Math.Tan(latRad) * Math.Tan(solarDec));
+            double HAarg = (Math.Cos((civilTwilight ? 96 : 90.833).ToRadian()) / (Math.Cos(latRad) * Math.Cos(solarDec)) - Math.Tan(latRad) * Math.Tan(solarDec));
             if (HAarg < -1 || HAarg > 1)
             {
                 // NaN propagates to CalculateSun, which then leaves the matching time unset.
@@ -223,8 +223,7 @@ namespace GaldaBex.Core
             if (time && civilTwilight)
             {
                 // The 96-degree zenith angle marks civil twilight, with the sun 6 degrees below
-                // the horizon; this range check still uses 90.833, so twilight can return a
-                // NaN-free but out-of-domain argument.
+                // the horizon; the range check above uses the same zenith angle.
                 double HA = acos(Math.Cos(Convert.ToDouble(96).ToRadian()) / (Math.Cos(latRad) * Math.Cos(solarDec)) - Math.Tan(latRad) * Math.Tan(solarDec));
 
                 return HA;
