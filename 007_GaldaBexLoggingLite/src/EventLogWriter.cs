@@ -150,19 +150,21 @@ namespace GaldaBex.Logging.Lite
                 {
                     // New records are persisted to disk before sending, so a crash or failed send
                     // leaves them queued for the next attempt.
+                    HashSet<EventLog> sent;
                     lock (_eventLogLock)
                     {
                         EventLog.AddRange(events);
                         WriteEventLog(EventLog);
+                        sent = new HashSet<EventLog>(EventLog);
                     }
 
-                    // The send happens outside the lock and may await, so records added meanwhile
-                    // are also cleared when the send succeeds.
+                    // The send happens outside the lock and may await, so only the records queued
+                    // before the send are removed when it succeeds.
                     if (await SendEventLogAsync())
                     {
                         lock (_eventLogLock)
                         {
-                            EventLog.Clear();
+                            EventLog.RemoveAll(e => sent.Contains(e));
                             WriteEventLog(EventLog);
                         }
                     }
