@@ -99,6 +99,8 @@ namespace LogbookPro.Tests
 
             Assert.True(june.IsAllDayTime && !june.IsAllNightTime && !june.HasSunrise && june.HasData);
             Assert.True(dec.IsAllNightTime && !dec.IsAllDayTime && !dec.HasSunset && dec.HasData);
+            // The sun stays below the horizon there, but not six degrees below, so civil twilight still has times.
+            Assert.True(dec.HasTwilightSunrise && dec.HasTwilightSunset);
         }
     }
 
@@ -117,6 +119,8 @@ namespace LogbookPro.Tests
             Assert.Equal(2802.0, dh.DistanceKM, 0);
             Assert.Equal(1513.03, GeoUtils.GetDistance(Lib.ORD, Lib.LAX), 2);
             Assert.Equal(2805.25, GeoUtils.GetGreatCircleDistance(-87.9048, 41.9786, -118.4081, 33.9425), 2);
+            // A repeated point is no distance, even where rounding puts the cosine sum just above 1.
+            Assert.Equal(0, GeoUtils.CalcDistance(new Coordinate("20.0042", "-87.9"), new Coordinate("20.0042", "-87.9"), GeoDistanceUnit.NauticalMiles));
         }
 
         [Fact]
@@ -158,8 +162,19 @@ namespace LogbookPro.Tests
             var whole = GeoUtils.GetLatLongs("-33.5", "151");
             Assert.Equal("33-30S", whole.GPS.Latitude);
             Assert.Equal("151-00E", whole.GPS.Longitude);
-            // Text that matches no form gives an empty result.
+            // Text that matches no form gives an empty result; empty text gives none.
             Assert.False(GeoUtils.GetLatLongs("abc", "def").HasData);
+            Assert.Null(GeoUtils.GetLatLongs("", "151"));
+            // A comma-decimal culture reads and writes the dotted forms alike.
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var de = GeoUtils.GetLatLongs("41 58.7N", "-87.904722");
+                Assert.Equal("41.978333", de.DEC.Latitude);
+                Assert.StartsWith("087-54-16", de.DMS.Longitude);
+            }
+            finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
         }
     }
 
@@ -224,6 +239,11 @@ namespace LogbookPro.Tests
                 var file = Path.Combine(dir, "flight.bin");
                 Assert.True(Serialization.SerializeObjectToFile(new Flight { RouteFrom = "KMDW" }, file, true));
                 Assert.Equal("KMDW", Serialization.DeserializeObjectFromFile<Flight>(file, true).RouteFrom);
+                var table = new System.Data.DataTable("Flights");
+                table.Columns.Add("Route");
+                table.Rows.Add("KORD-KLAX");
+                Assert.True(Serialization.SerializeDataTableToFile(table, file));
+                Assert.Equal("KORD-KLAX", Serialization.DeserializeDataTableFromFile<System.Data.DataTable>(file).Rows[0][0]);
 
                 // A missing file gives a new object; an unreadable one gives null and is deleted.
                 Assert.Null(Serialization.DeserializeObjectFromFile<Flight>(Path.Combine(dir, "none.bin")).RouteFrom);
@@ -248,6 +268,7 @@ namespace LogbookPro.Tests
             Assert.Equal("2+15", 135.ToBlockTimeString());
             Assert.Equal("Chicago O'hare Intl", "  chicago O'HARE intl ".ToWordCaps());
             Assert.Equal(new List<string> { "KORD", "KLAX" }, ",KORD, KLAX,KORD,".ToListFromCommaDelim(true));
+            Assert.Equal(new List<string> { "KORD", "KLAX" }, "KORD, KLAX, ".ToListFromCommaDelim());
             Assert.Equal("KORD;KLAX", "KORD;KLAX;".ConvertDelimitedStringToList(';').ConvertListToDelimitedString(';'));
         }
 

@@ -236,11 +236,18 @@ namespace LogbookPro.Tests
             AndroidHost.Preferences().Edit().PutBoolean("calendar_enable", true).PutString("cal_list", "Logbook").Commit();
             AndroidHost.Menu("menu_new_flight");
             AndroidHost.Type("Aircraft", "C172");
+            // An out time with no in or landing time gives a one-hour entry from it.
+            AndroidHost.Run(() =>
+            {
+                Inner<Button>("TimeOut", "setTimeButton").PerformClick();
+                Inner<EditText>("TimeOut", "editTextTime").Text = "1500";
+            });
 
             AndroidHost.Click("SaveButton");
 
             var evt = Assert.Single(AndroidHost.ContentRows(Android.Provider.CalendarContract.Events.ContentUri));
             Assert.Equal("Flight: C172", evt["title"]);
+            Assert.Equal(3600000L, Convert.ToInt64(evt["dtend"]) - Convert.ToInt64(evt["dtstart"]));
             Assert.Equal(evt["_id"].ToString(), SQLDatabase.Main.Table<FlightTable>().Single().AptID);
         }
 
