@@ -242,7 +242,7 @@ namespace LogbookPro
                     if (App.SecurityEnabled == true)
                     {
                         var tintent = new Intent(this, typeof(PasswordActivity));
-                        StartActivityForResult(tintent, 1);
+                        StartActivityForResult(tintent, Constants.REQUEST_CODE_PASSWORD);
                     }
                     else
                     {
@@ -250,7 +250,7 @@ namespace LogbookPro
                         {
                             //  the user requires a login
                             var tintent = new Intent(this, typeof(LoginActivity));
-                            StartActivityForResult(tintent, 7);
+                            StartActivityForResult(tintent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
                         }
                         else
                         {
@@ -314,28 +314,28 @@ namespace LogbookPro
                         Intent intent = new Intent(this, typeof(FlightActivity));
                         // pk 0 is passed for every entry opened from this menu.
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_history:
                     {
                         Intent intent = new Intent(this, typeof(HistoryActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_ratings:
                     {
                         Intent intent = new Intent(this, typeof(RatingActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_certificates:
                     {
                         Intent intent = new Intent(this, typeof(CertificateActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
             }
@@ -345,7 +345,7 @@ namespace LogbookPro
 
         protected override Dialog OnCreateDialog(int id)
         {
-            if (id == 2)
+            if (id == Constants.DIALOG_LOCATING)
             {
                 Dialog locDialog = new Dialog(this);
                 locDialog.SetContentView(Resource.Layout.locatingdialog);
@@ -373,7 +373,7 @@ namespace LogbookPro
 
             switch (requestCode)
             {
-                case 1:  //  return from PasswordActivity
+                case Constants.REQUEST_CODE_PASSWORD:  //  return from PasswordActivity
                     {
                         if (resultCode == Result.Ok)
                         {
@@ -395,7 +395,7 @@ namespace LogbookPro
                     }
                 // Request code 2 covers every item editor opened from the menu. Returning always
                 // raises Updated, whether or not anything changed.
-                case 2:  //  return from Flight/History dummy activities
+                case Constants.REQUEST_CODE_SHOWEDITOR:  //  return from Flight/History dummy activities
                     {
                         if (Updated != null)
                         {
@@ -403,7 +403,7 @@ namespace LogbookPro
                         }
                         break;
                     }
-                case 5:  //  return from settings
+                case Constants.REQUEST_CODE_SHOWSETTINGS:  //  return from settings
                     {
                         if (App.Settings.SyncRefreshRequired == true)
                         {
@@ -448,7 +448,7 @@ namespace LogbookPro
                         }
                         break;
                     }
-                case 7:  //  return from new login page
+                case Constants.REQUEST_CODE_LOGIN_COMPLETED:  //  return from new login page
                     {
                         if (App.IsLoggedIn == true && resultCode == Result.Ok)
                         {
@@ -544,7 +544,7 @@ namespace LogbookPro
             message.SetPositiveButton("Sign In", delegate (object a, DialogClickEventArgs e)
             {
                 var intent = new Intent(this, typeof(LoginActivity));
-                StartActivityForResult(intent, 7);
+                StartActivityForResult(intent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
             });
             message.Show();
         }
@@ -720,7 +720,7 @@ namespace LogbookPro
         protected void ShowSettings()
         {
             var intent = new Intent(this, typeof(SettingsActivity));
-            StartActivityForResult(intent, 5);
+            StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWSETTINGS);
         }
 
         protected void ShowAndroidOSSettingsForApp()
@@ -1202,7 +1202,7 @@ namespace LogbookPro
                     var intent = new Intent(this, typeof(LoginActivity));
                     // Request code 7. A successful login comes back through OnActivityResult,
                     // which starts the sync again.
-                    StartActivityForResult(intent, 7);
+                    StartActivityForResult(intent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
                     return;
                 }
 
@@ -1937,14 +1937,14 @@ namespace LogbookPro
         {
             IsShowingLocationDialog = true;
             // Dialog id 2 is built in OnCreateDialog.
-            ShowDialog(2);
+            ShowDialog(Constants.DIALOG_LOCATING);
         }
 
         protected void HideLocatingDialog()
         {
             IsLocating = false;
             IsShowingLocationDialog = false;
-            DismissDialog(2);
+            DismissDialog(Constants.DIALOG_LOCATING);
         }
 
         private void LocatingDialog_Cancelled(object sender, EventArgs e)

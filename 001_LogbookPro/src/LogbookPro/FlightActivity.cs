@@ -159,7 +159,7 @@ namespace LogbookPro
                 Intent intent = new Intent(this, typeof(TimeCalculatorActivity));
                 intent.PutExtra("logID", TimeCalcLogID);
                 intent.PutExtra("pushing", false);
-                StartActivityForResult(intent, 4);
+                StartActivityForResult(intent, Constants.REQUEST_CODE_TIMECALC);
             };
             foreach (var control in new[] { _night, _instrument, _xc, _pic, _sic, _dual })
             {
@@ -305,7 +305,7 @@ namespace LogbookPro
         {
             base.OnActivityResult(requestCode, resultCode, data);
 
-            if (requestCode == 4)
+            if (requestCode == Constants.REQUEST_CODE_TIMECALC)
             {
                 _duration.EditValue = TimeCalcTable.GetTimeCalcDuration(TimeCalcLogID);
             }

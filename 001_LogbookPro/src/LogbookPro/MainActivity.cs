@@ -148,7 +148,7 @@ namespace LogbookPro
                         tmp.PutExtra("pk", 0);
                         
                         // Request code 2 currently gets no handling in OnActivityResult.
-                        StartActivityForResult(tmp, 2);
+                        StartActivityForResult(tmp, Constants.REQUEST_CODE_SHOWEDITOR);
                         break;
                 }
             }
@@ -160,7 +160,7 @@ namespace LogbookPro
 
             // 4 is the time calculator request started from the home row; only its result changes
             // the caption.
-            if(requestCode == 4)
+            if(requestCode == Constants.REQUEST_CODE_TIMECALC)
             {
                 SetTimeCalcButtonCaption();
             }
@@ -323,7 +323,7 @@ namespace LogbookPro
                         .SetCancelable(true)
                         .SetPositiveButton("OK", (object sender, DialogClickEventArgs args) =>
                         {
-                            StartActivityForResult(new Intent(this, typeof(LoginActivity)), 7);
+                            StartActivityForResult(new Intent(this, typeof(LoginActivity)), Constants.REQUEST_CODE_LOGIN_COMPLETED);
                         }).Show();
                 }
                 else if (string.IsNullOrWhiteSpace(App.Settings.SIAircraft))
@@ -351,7 +351,7 @@ namespace LogbookPro
                 // refresh on return.
                 t.PutExtra("logID", -2);
                 t.PutExtra("pushing", true);
-                StartActivityForResult(t, 4);
+                StartActivityForResult(t, Constants.REQUEST_CODE_TIMECALC);
             };
 
             FindViewById<TableRow>(Resource.Id.MyAircraftRow).Click += (object o, EventArgs e) =>

@@ -159,7 +159,7 @@ namespace LogbookPro
                     {
                         Intent tzActivity = new Intent(this, typeof(TimeZoneActivity));
                         tzActivity.PutExtra("isforsync", false);
-                        StartActivityForResult(tzActivity, 6);         // return 6 for timezone selection  
+                        StartActivityForResult(tzActivity, Constants.REQUEST_CODE_TIMEZONES);         // return 6 for timezone selection  
                     }
                     else
                     {
@@ -284,7 +284,7 @@ namespace LogbookPro
                 _timezoneMode.Value = "0";
                 ShowAlert("Time Zone Reset", "Time Zone setting reset to default: \"Device Local\"");
             }
-            if (requestCode == 6)
+            if (requestCode == Constants.REQUEST_CODE_TIMEZONES)
             {
                 SetTimeZoneSummary();
             }

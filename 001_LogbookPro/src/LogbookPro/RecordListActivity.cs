@@ -60,7 +60,7 @@ namespace LogbookPro
         {
             Intent intent = new Intent(this, EditorType);
             intent.PutExtra("pk", pk);
-            StartActivityForResult(intent, 2);
+            StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
         }
 
         void LoadList()

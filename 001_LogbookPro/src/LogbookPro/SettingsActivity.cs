@@ -124,7 +124,7 @@ namespace LogbookPro
                     {
                         Intent tzActivity = new Intent(this, typeof(TimeZoneActivity));
                         tzActivity.PutExtra("isforsync", true);
-                        StartActivityForResult(tzActivity, 6);
+                        StartActivityForResult(tzActivity, Constants.REQUEST_CODE_TIMEZONES);
                     }
                     else
                     {
@@ -138,7 +138,7 @@ namespace LogbookPro
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
-            if (requestCode != 6)
+            if (requestCode != Constants.REQUEST_CODE_TIMEZONES)
             {
                 return;
             }
