@@ -71,7 +71,7 @@ namespace LogbookPro
         {
             try
             {
-                SQLDatabase.Main.Execute("DELETE FROM TimeCalcTable WHERE LogID=?", -999);
+                SQLDatabase.Main.Execute("DELETE FROM TimeCalcTable WHERE LogID=?", Constants.NEW_LOG_ID);
             }
             catch (Exception ex)
             {
