@@ -77,7 +77,7 @@ namespace LogbookPro
     public override bool OnOptionsItemSelected(IMenuItem item)
     {
       // This id closes the screen, and the item still goes to the base handler.
-      if (item.ItemId == 16908332)
+      if (item.ItemId == Android.Resource.Id.Home)
       {
         Finish();
       }

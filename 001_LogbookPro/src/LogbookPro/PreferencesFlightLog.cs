@@ -121,7 +121,7 @@ namespace LogbookPro
 
     public override bool OnOptionsItemSelected(IMenuItem item)
     {
-      if (item.ItemId == 16908332)
+      if (item.ItemId == Android.Resource.Id.Home)
       {
         Finish();
       }
