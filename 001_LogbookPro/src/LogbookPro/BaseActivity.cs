@@ -632,7 +632,7 @@ namespace LogbookPro
                     int minorver = System.Convert.ToInt32(vars[1]);
                     int buildver = System.Convert.ToInt32(vars[2]);
 
-                    int id = 601;
+                    int id = AppId;
                     var service = WCFServices.GetAppService(60);
                     var update = await service.CheckForUpdateAsyncT(id, AppInfo.VersionString);
                     service.CloseAsync();
