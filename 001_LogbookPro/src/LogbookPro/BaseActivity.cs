@@ -1510,7 +1510,7 @@ namespace LogbookPro
                             {
                                 if (col.DataType == typeof(DateTime))
                                 {
-                                    (col as DataColumn).DateTimeMode = DataSetDateTime.Unspecified;
+                                    col.DateTimeMode = DataSetDateTime.Unspecified;
                                 }
                             }
                         }
