@@ -1111,10 +1111,10 @@ namespace LogbookPro
         protected bool TestIfGooglePlayServicesIsInstalled(bool showDialog = false)
         {
             GoogleApiAvailability googleApiAvailability = GoogleApiAvailability.Instance;
-            int value1 =
+            int resultCode =
                 googleApiAvailability.IsGooglePlayServicesAvailable(this);
             // Any result other than Success returns false, whether or not a dialog was shown.
-            if (value1 == ConnectionResult.Success)
+            if (resultCode == ConnectionResult.Success)
             {
                 return true;
             }
@@ -1123,13 +1123,13 @@ namespace LogbookPro
             {
                 // The Play Services dialog appears only for errors the user can fix. It reports
                 // back with InstallGooglePlayServicesId.
-                if (googleApiAvailability.IsUserResolvableError(value1))
+                if (googleApiAvailability.IsUserResolvableError(resultCode))
                 {
-                    string message = googleApiAvailability.GetErrorString(value1);
-                    Logger.LogMessage($"There is a problem with Google Play Services on this device: {value1} - {message}");
+                    string message = googleApiAvailability.GetErrorString(resultCode);
+                    Logger.LogMessage($"There is a problem with Google Play Services on this device: {resultCode} - {message}");
 
                     // If it is a resolvable error, display the Google Play services error dialog.
-                    Android.App.Dialog errorDialog = googleApiAvailability.GetErrorDialog(this, value1, InstallGooglePlayServicesId);
+                    Android.App.Dialog errorDialog = googleApiAvailability.GetErrorDialog(this, resultCode, InstallGooglePlayServicesId);
                     ErrorDialogFragment dialogFragment = new
                         ErrorDialogFragment(errorDialog);
                     dialogFragment.Show(FragmentManager, "GooglePlayServicesDialog");
@@ -1307,16 +1307,16 @@ namespace LogbookPro
             EndorsementsClient client = new EndorsementsClient(tokenSource);
 
             //  get unsynched endorsements
-            List<CertificateTable> list = CertificateTable.GetUnsyncedEndorsements();
+            List<CertificateTable> unsyncedCertificates = CertificateTable.GetUnsyncedEndorsements();
             List<RatingTable> unsyncedRatings = RatingTable.GetUnsyncedEndorsements();
             List<HistoryTable> unsyncedHistory = HistoryTable.GetUnsyncedEndorsements();
             List<FlightTable> unsyncedFlights = FlightTable.GetUnsyncedEndorsements();
 
-            if (list != null && list.Any())
+            if (unsyncedCertificates != null && unsyncedCertificates.Any())
             {
-                Logger.LogMessage($"Syncing {list.Count} endorsements in Certificates");
+                Logger.LogMessage($"Syncing {unsyncedCertificates.Count} endorsements in Certificates");
 
-                foreach (var item in list)
+                foreach (var item in unsyncedCertificates)
                 {
                     LogbookPro.Models.v1.EndorsementDTO request = new LogbookPro.Models.v1.EndorsementDTO
                     {
