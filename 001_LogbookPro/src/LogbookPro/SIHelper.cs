@@ -340,10 +340,10 @@ namespace LogbookPro
 
         public List<string> GetTripSummaryDTO(bool includeDeadhead = true)
         {
-            var sb = new List<string>();
+            var lines = new List<string>();
             if (!ActualTripData.Any())
             {
-                sb.Add("Unable to parse trip data.");
+                lines.Add("Unable to parse trip data.");
             }
             else
             {
@@ -360,7 +360,7 @@ namespace LogbookPro
                             {
                                 // Format index 0 is the tab separator; arguments 1 to 5 are date,
                                 // trip number, flight, route and the deadhead mark.
-                                sb.Add(string.Format("{1}{0}{2}{0}{3}{0}{4}{5}", "\t\t",
+                                lines.Add(string.Format("{1}{0}{2}{0}{3}{0}{4}{5}", "\t\t",
                                     trip.BIDLINE ? DateTime.UtcNow.ToString("ddd MM").PadRight(10) : trip.StartDate.Value.ToString("ddd MM").PadRight(10), 
                                     trip.TripNumber, 
                                     leg.FlightNumber,
@@ -371,7 +371,7 @@ namespace LogbookPro
                 }
             }
 
-            return sb;
+            return lines;
         }
 
         /// <summary>
@@ -380,10 +380,10 @@ namespace LogbookPro
         /// <returns></returns>
         public List<string> GetTripSummaryShortDTO()
         {
-            var sb = new List<string>();
+            var lines = new List<string>();
             if (!ActualTripData.Any())
             {
-                sb.Add("Unable to parse trip data.");
+                lines.Add("Unable to parse trip data.");
             }
             else
             {
@@ -391,11 +391,11 @@ namespace LogbookPro
                 foreach (var trip in orderedTrips)
                 {
                     // Produces titles such as 1702A:01NOV; bid lines use today's UTC date.
-                    sb.Add(string.Format("{0}:{1}", trip.TripNumber, trip.BIDLINE ? DateTime.UtcNow.ToString("ddMMM").ToUpper() : trip.StartDate.Value.ToString("ddMMM").ToUpper()));
+                    lines.Add(string.Format("{0}:{1}", trip.TripNumber, trip.BIDLINE ? DateTime.UtcNow.ToString("ddMMM").ToUpper() : trip.StartDate.Value.ToString("ddMMM").ToUpper()));
                 }
             }
 
-            return sb;
+            return lines;
         }
     }
 
