@@ -242,7 +242,7 @@ namespace LogbookPro
                     if (App.SecurityEnabled == true)
                     {
                         var tintent = new Intent(this, typeof(PasswordActivity));
-                        StartActivityForResult(tintent, 1);
+                        StartActivityForResult(tintent, Constants.REQUEST_CODE_PASSWORD);
                     }
                     else
                     {
@@ -250,7 +250,7 @@ namespace LogbookPro
                         {
                             //  the user requires a login
                             var tintent = new Intent(this, typeof(LoginActivity));
-                            StartActivityForResult(tintent, 7);
+                            StartActivityForResult(tintent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
                         }
                         else
                         {
@@ -314,28 +314,28 @@ namespace LogbookPro
                         Intent intent = new Intent(this, typeof(FlightActivity));
                         // pk 0 is passed for every entry opened from this menu.
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_history:
                     {
                         Intent intent = new Intent(this, typeof(HistoryActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_ratings:
                     {
                         Intent intent = new Intent(this, typeof(RatingActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
                 case Resource.Id.menu_show_certificates:
                     {
                         Intent intent = new Intent(this, typeof(CertificateActivity));
                         intent.PutExtra("pk", 0);
-                        StartActivityForResult(intent, 2);
+                        StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWEDITOR);
                         return true;
                     }
             }
@@ -345,7 +345,7 @@ namespace LogbookPro
 
         protected override Dialog OnCreateDialog(int id)
         {
-            if (id == 2)
+            if (id == Constants.DIALOG_LOCATING)
             {
                 Dialog locDialog = new Dialog(this);
                 locDialog.SetContentView(Resource.Layout.locatingdialog);
@@ -373,7 +373,7 @@ namespace LogbookPro
 
             switch (requestCode)
             {
-                case 1:  //  return from PasswordActivity
+                case Constants.REQUEST_CODE_PASSWORD:  //  return from PasswordActivity
                     {
                         if (resultCode == Result.Ok)
                         {
@@ -395,7 +395,7 @@ namespace LogbookPro
                     }
                 // Request code 2 covers every item editor opened from the menu. Returning always
                 // raises Updated, whether or not anything changed.
-                case 2:  //  return from Flight/History dummy activities
+                case Constants.REQUEST_CODE_SHOWEDITOR:  //  return from Flight/History dummy activities
                     {
                         if (Updated != null)
                         {
@@ -403,7 +403,7 @@ namespace LogbookPro
                         }
                         break;
                     }
-                case 5:  //  return from settings
+                case Constants.REQUEST_CODE_SHOWSETTINGS:  //  return from settings
                     {
                         if (App.Settings.SyncRefreshRequired == true)
                         {
@@ -448,7 +448,7 @@ namespace LogbookPro
                         }
                         break;
                     }
-                case 7:  //  return from new login page
+                case Constants.REQUEST_CODE_LOGIN_COMPLETED:  //  return from new login page
                     {
                         if (App.IsLoggedIn == true && resultCode == Result.Ok)
                         {
@@ -544,7 +544,7 @@ namespace LogbookPro
             message.SetPositiveButton("Sign In", delegate (object a, DialogClickEventArgs e)
             {
                 var intent = new Intent(this, typeof(LoginActivity));
-                StartActivityForResult(intent, 7);
+                StartActivityForResult(intent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
             });
             message.Show();
         }
@@ -632,7 +632,7 @@ namespace LogbookPro
                     int minorver = System.Convert.ToInt32(vars[1]);
                     int buildver = System.Convert.ToInt32(vars[2]);
 
-                    int id = 601;
+                    int id = AppId;
                     var service = WCFServices.GetAppService(60);
                     var update = await service.CheckForUpdateAsyncT(id, AppInfo.VersionString);
                     service.CloseAsync();
@@ -720,7 +720,7 @@ namespace LogbookPro
         protected void ShowSettings()
         {
             var intent = new Intent(this, typeof(SettingsActivity));
-            StartActivityForResult(intent, 5);
+            StartActivityForResult(intent, Constants.REQUEST_CODE_SHOWSETTINGS);
         }
 
         protected void ShowAndroidOSSettingsForApp()
@@ -1111,10 +1111,10 @@ namespace LogbookPro
         protected bool TestIfGooglePlayServicesIsInstalled(bool showDialog = false)
         {
             GoogleApiAvailability googleApiAvailability = GoogleApiAvailability.Instance;
-            int value1 =
+            int resultCode =
                 googleApiAvailability.IsGooglePlayServicesAvailable(this);
             // Any result other than Success returns false, whether or not a dialog was shown.
-            if (value1 == ConnectionResult.Success)
+            if (resultCode == ConnectionResult.Success)
             {
                 return true;
             }
@@ -1123,13 +1123,13 @@ namespace LogbookPro
             {
                 // The Play Services dialog appears only for errors the user can fix. It reports
                 // back with InstallGooglePlayServicesId.
-                if (googleApiAvailability.IsUserResolvableError(value1))
+                if (googleApiAvailability.IsUserResolvableError(resultCode))
                 {
-                    string message = googleApiAvailability.GetErrorString(value1);
-                    Logger.LogMessage($"There is a problem with Google Play Services on this device: {value1} - {message}");
+                    string message = googleApiAvailability.GetErrorString(resultCode);
+                    Logger.LogMessage($"There is a problem with Google Play Services on this device: {resultCode} - {message}");
 
                     // If it is a resolvable error, display the Google Play services error dialog.
-                    Android.App.Dialog errorDialog = googleApiAvailability.GetErrorDialog(this, value1, InstallGooglePlayServicesId);
+                    Android.App.Dialog errorDialog = googleApiAvailability.GetErrorDialog(this, resultCode, InstallGooglePlayServicesId);
                     ErrorDialogFragment dialogFragment = new
                         ErrorDialogFragment(errorDialog);
                     dialogFragment.Show(FragmentManager, "GooglePlayServicesDialog");
@@ -1202,7 +1202,7 @@ namespace LogbookPro
                     var intent = new Intent(this, typeof(LoginActivity));
                     // Request code 7. A successful login comes back through OnActivityResult,
                     // which starts the sync again.
-                    StartActivityForResult(intent, 7);
+                    StartActivityForResult(intent, Constants.REQUEST_CODE_LOGIN_COMPLETED);
                     return;
                 }
 
@@ -1307,16 +1307,16 @@ namespace LogbookPro
             EndorsementsClient client = new EndorsementsClient(tokenSource);
 
             //  get unsynched endorsements
-            List<CertificateTable> list = CertificateTable.GetUnsyncedEndorsements();
+            List<CertificateTable> unsyncedCertificates = CertificateTable.GetUnsyncedEndorsements();
             List<RatingTable> unsyncedRatings = RatingTable.GetUnsyncedEndorsements();
             List<HistoryTable> unsyncedHistory = HistoryTable.GetUnsyncedEndorsements();
             List<FlightTable> unsyncedFlights = FlightTable.GetUnsyncedEndorsements();
 
-            if (list != null && list.Any())
+            if (unsyncedCertificates != null && unsyncedCertificates.Any())
             {
-                Logger.LogMessage($"Syncing {list.Count} endorsements in Certificates");
+                Logger.LogMessage($"Syncing {unsyncedCertificates.Count} endorsements in Certificates");
 
-                foreach (var item in list)
+                foreach (var item in unsyncedCertificates)
                 {
                     LogbookPro.Models.v1.EndorsementDTO request = new LogbookPro.Models.v1.EndorsementDTO
                     {
@@ -1510,7 +1510,7 @@ namespace LogbookPro
                             {
                                 if (col.DataType == typeof(DateTime))
                                 {
-                                    (col as DataColumn).DateTimeMode = DataSetDateTime.Unspecified;
+                                    col.DateTimeMode = DataSetDateTime.Unspecified;
                                 }
                             }
                         }
@@ -1937,14 +1937,14 @@ namespace LogbookPro
         {
             IsShowingLocationDialog = true;
             // Dialog id 2 is built in OnCreateDialog.
-            ShowDialog(2);
+            ShowDialog(Constants.DIALOG_LOCATING);
         }
 
         protected void HideLocatingDialog()
         {
             IsLocating = false;
             IsShowingLocationDialog = false;
-            DismissDialog(2);
+            DismissDialog(Constants.DIALOG_LOCATING);
         }
 
         private void LocatingDialog_Cancelled(object sender, EventArgs e)
