@@ -23,16 +23,16 @@ namespace GaldaBex.Extensions
             {
                 if (preventDuplicates)
                 {
-                    var labmdas = text.Split(',').ToList();
-                    if (labmdas != null && labmdas.Count > 0)
+                    var items = text.Split(',').ToList();
+                    if (items != null && items.Count > 0)
                     {
-                        foreach (var lam in labmdas)
+                        foreach (var item in items)
                         {
                             // Keeps the first occurrence in its original order. The match is
                             // ordinal and case-sensitive.
-                            if (!output.Contains(lam))
+                            if (!output.Contains(item))
                             {
-                                output.Add(lam);
+                                output.Add(item);
                             }
                         }
                     }
