@@ -102,15 +102,15 @@ namespace GaldaBex.Core
         {
             XmlSerializer serializer;
             XmlTextReader xmlTextReader;
-            List<string> spawElements;
+            List<string> values;
 
             serializer = new XmlSerializer(typeof(List<string>));
             xmlTextReader = new XmlTextReader(new MemoryStream(new UTF8Encoding().GetBytes(xml)));
             xmlTextReader.DtdProcessing = DtdProcessing.Ignore;
             xmlTextReader.XmlResolver = null;
-            spawElements = (List<string>)serializer.Deserialize(xmlTextReader);
+            values = (List<string>)serializer.Deserialize(xmlTextReader);
 
-            return spawElements;
+            return values;
         }
 
         public string StringEncryption(string strData, EncryptionMethod encMethod, EncryptDirection encDirection, string salt = null)
