@@ -265,9 +265,9 @@ namespace GaldaBex.Core
 
             // The longitude difference runs from point1 to point2, which gives the initial bearing
             // leaving point1.
-            double tXA = ToRadian(point2.LongitudeAsDouble - point1.LongitudeAsDouble);
-            double Y = Math.Sin(tXA) * Math.Cos(rad2);
-            double X = Math.Cos(rad1) * Math.Sin(rad2) - Math.Sin(rad1) * Math.Cos(rad2) * Math.Cos(tXA);
+            double lonDelta = ToRadian(point2.LongitudeAsDouble - point1.LongitudeAsDouble);
+            double Y = Math.Sin(lonDelta) * Math.Cos(rad2);
+            double X = Math.Cos(rad1) * Math.Sin(rad2) - Math.Sin(rad1) * Math.Cos(rad2) * Math.Cos(lonDelta);
 
             // Atan2 returns a value in -180..180. Adding 360 and taking the remainder maps it into
             // 0..360, so due west gives 270.
