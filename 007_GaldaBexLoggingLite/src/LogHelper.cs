@@ -92,19 +92,19 @@ namespace GaldaBex.Logging.Lite
         {
             try
             {
-                using (var srcStream = new System.IO.MemoryStream())
+                using (var outStream = new System.IO.MemoryStream())
                 {
                     using (var fromStream = new System.IO.MemoryStream(bytes))
                     {
                         // The GZip stream must be disposed before ToArray, because disposing
                         // flushes the final block; reading inside this using block would return
                         // truncated data.
-                        using (var zipStream = new GZipStream(srcStream, CompressionMode.Compress))
+                        using (var zipStream = new GZipStream(outStream, CompressionMode.Compress))
                         {
                             fromStream.CopyTo(zipStream);
                         }
                     }
-                    return srcStream.ToArray();
+                    return outStream.ToArray();
                 }
             }
             catch (Exception ex)
