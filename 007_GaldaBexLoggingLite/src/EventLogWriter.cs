@@ -193,8 +193,7 @@ namespace GaldaBex.Logging.Lite
             try
             {
                 streamReader = new StreamReader(_eventLogFile);
-                XmlSerializer deserializer = _cacheSerializer;
-                return (List<EventLog>)deserializer.Deserialize(streamReader);
+                return (List<EventLog>)_cacheSerializer.Deserialize(streamReader);
             }
             finally
             {
@@ -211,8 +210,7 @@ namespace GaldaBex.Logging.Lite
                 // Overwrites the whole cache file each time; the file always mirrors the full
                 // in-memory queue.
                 streamWriter = new StreamWriter(_eventLogFile);
-                XmlSerializer serializer = _cacheSerializer;
-                serializer.Serialize(streamWriter, events);
+                _cacheSerializer.Serialize(streamWriter, events);
             }
             finally
             {
