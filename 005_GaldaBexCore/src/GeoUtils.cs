@@ -362,7 +362,7 @@ namespace GaldaBex.Core
 
             var longitude = ToRadian(lon2 - lon1);
             var latitude = ToRadian(lat2 - lat1);
-            var a = Math.Sin(latitude / 2) * Math.Sin(latitude / 2) + Math.Cos(ToRadian(lat1)) * Math.Cos(ToRadian(lat2)) * (Math.Sin(longitude / (double)2) * Math.Sin(longitude / 2));
+            var a = Math.Sin(latitude / 2) * Math.Sin(latitude / 2) + Math.Cos(ToRadian(lat1)) * Math.Cos(ToRadian(lat2)) * (Math.Sin(longitude / 2) * Math.Sin(longitude / 2));
             // Unlike GetDistance, this haversine returns kilometres, using EarthRadiumKM.
             return 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a)) * EarthRadiumKM;
         }
