@@ -266,9 +266,9 @@ namespace GaldaBex.Core
 
             // The longitude difference runs from point1 to point2, which gives the initial bearing
             // leaving point1.
-            double tXA = ToRadian(point2.LongitudeAsDouble - point1.LongitudeAsDouble);
-            double Y = Math.Sin(tXA) * Math.Cos(rad2);
-            double X = Math.Cos(rad1) * Math.Sin(rad2) - Math.Sin(rad1) * Math.Cos(rad2) * Math.Cos(tXA);
+            double lonDelta = ToRadian(point2.LongitudeAsDouble - point1.LongitudeAsDouble);
+            double Y = Math.Sin(lonDelta) * Math.Cos(rad2);
+            double X = Math.Cos(rad1) * Math.Sin(rad2) - Math.Sin(rad1) * Math.Cos(rad2) * Math.Cos(lonDelta);
 
             // Atan2 returns a value in -180..180. Adding 360 and taking the remainder maps it into
             // 0..360, so due west gives 270.
@@ -363,7 +363,7 @@ namespace GaldaBex.Core
 
             var longitude = ToRadian(lon2 - lon1);
             var latitude = ToRadian(lat2 - lat1);
-            var a = Math.Sin(latitude / 2) * Math.Sin(latitude / 2) + Math.Cos(ToRadian(lat1)) * Math.Cos(ToRadian(lat2)) * (Math.Sin(longitude / (double)2) * Math.Sin(longitude / 2));
+            var a = Math.Sin(latitude / 2) * Math.Sin(latitude / 2) + Math.Cos(ToRadian(lat1)) * Math.Cos(ToRadian(lat2)) * (Math.Sin(longitude / 2) * Math.Sin(longitude / 2));
             // Unlike GetDistance, this haversine returns kilometres, using EarthRadiumKM.
             return 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a)) * EarthRadiumKM;
         }
