@@ -28,9 +28,9 @@ namespace LogbookPro.Tests
         static string FindApp()
         {
             for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-                if (Directory.Exists(Path.Combine(dir.FullName, "001_LogbookPro", "Resources")))
-                    return Path.Combine(dir.FullName, "001_LogbookPro");
-            throw new DirectoryNotFoundException("001_LogbookPro");
+                if (Directory.Exists(Path.Combine(dir.FullName, "LogbookPro", "Resources")))
+                    return Path.Combine(dir.FullName, "LogbookPro");
+            throw new DirectoryNotFoundException("LogbookPro");
         }
 
         /// <summary>A device with no app data, the EULA accepted and the wizard done unless asked otherwise.</summary>

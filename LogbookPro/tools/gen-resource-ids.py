@@ -29,7 +29,7 @@ if os.path.exists(out):
         if m and kind: old[(kind, m.group(1))] = int(m.group(2), 0); names[kind].add(m.group(1))
 lines = ['// Stands in for the Resource.designer.cs that the Android build (aapt) generates: the app\'s resource ids,',
          '// one per file in Resources/layout, menu, xml, drawable, per @+id in the layouts and menus, and per value in',
-         '// Resources/values. Regenerate with 001_LogbookPro/tools/gen-resource-ids.py (existing ids keep their values).',
+         '// Resources/values. Regenerate with LogbookPro/tools/gen-resource-ids.py (existing ids keep their values).',
          'namespace LogbookPro', '{', '    public partial class Resource', '    {']
 for i, k in enumerate(kinds):
     base = 0x7f000000 + ((i + 1) << 16)

@@ -1,6 +1,6 @@
 // Stands in for the Resource.designer.cs that the Android build (aapt) generates: the app's resource ids,
 // one per file in Resources/layout, menu, xml, drawable, per @+id in the layouts and menus, and per value in
-// Resources/values. Regenerate with 001_LogbookPro/tools/gen-resource-ids.py (existing ids keep their values).
+// Resources/values. Regenerate with LogbookPro/tools/gen-resource-ids.py (existing ids keep their values).
 namespace LogbookPro
 {
     public partial class Resource
