@@ -127,6 +127,21 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
+        public void ASync_RefreshesTheHomeScreenShown_NotOneClosedBefore()
+        {
+            AppDevice.Fresh();
+            var closed = AppDevice.Launch();
+            AndroidHost.Back();
+            var shown = AndroidHost.Launch<MainActivity>();
+            AppDevice.AddCertificate(false);
+
+            AndroidHost.Run(() => ((LogbookProApplication)shown.Application).RaiseSyncCompleted(true));
+
+            Assert.Equal("1", AppDevice.Text("CertificateCounter"));
+            Assert.Equal("0", closed.FindViewById<TextView>(AndroidHost.Id("CertificateCounter")).Text);
+        }
+
+        [Fact]
         public void TimeCalcCaption_SumsTheHomeRowsSegments()
         {
             AppDevice.Fresh();

@@ -104,8 +104,8 @@ namespace LogbookPro
             Updated += MainActivity_Updated;
 
             App.SyncCompleted -= MainActivity_SyncCompleted;
-            // Same guard for the app-wide sync event; App outlives this activity, so without it
-            // old instances would also keep receiving it.
+            // Same guard for the app-wide sync event; App outlives this activity, so OnDestroy
+            // detaches it again, or old instances would keep receiving it.
             App.SyncCompleted += MainActivity_SyncCompleted;
 
             SetTimeCalcButtonCaption();
@@ -187,6 +187,12 @@ namespace LogbookPro
             {
                 SetCounters();
             }
+        }
+
+        protected override void OnDestroy()
+        {
+            App.SyncCompleted -= MainActivity_SyncCompleted;
+            base.OnDestroy();
         }
 
         private void MainActivity_Updated(object sender, EventArgs e)
