@@ -238,6 +238,7 @@ namespace LogbookPro
             public const int flightloglayout = 0x7f080002;
             public const int general_preferences = 0x7f080003;
             public const int preferencescalendar = 0x7f080004;
+            public const int provider_paths = 0x7f080007;
             public const int settings = 0x7f080005;
             public const int si_preferences = 0x7f080006;
         }

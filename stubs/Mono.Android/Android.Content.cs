@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -82,6 +83,10 @@ namespace Android.Content
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
         public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
+
+        /// <summary>Whether the intent carries a file:// Uri, in its data, an extra or the intent it wraps.</summary>
+        internal bool HostExposesFileUri() =>
+            Data?.Scheme == "file" || extras.Values.Any(v => v is Android.Net.Uri u && u.Scheme == "file" || v is Intent i && i.HostExposesFileUri());
 
         public static Intent CreateChooser(Intent target, string title)
         {

@@ -24,6 +24,11 @@ namespace Android.Util
 
 namespace Android.OS
 {
+    public class FileUriExposedException : Exception
+    {
+        public FileUriExposedException(string message) : base(message) { }
+    }
+
     /// <summary>Device build strings, as AndroidHost.Device reports them.</summary>
     public class Build
     {

@@ -97,6 +97,20 @@ namespace AndroidX.Core.Content
     {
         public static int GetColor(Context context, int id) => AndroidHost.Res.GetColor(id);
     }
+
+    /// <summary>Shares a file of the app's files folder (the Personal folder, as the app keeps its files there) as a
+    /// content:// Uri of the given authority; a file outside it is refused, as a FileProvider refuses one outside the
+    /// paths its manifest entry names.</summary>
+    public class FileProvider
+    {
+        public static Android.Net.Uri GetUriForFile(Context context, string authority, Java.IO.File file)
+        {
+            string root = System.IO.Path.GetFullPath(Environment.GetFolderPath(Environment.SpecialFolder.Personal)) + System.IO.Path.DirectorySeparatorChar;
+            string path = System.IO.Path.GetFullPath(file.AbsolutePath);
+            if (!path.StartsWith(root)) throw new ArgumentException("Failed to find configured root that contains " + path);
+            return Android.Net.Uri.Parse("content://" + authority + "/" + path.Substring(root.Length).Replace(System.IO.Path.DirectorySeparatorChar, '/'));
+        }
+    }
 }
 
 namespace AndroidX.Core.Content.Resources

@@ -203,6 +203,12 @@ namespace LogbookPro.Tests
 
             var mail = AndroidHost.SentIntents.Last();
             Assert.Contains("sales@northwindlabs.example", ((Intent)mail.GetParcelableExtra(Intent.ExtraIntent) ?? mail).GetStringArrayExtra(Intent.ExtraEmail));
+
+            // A bug report attaches the event log through the app's file provider.
+            Assert.True(File.Exists(GaldaBex.Logging.Lite.LogHelper.EventLogFilename));
+            AndroidHost.Click("buttonBugReport");
+            var report = (Intent)AndroidHost.SentIntents.Last().GetParcelableExtra(Intent.ExtraIntent);
+            Assert.StartsWith("content://com.logbookpro.android.fileprovider/", report.GetParcelableExtra(Intent.ExtraStream).ToString());
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using AndroidX.AppCompat.App;
+using AndroidX.Core.Content;
 using GaldaBex.Logging.Lite;
 using Plugin.StoreReview;
 using Uri = Android.Net.Uri;
@@ -91,7 +92,7 @@ namespace LogbookPro {
             // out with the body and settings.
             if (File.Exists(LogHelper.EventLogFilename)) {
                 Java.IO.File attachedLog = new Java.IO.File(LogHelper.EventLogFilename);
-                intent.PutExtra(Intent.ExtraStream, (IParcelable)Uri.FromFile(attachedLog));
+                intent.PutExtra(Intent.ExtraStream, (IParcelable)FileProvider.GetUriForFile(this, PackageName + ".fileprovider", attachedLog));
             }
             intent.PutExtra(Intent.ExtraEmail, toAddress);
             intent.PutExtra(Intent.ExtraSubject, "Android App Bug Report");

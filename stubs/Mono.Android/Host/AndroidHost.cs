@@ -242,6 +242,8 @@ namespace Android.App
             if (intent == null) throw new ArgumentNullException(nameof(intent));
             if (intent.ComponentType == null)
             {
+                // As Android 7 and later do for an app that targets them, a file:// Uri may not leave the app.
+                if (intent.HostExposesFileUri()) throw new Android.OS.FileUriExposedException("file:// Uri exposed beyond app through " + intent);
                 lock (sentIntents) sentIntents.Add(intent);
                 Note("sent to another app: " + intent);
                 return;
