@@ -67,6 +67,26 @@ namespace LogbookPro.Tests
         }
 
         [Fact]
+        public void ARatingSavedAgainWhileASyncUploads_StaysUnsynced()
+        {
+            Start();
+            SQLDatabase.Main.Insert(new RatingTable { Category = "Instrument", RowGuid = "a" });
+            SQLDatabase.Main.Insert(new RatingTable { Category = "Multi-Engine", RowGuid = "b" });
+            var upload = new System.Data.DataSet();
+            upload.ReadXmlSchema(Path.Combine(AppDevice.App001, "Assets", "schema.xml"));
+            RatingTable.LoadUnsynced(upload);
+
+            AndroidHost.Click("RatingsRow");
+            AndroidHost.ClickItem("RecordList", 0);
+            AndroidHost.Type("Category", "Instrument Airplane");
+            AndroidHost.Click("SaveButton");
+            RatingTable.MarkSynced();
+
+            Assert.Equal(new[] { ("Instrument Airplane", false), ("Multi-Engine", true) },
+                SQLDatabase.Main.Table<RatingTable>().OrderBy(r => r.RowGuid).Select(r => (r.Category, r.IsSynced)));
+        }
+
+        [Fact]
         public void NewHistory_TakesItsDueDateFromTheEventsPeriod()
         {
             Start();

@@ -175,14 +175,14 @@ namespace LogbookPro
 			return 0;
 		}
 		
-		// CertificateIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
-		private static List<int> loadedIDs;
+		// CertificateIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+		private static Dictionary<int, DateTime> loadedIDs;
 
 		public static void MarkSynced()
 		{
 			try
 			{
-				List<int> ids = loadedIDs;
+				Dictionary<int, DateTime> ids = loadedIDs;
 				loadedIDs = null;
 
 				if (ids == null)
@@ -192,9 +192,10 @@ namespace LogbookPro
 				}
 				else
 				{
-					foreach (int id in ids)
+					// A row saved again since it was loaded has a newer LastUpdatedUtc and stays unsynced.
+					foreach (var id in ids)
 					{
-						MarkSynced(id);
+						SQLDatabase.Main.Execute("UPDATE CertificateTable SET IsSynced=? WHERE CertificateID=? AND LastUpdatedUtc=?;", 1, id.Key, id.Value);
 					}
 				}
 			}
@@ -274,7 +275,7 @@ namespace LogbookPro
 		{
 			try
 			{
-				loadedIDs = new List<int>();
+				loadedIDs = new Dictionary<int, DateTime>();
 				var unsynced = GetUnsynced();
 				// With nothing unsynced, the DataSet is left as it was.
 				if (unsynced != null && unsynced.Count > 0)
@@ -293,7 +294,7 @@ namespace LogbookPro
 						row["AptID"] = c.AptID;
 						row["BypassCalendar"] = c.BypassCalendar;
 						dt.Rows.Add(row);
-						loadedIDs.Add(c.CertificateID);
+						loadedIDs.Add(c.CertificateID, c.LastUpdatedUtc);
 
 
 					}

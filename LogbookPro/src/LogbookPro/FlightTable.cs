@@ -171,9 +171,9 @@ namespace LogbookPro
             return false;
         }
 
-        // LogIDs of the flown flights copied into the upload set by the last LoadUnsynced call;
+        // LogIDs of the flown flights copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc;
         // null when none was built.
-        private static List<int> loadedIDs;
+        private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>
         /// Marks only flown flights as synced, matching the rows LoadUnsynced sends when
@@ -184,7 +184,7 @@ namespace LogbookPro
         {
             try
             {
-                List<int> ids = loadedIDs;
+                Dictionary<int, DateTime> ids = loadedIDs;
                 loadedIDs = null;
 
                 if (ids == null)
@@ -194,9 +194,10 @@ namespace LogbookPro
                 }
                 else
                 {
-                    foreach (int id in ids)
+                    // A row saved again since it was loaded has a newer LastUpdatedUtc and stays unsynced.
+                    foreach (var id in ids)
                     {
-                        MarkSynced(id);
+                        SQLDatabase.Main.Execute("UPDATE FlightTable SET IsSynced = ? WHERE LogID=? AND LastUpdatedUtc=?", 1, id.Key, id.Value);
                     }
                 }
             }
@@ -371,7 +372,7 @@ namespace LogbookPro
             {
                 // With SyncPending off, flights not yet flown stay on the phone and are not
                 // uploaded.
-                loadedIDs = new List<int>();
+                loadedIDs = new Dictionary<int, DateTime>();
                 List<FlightTable> records = settings.SyncPending ? GetUnsynced() : GetUnsyncedNoPending();
                 // Nothing is added to the table when there are no records; the caller's data set
                 // is left as it was.
@@ -543,7 +544,7 @@ namespace LogbookPro
                         dt.Rows.Add(dr);
                         if (ft.Flown)
                         {
-                            loadedIDs.Add(ft.LogID);
+                            loadedIDs.Add(ft.LogID, ft.LastUpdatedUtc);
                         }
                     }
                 }

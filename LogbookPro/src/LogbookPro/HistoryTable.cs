@@ -124,8 +124,8 @@ namespace LogbookPro
             }
             return false;
         }
-        // HistoryIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
-        private static List<int> loadedIDs;
+        // HistoryIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+        private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>
         /// Flips the pending rows placed in the last upload set to synced; without one, every
@@ -135,7 +135,7 @@ namespace LogbookPro
         {
             try
             {
-                List<int> ids = loadedIDs;
+                Dictionary<int, DateTime> ids = loadedIDs;
                 loadedIDs = null;
 
                 if (ids == null)
@@ -145,9 +145,10 @@ namespace LogbookPro
                 }
                 else
                 {
-                    foreach (int id in ids)
+                    // A row saved again since it was loaded has a newer LastUpdatedUtc and stays unsynced.
+                    foreach (var id in ids)
                     {
-                        MarkSynced(id);
+                        SQLDatabase.Main.Execute("UPDATE HistoryTable SET IsSynced=? WHERE HistoryID=? AND LastUpdatedUtc=?;", 1, id.Key, id.Value);
                     }
                 }
             }
@@ -294,7 +295,7 @@ namespace LogbookPro
         {
             try
             {
-                loadedIDs = new List<int>();
+                loadedIDs = new Dictionary<int, DateTime>();
                 List<HistoryTable> records = GetUnsynced();
 
                 if (records != null && records.Count > 0)
@@ -323,7 +324,7 @@ namespace LogbookPro
                         // A failure partway through leaves the rows added so far in the table, and
                         // the error is only logged.
                         mTable.Rows.Add(row);
-                        loadedIDs.Add(item.HistoryID);
+                        loadedIDs.Add(item.HistoryID, item.LastUpdatedUtc);
                     }
                 }
             }

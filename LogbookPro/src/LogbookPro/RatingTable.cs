@@ -127,8 +127,8 @@ namespace LogbookPro
         {
             SQLDatabase.Main.Execute("UPDATE RatingTable SET IsEndorsementSynced=1 WHERE RatingID=?", RatingID);
         }
-        // RatingIDs copied into the upload set by the last LoadUnsynced call; null when none was built.
-        private static List<int> loadedIDs;
+        // RatingIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+        private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>
         /// Flips the pending ratings placed in the last upload set to synced; without one, every
@@ -138,7 +138,7 @@ namespace LogbookPro
         {
             try
             {
-                List<int> ids = loadedIDs;
+                Dictionary<int, DateTime> ids = loadedIDs;
                 loadedIDs = null;
 
                 if (ids == null)
@@ -147,9 +147,10 @@ namespace LogbookPro
                 }
                 else
                 {
-                    foreach (int id in ids)
+                    // A row saved again since it was loaded has a newer LastUpdatedUtc and stays unsynced.
+                    foreach (var id in ids)
                     {
-                        MarkSynced(id);
+                        SQLDatabase.Main.Execute("UPDATE RatingTable SET IsSynced=? WHERE RatingID=? AND LastUpdatedUtc=?;", 1, id.Key, id.Value);
                     }
                 }
             }
@@ -280,7 +281,7 @@ namespace LogbookPro
         {
             try
             {
-                loadedIDs = new List<int>();
+                loadedIDs = new Dictionary<int, DateTime>();
                 List<RatingTable> records = GetUnsynced();
 
                 if (records != null && records.Count > 0)
@@ -304,7 +305,7 @@ namespace LogbookPro
                         // A failure partway through keeps the rows added so far and is only
                         // logged.
                         mTable.Rows.Add(row);
-                        loadedIDs.Add(item.RatingID);
+                        loadedIDs.Add(item.RatingID, item.LastUpdatedUtc);
                     }
                 }
             }
