@@ -175,7 +175,8 @@ namespace LogbookPro
 			return 0;
 		}
 		
-		// CertificateIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+		// CertificateIDs copied into the upload set by the last LoadUnsynced call, each with its
+		// LastUpdatedUtc; null when none was built.
 		private static Dictionary<int, DateTime> loadedIDs;
 
 		public static void MarkSynced()

@@ -171,8 +171,8 @@ namespace LogbookPro
             return false;
         }
 
-        // LogIDs of the flown flights copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc;
-        // null when none was built.
+        // LogIDs of the flown flights copied into the upload set by the last LoadUnsynced call,
+        // each with its LastUpdatedUtc; null when none was built.
         private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>

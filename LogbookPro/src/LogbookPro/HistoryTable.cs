@@ -124,7 +124,8 @@ namespace LogbookPro
             }
             return false;
         }
-        // HistoryIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+        // HistoryIDs copied into the upload set by the last LoadUnsynced call, each with its
+        // LastUpdatedUtc; null when none was built.
         private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>

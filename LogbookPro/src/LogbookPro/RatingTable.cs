@@ -127,7 +127,8 @@ namespace LogbookPro
         {
             SQLDatabase.Main.Execute("UPDATE RatingTable SET IsEndorsementSynced=1 WHERE RatingID=?", RatingID);
         }
-        // RatingIDs copied into the upload set by the last LoadUnsynced call, each with its LastUpdatedUtc; null when none was built.
+        // RatingIDs copied into the upload set by the last LoadUnsynced call, each with its
+        // LastUpdatedUtc; null when none was built.
         private static Dictionary<int, DateTime> loadedIDs;
 
         /// <summary>
